@@ -1,0 +1,373 @@
+namespace VRay.Plugins
+{
+	/// <summary>
+	/// A plugin that return the render sample color when the sample get terminated.
+	/// <para name="Plugin ID:"> RenderChannelColor </para>
+	/// </summary>
+	public class RenderChannelColor : Plugin , IPluginRef<RenderChannelColor> , IRenderChannelPluginCategory, IPluginRef
+	{
+		internal RenderChannelColor (VRayRenderer renderer, string name) : base(renderer, name)
+		{}
+
+		internal RenderChannelColor (VRayRenderer renderer, long pluginID) : base(renderer, pluginID)
+		{}
+		
+#if ! NET_3_5
+		RenderChannelColor IPluginRef<RenderChannelColor>.Plugin
+		{
+			get { return this; }
+		}
+#endif
+		string IPluginRef<RenderChannelColor>.OutputName
+		{ 
+			get { return null; }
+		}
+
+		
+		/// <summary>
+		/// Returns an instance of this plugin with the specified name only if such instance exists and in the supplied renderer, null otherwise.
+		/// </summary>
+		public static RenderChannelColor GetInstance(VRayRenderer renderer, string name)
+        {
+            RenderChannelColor plugin = null;
+
+            if ((object)renderer != null)
+            {
+                plugin = renderer.GetPlugin<RenderChannelColor>(name);
+            }
+
+            return plugin;
+        }
+        
+
+        /// <summary>
+        /// Creates new instance of this plugin in the supplied renderer and returns it if successful, null otherwise.
+        /// </summary>
+        public static RenderChannelColor NewInstance(VRayRenderer renderer, string name)
+        {
+            RenderChannelColor plugin = null;
+
+            if ((object)renderer != null)
+            {
+                plugin = renderer.NewPlugin<RenderChannelColor>(name);
+            }
+
+            return plugin;
+        }
+
+		/// <summary>
+		/// Gets the value of the 'enableDeepOutput' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Enables the render channel for deep output
+		/// </para>
+		/// </summary>
+		public bool EnableDeepOutput 
+		{
+			get { return GetValueAsBool("enableDeepOutput");  }
+			set { SetValue("enableDeepOutput", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'enableDeepOutput' parameter for the specified time.
+		/// <para> 
+		/// Description: Enables the render channel for deep output
+		/// </para>
+		/// </summary>
+		public bool Get_EnableDeepOutput(double time)
+		{
+			return GetValueAsBool("enableDeepOutput", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'enableDeepOutput' parameter at the specified time.
+		/// <para> 
+		/// Description: Enables the render channel for deep output
+		/// </para>
+		/// </summary>
+		public bool Set_EnableDeepOutput(bool val, double time)
+		{
+			return SetValue("enableDeepOutput", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'name' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Render channel name
+		/// </para>
+		/// </summary>
+		public string RenderChannelColorName 
+		{
+			get { return GetValue("name") as string;  }
+			set { SetValue("name", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'name' parameter for the specified time.
+		/// <para> 
+		/// Description: Render channel name
+		/// </para>
+		/// </summary>
+		public string Get_RenderChannelColorName(double time)
+		{
+			return GetValue("name", time) as string;
+		}
+
+		/// <summary>
+		/// Sets the value of the 'name' parameter at the specified time.
+		/// <para> 
+		/// Description: Render channel name
+		/// </para>
+		/// </summary>
+		public bool Set_RenderChannelColorName(string val, double time)
+		{
+			return SetValue("name", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'alias' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Alias of the render channel (used for identifying the channel in OpenEXR files).
+		/// </para>
+		/// </summary>
+		public int Alias 
+		{
+			get { return GetValueAsInt("alias");  }
+			set { SetValue("alias", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'alias' parameter for the specified time.
+		/// <para> 
+		/// Description: Alias of the render channel (used for identifying the channel in OpenEXR files).
+		/// </para>
+		/// </summary>
+		public int Get_Alias(double time)
+		{
+			return GetValueAsInt("alias", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'alias' parameter at the specified time.
+		/// <para> 
+		/// Description: Alias of the render channel (used for identifying the channel in OpenEXR files).
+		/// </para>
+		/// </summary>
+		public bool Set_Alias(int val, double time)
+		{
+			return SetValue("alias", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'color_mapping' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Controls whether the color mapping should affect the render channel contents
+		/// </para>
+		/// </summary>
+		public bool ColorMapping 
+		{
+			get { return GetValueAsBool("color_mapping");  }
+			set { SetValue("color_mapping", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'color_mapping' parameter for the specified time.
+		/// <para> 
+		/// Description: Controls whether the color mapping should affect the render channel contents
+		/// </para>
+		/// </summary>
+		public bool Get_ColorMapping(double time)
+		{
+			return GetValueAsBool("color_mapping", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'color_mapping' parameter at the specified time.
+		/// <para> 
+		/// Description: Controls whether the color mapping should affect the render channel contents
+		/// </para>
+		/// </summary>
+		public bool Set_ColorMapping(bool val, double time)
+		{
+			return SetValue("color_mapping", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'consider_for_aa' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Compute the render channel together with the beauty pass image
+		/// </para>
+		/// </summary>
+		public bool ConsiderForAa 
+		{
+			get { return GetValueAsBool("consider_for_aa");  }
+			set { SetValue("consider_for_aa", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'consider_for_aa' parameter for the specified time.
+		/// <para> 
+		/// Description: Compute the render channel together with the beauty pass image
+		/// </para>
+		/// </summary>
+		public bool Get_ConsiderForAa(double time)
+		{
+			return GetValueAsBool("consider_for_aa", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'consider_for_aa' parameter at the specified time.
+		/// <para> 
+		/// Description: Compute the render channel together with the beauty pass image
+		/// </para>
+		/// </summary>
+		public bool Set_ConsiderForAa(bool val, double time)
+		{
+			return SetValue("consider_for_aa", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'filtering' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Apply image filtering to this render channel. This filtering is the same as the filtering that is applied to the beauty pass
+		/// </para>
+		/// </summary>
+		public bool Filtering 
+		{
+			get { return GetValueAsBool("filtering");  }
+			set { SetValue("filtering", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'filtering' parameter for the specified time.
+		/// <para> 
+		/// Description: Apply image filtering to this render channel. This filtering is the same as the filtering that is applied to the beauty pass
+		/// </para>
+		/// </summary>
+		public bool Get_Filtering(double time)
+		{
+			return GetValueAsBool("filtering", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'filtering' parameter at the specified time.
+		/// <para> 
+		/// Description: Apply image filtering to this render channel. This filtering is the same as the filtering that is applied to the beauty pass
+		/// </para>
+		/// </summary>
+		public bool Set_Filtering(bool val, double time)
+		{
+			return SetValue("filtering", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'derive_raw_channels' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Derive the raw render channels from the VfbColorCorrection ones
+		/// </para>
+		/// </summary>
+		public bool DeriveRawChannels 
+		{
+			get { return GetValueAsBool("derive_raw_channels");  }
+			set { SetValue("derive_raw_channels", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'derive_raw_channels' parameter for the specified time.
+		/// <para> 
+		/// Description: Derive the raw render channels from the VfbColorCorrection ones
+		/// </para>
+		/// </summary>
+		public bool Get_DeriveRawChannels(double time)
+		{
+			return GetValueAsBool("derive_raw_channels", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'derive_raw_channels' parameter at the specified time.
+		/// <para> 
+		/// Description: Derive the raw render channels from the VfbColorCorrection ones
+		/// </para>
+		/// </summary>
+		public bool Set_DeriveRawChannels(bool val, double time)
+		{
+			return SetValue("derive_raw_channels", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'vfb_color_corrections' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Controls whether the render channel will be affected by the VFB color corrections
+		/// </para>
+		/// </summary>
+		public bool VfbColorCorrections 
+		{
+			get { return GetValueAsBool("vfb_color_corrections");  }
+			set { SetValue("vfb_color_corrections", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'vfb_color_corrections' parameter for the specified time.
+		/// <para> 
+		/// Description: Controls whether the render channel will be affected by the VFB color corrections
+		/// </para>
+		/// </summary>
+		public bool Get_VfbColorCorrections(double time)
+		{
+			return GetValueAsBool("vfb_color_corrections", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'vfb_color_corrections' parameter at the specified time.
+		/// <para> 
+		/// Description: Controls whether the render channel will be affected by the VFB color corrections
+		/// </para>
+		/// </summary>
+		public bool Set_VfbColorCorrections(bool val, double time)
+		{
+			return SetValue("vfb_color_corrections", val, time);
+		}
+
+
+		/// <summary>
+		/// Gets the value of the 'denoise' parameter on renderer level (Time independent).
+		/// <para>
+		/// Description: Apply denoising to the render channel contents
+		/// </para>
+		/// </summary>
+		public bool Denoise 
+		{
+			get { return GetValueAsBool("denoise");  }
+			set { SetValue("denoise", value); }
+		}
+
+		/// <summary>
+		/// Gets the value of the 'denoise' parameter for the specified time.
+		/// <para> 
+		/// Description: Apply denoising to the render channel contents
+		/// </para>
+		/// </summary>
+		public bool Get_Denoise(double time)
+		{
+			return GetValueAsBool("denoise", time);
+		}
+
+		/// <summary>
+		/// Sets the value of the 'denoise' parameter at the specified time.
+		/// <para> 
+		/// Description: Apply denoising to the render channel contents
+		/// </para>
+		/// </summary>
+		public bool Set_Denoise(bool val, double time)
+		{
+			return SetValue("denoise", val, time);
+		}
+
+	}
+}
