@@ -11,7 +11,7 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using VRay.Plugins;
-using Proxy;
+using static VRay.Proxy;
 
 namespace VRay
 {

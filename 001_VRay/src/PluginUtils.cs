@@ -29,6 +29,17 @@ namespace VRay
         /// </summary>
         internal const long   NO_ID = -1;
         /// <summary>
+        /// Byte sizes of the array element types, used to turn an element index into a byte offset.
+        /// </summary>
+        internal static class SizeOf
+        {
+            internal const int Int = 4;
+            internal const int Float = 4;
+            internal const int Double = 8;
+            internal const int Vector = 12;
+            internal const int Color = 12;
+        }
+        /// <summary>
         /// Returns a native buffer of count 64-bit IDs. The managed overload of the same name
         /// copies the buffer and then passes it to freeMemory, so a direct caller has to release it
         /// the same way.

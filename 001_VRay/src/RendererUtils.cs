@@ -2511,7 +2511,7 @@ namespace VRay
         /// TheDelegateType. The delegate made from this wrapper must stay referenced for the whole
         /// load.
         /// </summary>
-        public struct OnPluginFilterCallbackHolder
+        public class OnPluginFilterCallbackHolder
         {
             /// <summary>
             /// The native filter signature: type, name and an extra pointer in, a name pointer out,

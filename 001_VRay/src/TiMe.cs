@@ -5,7 +5,7 @@
 using System.Runtime.InteropServices;
 using VRay.Plugins;
 
-namespace VRay
+namespace VRay.Plugins
 {
   /// <summary>
   /// The time point inside the frame. 0.0 is frame start 1.0 is frame end, 
@@ -21,6 +21,13 @@ namespace VRay
     private long AsLong;
     [FieldOffset(0)]
     private double AsDouble;
+
+    /// <summary>
+    /// The time used by the value accessors that take no time: the static (not animated) value.
+    /// It is a quiet NaN with payload 1, bit pattern 0x7FF8000000000001; the native side tells it
+    /// apart from real times by isnan (NaN never equals itself).
+    /// </summary>
+    public static readonly TiMe Default = new TiMe(0x7FF8000000000001L);
 
     private TiMe(long time)
     {

@@ -243,10 +243,10 @@ namespace VRay
 		}
 
 		/// <summary>
-		/// Internal structure used to hold a delegate with parameters, compatible with the VRayPluginRenderer::UserCallbackParamPreCreate declarartion.
+		/// Internal class used to hold a delegate with parameters, compatible with the VRayPluginRenderer::UserCallbackParamPreCreate declarartion.
 		/// Calls the public PreCreateCallbackOptions CheckPlugin method with other parameters.
 		/// </summary>
-		internal struct OnPluginCopyCallbackHolder
+		internal class OnPluginCopyCallbackHolder
 		{
 			/// <summary>
 			/// The user callbacks and the two renderers: source-side IDs are resolved in

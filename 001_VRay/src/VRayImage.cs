@@ -936,6 +936,26 @@ namespace VRay
 		}
 
 		/// <summary>
+		/// Converts the current instance to <see cref="System.Drawing.Bitmap"/>, without the alpha channel.
+		/// </summary>
+		/// <returns>The <see cref="System.Drawing.Bitmap"/>.</returns>
+		public System.Drawing.Bitmap ToBitmapImage()
+		{
+			return ToBitmapImage(false);
+		}
+
+		/// <summary>
+		/// Converts the current instance to <see cref="System.Drawing.Bitmap"/>.
+		/// </summary>
+		/// <param name="preserveAlpha">if set to <c>true</c> keep the alpha channel.</param>
+		/// <returns>The <see cref="System.Drawing.Bitmap"/>.</returns>
+		public System.Drawing.Bitmap ToBitmapImage(bool preserveAlpha)
+		{
+			// The stream stays open: a Bitmap built from a stream needs it for its lifetime.
+			return new System.Drawing.Bitmap(ToBitmapStream(preserveAlpha));
+		}
+
+		/// <summary>
 		/// Creates an array with compressed BMP data.
 		/// </summary>
 		/// <param name="preserveAlpha">Preserve the alpha channel</param>

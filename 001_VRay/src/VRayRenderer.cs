@@ -2471,6 +2471,16 @@ namespace VRay
 			return GetPluginById<T>(id);
 		}
 
+		/// <summary>
+		/// Returns the plugin of the specified type with the specified id
+		/// </summary>
+		/// <typeparam name="T"> The type to which to convert the plugin. </typeparam>
+		/// <param name="pluginId"> The id of the plugin </param>
+		/// <returns> A valid plugin object if the plugin exists and is of type T, otherwise null </returns>
+		public T GetPlugin<T>(long pluginId) where T : class, IPluginRef {
+			return GetPluginById<T>(pluginId);
+		}
+
 		private Type getTypeFromPluginName(string pluginTypeName) {
 			// Builds an assembly-qualified name from the namespace of Plugins.Plugin, the native
 			// type name and a fixed assembly name. Type.GetType with throwOnError false returns

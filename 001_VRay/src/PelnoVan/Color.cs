@@ -13,7 +13,7 @@ using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 
-namespace PelnoVan
+namespace VRay
 {
 /// <summary>
 /// Size and the field offsets 0, 4 and 8 fix the layout at three consecutive floats. The native
@@ -51,14 +51,14 @@ Color :
 	/// Native entry point that writes the black-body color into the out argument; rgbColorSpace
 	/// carries the int value of RGBColorSpace.
 	/// </summary>
-	[DllImport("CalviViaLibrary", EntryPoint="PelnoVan_getBlackBodyColorRGB", CallingConvention=CallingConvention.Cdecl)]private static extern bool getBlackBodyColorRGB(out Color color, float temperature, int rgbColorSpace);
+	[DllImport("VRaySDKLibrary", EntryPoint="VRay_getBlackBodyColorRGB", CallingConvention=CallingConvention.Cdecl)]private static extern bool getBlackBodyColorRGB(out Color color, float temperature, int rgbColorSpace);
 
 	/// <summary>
 	/// Native closest-temperature lookup. The input color is passed by address and only read.
 	/// outColor is either IntPtr.Zero, as GetClosestTemperature passes, or a 12-byte unmanaged
 	/// buffer that receives a color, as GetClosestTemperatureAndColor passes.
 	/// </summary>
-	[DllImport("CalviViaLibrary", EntryPoint="PelnoVan_getBlackBodyClosestTemperature", CallingConvention=CallingConvention.Cdecl)]private static extern float getClosestTemperature([In] ref Color inColor, IntPtr outColor, int rgbColorSpace);
+	[DllImport("VRaySDKLibrary", EntryPoint="VRay_getBlackBodyClosestTemperature", CallingConvention=CallingConvention.Cdecl)]private static extern float getClosestTemperature([In] ref Color inColor, IntPtr outColor, int rgbColorSpace);
 
 	/// <summary>
 	/// Returns a color for a given temperature
@@ -85,7 +85,7 @@ Color :
 	[SuppressMessage("Microsoft.Design", "CA1051:DoNotDeclareVisibleInstanceFields")]
 	private struct Mat { public Vector column0; public Vector column1; public Vector column2; }
 
-	[DllImport("CalviViaLibrary", EntryPoint="PelnoVan_getRGBtoRGBMatrix", CallingConvention=CallingConvention.Cdecl)]private static extern bool getRGBtoRGBMatrix(int srcRgbColorSpace, int dstRgbColorSpace, out Mat matrix);
+	[DllImport("VRaySDKLibrary", EntryPoint="VRay_getRGBtoRGBMatrix", CallingConvention=CallingConvention.Cdecl)]private static extern bool getRGBtoRGBMatrix(int srcRgbColorSpace, int dstRgbColorSpace, out Mat matrix);
 
 	/// <summary>
 	/// Gets from the native library the matrix that converts between two color spaces. The native

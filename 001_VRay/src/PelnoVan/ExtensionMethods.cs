@@ -10,7 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Reflection.Emit;
 
-namespace PelnoVan
+namespace VRay
 {
 
 	/// <summary>

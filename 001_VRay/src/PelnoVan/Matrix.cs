@@ -12,7 +12,7 @@ using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 
-namespace PelnoVan
+namespace VRay
 {
 /// <summary>
 /// Matrix 3x3

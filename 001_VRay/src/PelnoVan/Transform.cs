@@ -9,7 +9,7 @@
 using System;
 using System.Text.RegularExpressions;
 
-namespace PelnoVan
+namespace VRay
 {
 /// <summary>
 /// Represents affine transformation.

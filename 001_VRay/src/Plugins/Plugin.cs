@@ -698,6 +698,28 @@ namespace VRay.Plugins
         }
 
         /// <summary>
+        /// Gets the plugin that the specified property links to, without its output name.
+        /// </summary>
+        /// <param name="propertyName"></param>
+        /// <param name="time"></param>
+        /// <returns>Returns <code>null</code> on error</returns>
+        public Plugin GetValueAsPlugin(string propertyName, double time)
+        {
+            IPluginRef pluginRef = this.GetValueAsPluginRef(propertyName, time);
+            return pluginRef != null ? pluginRef.Plugin : null;
+        }
+
+        /// <summary>
+        /// Gets the plugin that the specified property links to, without its output name.
+        /// </summary>
+        /// <param name="propertyName"></param>
+        /// <returns>Returns <code>null</code> on error</returns>
+        public Plugin GetValueAsPlugin(string propertyName)
+        {
+            return this.GetValueAsPlugin(propertyName, VRay.Plugins.TiMe.Default);
+        }
+
+        /// <summary>
         /// Gets the specified property as a list of objects of type <code>T</code>.
         /// </summary>
         /// <typeparam name="T"></typeparam>
@@ -708,7 +730,7 @@ namespace VRay.Plugins
         {
             // GetPropertyByteArrayClass holds the raw value buffer, and the using block disposes
             // it only after the value has been parsed.
-            using (var temp = new VRay.Plugins.PluginUtils.GetPropertyByteArrayClass())
+            using (var temp = new PluginUtils.GetPropertyByteArrayClass())
             {
                 IntPtr ptr = temp.GetPtr(this.renderer.RenderObject, this.Id, propertyName, time);
                 // ParameterReader is given this renderer, the buffer pointer and temp.Size as the
@@ -792,7 +814,7 @@ namespace VRay.Plugins
         /// <returns></returns>
         public object GetValue(string propertyName, double time)
         {
-            using (var temp = new VRay.Plugins.PluginUtils.GetPropertyByteArrayClass())
+            using (var temp = new PluginUtils.GetPropertyByteArrayClass())
             {
                 IntPtr ptr = temp.GetPtr(this.renderer.RenderObject, this.Id, propertyName, time);
                 var pr = new VRay.ImportUtils.ParameterReader(this.renderer, ptr, temp.Size);
@@ -1774,7 +1796,7 @@ namespace VRay.Plugins
         {
             // Maps a property index to its name in the renderer; the PluginRef factories use it to
             // turn an index into an output name.
-            return VRay.Plugins.PluginUtils.getPropertyNameFromIndex(renderer.RenderObject, this.Id, propertyIndex);
+            return PluginUtils.getPropertyNameFromIndex(renderer.RenderObject, this.Id, propertyIndex);
         }
 
         /// <summary>
