@@ -30,7 +30,7 @@ namespace VRay
 
 	/// <summary>
 	/// An error from parsing a scene description; fileName is null and fileLine 0 when the scene
-	/// did not come from a file.
+	/// did not come from a file, and fileLine is 0 when no line is known.
 	/// </summary>
 	public class ParserError : Error
 	{
@@ -49,7 +49,7 @@ namespace VRay
 		{
 			string text = base.ToString();
 			if (!string.IsNullOrEmpty(fileName))
-				text += " in " + fileName + ":" + fileLine;
+				text += " in " + fileName + (fileLine > 0 ? ":" + fileLine : "");
 			if (!string.IsNullOrEmpty(errorText))
 				text += ": " + errorText;
 			return text;

@@ -22,8 +22,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         public string[] objectNames;
 
-        // Native layout (x64): { int64 version @0 = Proxy.CREATE_PARAMS_STRUCT_VERSION; char* fileName @8 (UTF-8);
-        // int64 meshCount @16; char** objectNames @24 (NULL, or meshCount UTF-8 pointers, each may be NULL) } 32 bytes.
+        // Native layout (x64): { int64 version @0 = Proxy.CREATE_PARAMS_STRUCT_VERSION; char* fileName @8 (UTF-8); int64 meshCount @16; char** objectNames @24 (NULL, or meshCount UTF-8 pointers, each may be NULL) } 32 bytes.
         [StructLayout(LayoutKind.Sequential)]
         internal class ProxyCreateParamsInternal
         {

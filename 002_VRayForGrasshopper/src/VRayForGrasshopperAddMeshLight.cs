@@ -68,7 +68,7 @@ namespace VRayForGrasshopper
 
             foreach (var plugin in currentPlugins)
             {
-                renderer.RemovePlugin(plugin);
+                renderer.DeletePlugin(plugin);
             }
             currentPlugins.Clear();
 
@@ -115,7 +115,7 @@ namespace VRayForGrasshopper
                 // Modulo cycling: with three meshes and two colours, meshes 0, 1 and 2 use colours
                 // 0, 1 and 0.
                 var lightColor = lightColors[counter % lightColors.Count];
-                meshLight.Color = new VRay.Color(lightColor.R, lightColor.G, lightColor.B);
+                meshLight.Color = new VRay.Color(lightColor.R / 255.0f, lightColor.G / 255.0f, lightColor.B / 255.0f);
                 meshLight.Intensity = (float)lightIntensities[counter % lightIntensities.Count];
                 meshLight.Invisible = !lightVisible;
 

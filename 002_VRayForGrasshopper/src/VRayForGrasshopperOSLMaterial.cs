@@ -67,7 +67,7 @@ namespace VRayForGrasshopper
 
             foreach (var plugin in currentPlugins)
             {
-                renderer.RemovePlugin(plugin);
+                renderer.DeletePlugin(plugin);
             }
             currentPlugins.Clear();
 

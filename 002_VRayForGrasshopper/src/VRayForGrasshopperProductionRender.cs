@@ -165,7 +165,7 @@ namespace VRayForGrasshopper
             if (shouldWait)
             {
                 // Blocks this solve until the renderer reports the image as ready.
-                renderer.WaitForImageReady();
+                renderer.WaitForRenderEnd();
 
                 string file = "";
 
@@ -175,7 +175,7 @@ namespace VRayForGrasshopper
                 // output.
                 if (!string.IsNullOrWhiteSpace(file))
                 {
-                    renderer.SaveImage(file);
+                    renderer.Vfb.SaveImage(file);
                 }
 
                 VRayImage image = renderer.GetImage();

@@ -66,7 +66,7 @@ namespace VRayForGrasshopper
             DA.SetData(0, renderer);
             foreach (var plugin in currentPlugins)
             {
-                renderer.RemovePlugin(plugin);
+                renderer.DeletePlugin(plugin);
             }
             currentPlugins.Clear();
 

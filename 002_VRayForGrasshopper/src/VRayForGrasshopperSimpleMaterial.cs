@@ -66,7 +66,7 @@ namespace VRayForGrasshopper
 
             foreach (var plugin in currentPlugins)
             {
-                renderer.RemovePlugin(plugin);
+                renderer.DeletePlugin(plugin);
             }
             currentPlugins.Clear();
 

@@ -143,11 +143,11 @@ namespace VRayForGrasshopper
                         // value calls the overload that takes no time argument.
                         if (maxWait > 0)
                         {
-                            renderer.WaitForImageReady((int)maxWait);
+                            renderer.WaitForRenderEnd((int)maxWait);
                         }
                         else
                         {
-                            renderer.WaitForImageReady();
+                            renderer.WaitForRenderEnd();
                         }
                     }
                 }
@@ -162,7 +162,7 @@ namespace VRayForGrasshopper
                     {
                         System.Threading.Thread.Sleep(100);
                     }
-                    renderer.SaveImage(imageFile);
+                    renderer.Vfb.SaveImage(imageFile);
                 }
                 DA.SetData(2, imageFile);
             }

@@ -422,13 +422,13 @@ namespace VRayForGrasshopper
                 {
                     break;
                 }
-                renderer.RemovePlugin(vrmesh);
+                renderer.DeletePlugin(vrmesh);
                 Node meshNode = renderer.GetPlugin<Node>("node-" + currentMesh);
                 if (meshNode == null)
                 {
                     break;
                 }
-                renderer.RemovePlugin(meshNode);
+                renderer.DeletePlugin(meshNode);
             }
             return newMeshes;
         }

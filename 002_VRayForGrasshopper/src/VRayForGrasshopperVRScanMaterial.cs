@@ -57,7 +57,7 @@ namespace VRayForGrasshopper
             // remove the old plugins from the Plugin List
             foreach (Plugin pi in currentPlugins)
             {
-                vrayRender.RemovePlugin(pi);
+                vrayRender.DeletePlugin(pi);
             }
             currentPlugins.Clear();
 

@@ -1,6 +1,6 @@
 /*
  * Wraps V-Ray render-channel plugins in typed classes that forward every parameter read and write
- * to the untyped accessors inherited from VRay.Plugin, each keyed by a fixed parameter string.
+ * to the untyped accessors inherited from VRay.Plugins.Plugin, each keyed by a fixed parameter string.
  * Instances come from the static GetInstance or NewInstance, which return null when the renderer
  * is null and otherwise hand the lookup or creation to the renderer's generic GetPlugin or
  * NewPlugin. Every parameter appears twice: as a property that uses the accessor without a time,
@@ -15,7 +15,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Render channel for distributed rendering buckets
 	/// </summary>
-	public class RenderChannelDRBucket : VRay.Plugin, VRay.IPluginRef<RenderChannelDRBucket>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelDRBucket : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelDRBucket>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds the wrapper to the plugin instance with this name through the base constructor;
@@ -31,12 +31,12 @@ namespace VRay.Plugins
 		/// Satisfies IPluginRef by returning the wrapper itself, so this object can be used
 		/// wherever a reference to a RenderChannelDRBucket is expected.
 		/// </summary>
-		RenderChannelDRBucket VRay.IPluginRef<RenderChannelDRBucket>.Plugin { get { return this; } }
+		RenderChannelDRBucket VRay.Plugins.IPluginRef<RenderChannelDRBucket>.Plugin { get { return this; } }
 		/// <summary>
 		/// Always null, so the reference points at the plugin as a whole rather than at one named
 		/// output.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelDRBucket>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelDRBucket>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -97,7 +97,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Provides data needed by VRay's built-in image denoiser.
 	/// </summary>
-	public class RenderChannelDenoiser : VRay.Plugin, VRay.IPluginRef<RenderChannelDenoiser>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelDenoiser : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelDenoiser>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds to an existing or new denoiser plugin by name; internal, so external code uses
@@ -111,11 +111,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Makes the denoiser wrapper usable as its own plugin reference.
 		/// </summary>
-		RenderChannelDenoiser VRay.IPluginRef<RenderChannelDenoiser>.Plugin { get { return this; } }
+		RenderChannelDenoiser VRay.Plugins.IPluginRef<RenderChannelDenoiser>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name: the reference is to the whole plugin, not to one output.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelDenoiser>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelDenoiser>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -346,11 +346,11 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Provides color mapping and enhancing for a specified RenderChannel
 	/// </summary>
-	public class RenderChannelEnhancer : VRay.Plugin, VRay.IPluginRef<RenderChannelEnhancer>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelEnhancer : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelEnhancer>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds by name; this class exposes no parameter accessors, so any settings must go
-		/// through the untyped VRay.Plugin methods.
+		/// through the untyped VRay.Plugins.Plugin methods.
 		/// </summary>
 		internal RenderChannelEnhancer(VRay.VRayRenderer renderer, string name) : base(renderer, name) { }
 		/// <summary>
@@ -360,11 +360,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Lets the enhancer serve as its own plugin reference.
 		/// </summary>
-		RenderChannelEnhancer VRay.IPluginRef<RenderChannelEnhancer>.Plugin { get { return this; } }
+		RenderChannelEnhancer VRay.Plugins.IPluginRef<RenderChannelEnhancer>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name, as with the other channels here.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelEnhancer>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelEnhancer>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -386,7 +386,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Saves an extra texture to the render elements.
 	/// </summary>
-	public class RenderChannelExtraTex : VRay.Plugin, VRay.IPluginRef<RenderChannelExtraTex>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelExtraTex : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelExtraTex>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds to an extra-texture channel plugin by name; internal, so external code uses the
@@ -400,11 +400,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Returns the wrapper itself as the referenced plugin.
 		/// </summary>
-		RenderChannelExtraTex VRay.IPluginRef<RenderChannelExtraTex>.Plugin { get { return this; } }
+		RenderChannelExtraTex VRay.Plugins.IPluginRef<RenderChannelExtraTex>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name, so the reference is to the whole plugin.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelExtraTex>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelExtraTex>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -564,7 +564,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Saves a 'float' extra texture to the render elements.
 	/// </summary>
-	public class RenderChannelExtraTexFloat : VRay.Plugin, VRay.IPluginRef<RenderChannelExtraTexFloat>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelExtraTexFloat : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelExtraTexFloat>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds the float extra-texture channel by name.
@@ -577,11 +577,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Makes the wrapper its own plugin reference.
 		/// </summary>
-		RenderChannelExtraTexFloat VRay.IPluginRef<RenderChannelExtraTexFloat>.Plugin { get { return this; } }
+		RenderChannelExtraTexFloat VRay.Plugins.IPluginRef<RenderChannelExtraTexFloat>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name for the whole-plugin reference.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelExtraTexFloat>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelExtraTexFloat>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -705,7 +705,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Saves an 'int' extra texture to the render elements.
 	/// </summary>
-	public class RenderChannelExtraTexInt : VRay.Plugin, VRay.IPluginRef<RenderChannelExtraTexInt>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelExtraTexInt : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelExtraTexInt>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds the integer extra-texture channel by name.
@@ -718,11 +718,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Makes the wrapper its own plugin reference.
 		/// </summary>
-		RenderChannelExtraTexInt VRay.IPluginRef<RenderChannelExtraTexInt>.Plugin { get { return this; } }
+		RenderChannelExtraTexInt VRay.Plugins.IPluginRef<RenderChannelExtraTexInt>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name for the whole-plugin reference.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelExtraTexInt>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelExtraTexInt>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -810,7 +810,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Saves glossiness as a render channel.
 	/// </summary>
-	public class RenderChannelGlossiness : VRay.Plugin, VRay.IPluginRef<RenderChannelGlossiness>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelGlossiness : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelGlossiness>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds the glossiness channel by name.
@@ -823,11 +823,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Makes the wrapper its own plugin reference.
 		/// </summary>
-		RenderChannelGlossiness VRay.IPluginRef<RenderChannelGlossiness>.Plugin { get { return this; } }
+		RenderChannelGlossiness VRay.Plugins.IPluginRef<RenderChannelGlossiness>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name for the whole-plugin reference.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelGlossiness>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelGlossiness>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin
@@ -893,7 +893,7 @@ namespace VRay.Plugins
 	/// <summary>
 	///  Saves a user integer value as a render channel.
 	/// </summary>
-	public class RenderChannelInteger : VRay.Plugin, VRay.IPluginRef<RenderChannelInteger>, VRay.IRenderChannelPluginCategory
+	public class RenderChannelInteger : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<RenderChannelInteger>, VRay.Plugins.IRenderChannelPluginCategory
 	{
 		/// <summary>
 		/// Binds the integer channel by name.
@@ -906,11 +906,11 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Makes the wrapper its own plugin reference.
 		/// </summary>
-		RenderChannelInteger VRay.IPluginRef<RenderChannelInteger>.Plugin { get { return this; } }
+		RenderChannelInteger VRay.Plugins.IPluginRef<RenderChannelInteger>.Plugin { get { return this; } }
 		/// <summary>
 		/// Null output name for the whole-plugin reference.
 		/// </summary>
-		string VRay.IPluginRef<RenderChannelInteger>.OutputName { get { return null; } }
+		string VRay.Plugins.IPluginRef<RenderChannelInteger>.OutputName { get { return null; } }
 
 		/// <summary>
 		///  Get an existing instance of this Plugin

@@ -14,7 +14,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// BRDF for plastic or metallic materials 
 	/// </summary>
-	public class BRDFBlinn : VRay.Plugin, IPluginRef<VRay.Plugins.BRDFBlinn> ,  IBSDFPluginCategory , IPluginRef
+	public class BRDFBlinn : VRay.Plugins.Plugin, IPluginRef<VRay.Plugins.BRDFBlinn> ,  IBSDFPluginCategory , IPluginRef
 	{
 		/// <summary>
 		/// Binds the wrapper to a plugin known by name. The body is empty, so any setup is left to

@@ -12,7 +12,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// BRDF that perturbs the normal according to a texture.
 	/// </summary>
-	public class BRDFBump : VRay.Plugin, IPluginRef<VRay.Plugins.BRDFBump> ,  IBSDFPluginCategory , IPluginRef
+	public class BRDFBump : VRay.Plugins.Plugin, IPluginRef<VRay.Plugins.BRDFBump> ,  IBSDFPluginCategory , IPluginRef
 	{
 		/// <summary>
 		/// Name-based constructor that only forwards to the Plugin base. Because it is internal,

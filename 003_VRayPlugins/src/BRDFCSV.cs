@@ -12,7 +12,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// BRDF using measured data read from a CSV file
 	/// </summary>
-	public class BRDFCSV : VRay.Plugin, IPluginRef<VRay.Plugins.BRDFCSV> ,  IBSDFPluginCategory , IPluginRef
+	public class BRDFCSV : VRay.Plugins.Plugin, IPluginRef<VRay.Plugins.BRDFCSV> ,  IBSDFPluginCategory , IPluginRef
 	{
 		/// <summary>
 		/// Name-based constructor that forwards only to the Plugin base. Being internal, it leaves

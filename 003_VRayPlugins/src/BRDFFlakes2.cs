@@ -347,7 +347,7 @@ namespace VRay.Plugins {
 		/// <summary>
 		/// Property "flake_uvwgen"
 		/// </summary>
-		public VRay.Proxies.IPluginRef FlakeUvwgen {
+		public VRay.Plugins.IPluginRef FlakeUvwgen {
 			// Holds a reference to another component, returned as the IPluginRef interface, so the
 			// caller must recover the concrete type.
 			get { return GetValueAsPluginRef("flake_uvwgen"); }
@@ -358,14 +358,14 @@ namespace VRay.Plugins {
 		/// Get the current value of the "flake_uvwgen" property at certain time
 		/// </summary>
 		/// <param name="time"> the time, e.g. 1.0f for first frame or 1/FPS for first 1/FPSRate of a second</param>
-		public VRay.Proxies.IPluginRef Get_FlakeUvwgen(double time) {
+		public VRay.Plugins.IPluginRef Get_FlakeUvwgen(double time) {
 			return GetValueAsPluginRef("flake_uvwgen", time);
 		}
 		/// <summary>
 		/// Set "flake_uvwgen"
 		/// </summary>
 		/// <param name="time"> the time, e.g. 1.0f for first frame or 1/FPS for first 1/FPSRate of a second</param>
-		public bool Set_FlakeUvwgen(VRay.Proxies.IPluginRef val, double time) {
+		public bool Set_FlakeUvwgen(VRay.Plugins.IPluginRef val, double time) {
 			return SetValue("flake_uvwgen", val, time);
 		}
 

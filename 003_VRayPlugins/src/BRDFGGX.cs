@@ -16,7 +16,7 @@ namespace VRay.Plugins
 	/// Plugin type: BSDF
 	/// 
 	/// </remarks>
-	public class BRDFGGX : VRay.Plugin, VRay.IPluginRef<BRDFGGX>, VRay.IBSDFPluginCategory
+	public class BRDFGGX : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<BRDFGGX>, VRay.Plugins.IBSDFPluginCategory
 	{
 		#region General methods
 
@@ -677,7 +677,7 @@ namespace VRay.Plugins
 		}
 		
 		/// <summary>uvwgen for anisotropy (applies to both mapped and non-mapped inputs)</summary>
-		public VRay.IPluginRef AnisotropyUvwgen
+		public VRay.Plugins.IPluginRef AnisotropyUvwgen
 		{
 			// The typed plugin-reference accessor returns an IPluginRef, so another plugin can be
 			// connected here directly, for example a wrapper that implements IPluginRef.
@@ -685,12 +685,12 @@ namespace VRay.Plugins
 			set { this.SetValue("anisotropy_uvwgen", value); }
 		}
 		/// <summary>uvwgen for anisotropy (applies to both mapped and non-mapped inputs) Time-dependent value.</summary>
-		public VRay.IPluginRef Get_AnisotropyUvwgen(double time)
+		public VRay.Plugins.IPluginRef Get_AnisotropyUvwgen(double time)
 		{
 			return this.GetValueAsPluginRef("anisotropy_uvwgen", time);
 		}
 		/// <summary>uvwgen for anisotropy (applies to both mapped and non-mapped inputs) Time-dependent value.</summary>
-		public bool Set_AnisotropyUvwgen(VRay.IPluginRef val, double time)
+		public bool Set_AnisotropyUvwgen(VRay.Plugins.IPluginRef val, double time)
 		{
 			// Returns whether the engine accepted the reference at the given time.
 			return this.SetValue("anisotropy_uvwgen", val, time);

@@ -16,7 +16,7 @@ namespace VRay.Plugins
 	/// Plugin type: BSDF
 	/// 
 	/// </remarks>
-	public class BRDFGlass : VRay.Plugin, VRay.IPluginRef<BRDFGlass>, VRay.IBSDFPluginCategory
+	public class BRDFGlass : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<BRDFGlass>, VRay.Plugins.IBSDFPluginCategory
 	{
 		#region General methods
 
@@ -359,7 +359,7 @@ namespace VRay.Plugins
 		}
 		
 		/// <summary>Connect Volume plugin here - used for volumetric effects</summary>
-		public VRay.IPluginRef Volume
+		public VRay.Plugins.IPluginRef Volume
 		{
 			// The typed plugin-reference accessor lets another plugin wrapper be connected here
 			// directly.
@@ -367,12 +367,12 @@ namespace VRay.Plugins
 			set { this.SetValue("volume", value); }
 		}
 		/// <summary>Connect Volume plugin here - used for volumetric effects Time-dependent value.</summary>
-		public VRay.IPluginRef Get_Volume(double time)
+		public VRay.Plugins.IPluginRef Get_Volume(double time)
 		{
 			return this.GetValueAsPluginRef("volume", time);
 		}
 		/// <summary>Connect Volume plugin here - used for volumetric effects Time-dependent value.</summary>
-		public bool Set_Volume(VRay.IPluginRef val, double time)
+		public bool Set_Volume(VRay.Plugins.IPluginRef val, double time)
 		{
 			// Returns whether the engine accepted the volume reference at the given time.
 			return this.SetValue("volume", val, time);

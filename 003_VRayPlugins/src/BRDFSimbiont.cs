@@ -144,23 +144,23 @@ namespace VRay.Plugins
         /// Holds a reference to another plugin rather than a plain value, so it is read through
         /// GetValueAsPluginRef instead of GetValue.
         /// </summary>
-        public VRay.IPluginRef Uvwgen
+        public VRay.Plugins.IPluginRef Uvwgen
         {
             // The explicit cast throws InvalidCastException if GetValueAsPluginRef returns an
             // object that isn't an IPluginRef; a null result passes through as null.
-            get { return (VRay.IPluginRef)GetValueAsPluginRef("uvwgen"); }
+            get { return (VRay.Plugins.IPluginRef)GetValueAsPluginRef("uvwgen"); }
             // Accepts any IPluginRef, which includes a wrapper of this class since it implements
             // IPluginRef<BRDFSimbiont>. This wrapper forwards the value without inspecting it.
             set { SetValue("uvwgen", value); }
         }
 
-        public VRay.IPluginRef Get_Uvwgen(double time)
+        public VRay.Plugins.IPluginRef Get_Uvwgen(double time)
         {
             // Same cast rule as the Uvwgen getter, applied to the value at the given time.
-            return (VRay.IPluginRef)GetValueAsPluginRef("uvwgen", time); 
+            return (VRay.Plugins.IPluginRef)GetValueAsPluginRef("uvwgen", time); 
         }
 
-        public bool Set_Uvwgen(VRay.IPluginRef val, double time)
+        public bool Set_Uvwgen(VRay.Plugins.IPluginRef val, double time)
         {
             // Returns SetValue's result for the reference at that time, which the Uvwgen setter
             // discards.

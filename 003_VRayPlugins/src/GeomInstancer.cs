@@ -18,7 +18,7 @@ namespace VRay.Plugins
     /// The class implements IPluginRef of its own type, so an instance can be passed wherever a
     /// plugin reference is expected, such as the InstancesGenerator parameter of another instancer.
     /// </summary>
-    public class GeomInstancer : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.GeomInstancer>, VRay.Plugins.IGeometrySourcePluginCategory, VRay.IPluginRef
+    public class GeomInstancer : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.GeomInstancer>, VRay.Plugins.IGeometrySourcePluginCategory, VRay.Plugins.IPluginRef
     {
         /// <summary>
         /// Both constructors are internal, so outside code gets wrappers through the static
@@ -43,7 +43,7 @@ namespace VRay.Plugins
         /// A reference typed as IPluginRef&lt;GeomInstancer&gt; resolves to this wrapper itself,
         /// with no lookup through the renderer.
         /// </summary>
-        VRay.Plugins.GeomInstancer VRay.IPluginRef<VRay.Plugins.GeomInstancer>.Plugin
+        VRay.Plugins.GeomInstancer VRay.Plugins.IPluginRef<VRay.Plugins.GeomInstancer>.Plugin
         {
             get
             {
@@ -54,7 +54,7 @@ namespace VRay.Plugins
         /// <summary>
         /// Returns null, so a reference built from this wrapper carries no output name.
         /// </summary>
-        string VRay.IPluginRef<VRay.Plugins.GeomInstancer>.OutputName
+        string VRay.Plugins.IPluginRef<VRay.Plugins.GeomInstancer>.OutputName
         {
             get
             {
@@ -162,7 +162,7 @@ namespace VRay.Plugins
         /// be assigned, including a wrapper from this namespace, because each wrapper implements
         /// that interface.
         /// </summary>
-        public VRay.IPluginRef InstancesGenerator
+        public VRay.Plugins.IPluginRef InstancesGenerator
         {
             get
             {
@@ -174,12 +174,12 @@ namespace VRay.Plugins
             }
         }
         
-        public VRay.IPluginRef Get_InstancesGenerator(double time)
+        public VRay.Plugins.IPluginRef Get_InstancesGenerator(double time)
         {
             return base.GetValueAsPluginRef("instances_generator", time);
         }
         
-        public bool Set_InstancesGenerator(VRay.IPluginRef val, double time)
+        public bool Set_InstancesGenerator(VRay.Plugins.IPluginRef val, double time)
         {
             return base.SetValue("instances_generator", val, time);
         }

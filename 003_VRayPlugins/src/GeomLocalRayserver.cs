@@ -13,7 +13,7 @@ namespace VRay.Plugins
     /// The class implements IPluginRef of itself, so the wrapper can be assigned wherever a plugin
     /// reference is taken. Its Plugin getter returns this object, and its OutputName is null.
     /// </summary>
-    public class GeomLocalRayserver : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.GeomLocalRayserver>, VRay.Plugins.IGeometrySourcePluginCategory, VRay.IPluginRef
+    public class GeomLocalRayserver : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.GeomLocalRayserver>, VRay.Plugins.IGeometrySourcePluginCategory, VRay.Plugins.IPluginRef
     {
         internal GeomLocalRayserver(VRay.VRayRenderer renderer, string name) : 
                 base(renderer, name)
@@ -25,7 +25,7 @@ namespace VRay.Plugins
         {
         }
         
-        VRay.Plugins.GeomLocalRayserver VRay.IPluginRef<VRay.Plugins.GeomLocalRayserver>.Plugin
+        VRay.Plugins.GeomLocalRayserver VRay.Plugins.IPluginRef<VRay.Plugins.GeomLocalRayserver>.Plugin
         {
             get
             {
@@ -33,7 +33,7 @@ namespace VRay.Plugins
             }
         }
         
-        string VRay.IPluginRef<VRay.Plugins.GeomLocalRayserver>.OutputName
+        string VRay.Plugins.IPluginRef<VRay.Plugins.GeomLocalRayserver>.OutputName
         {
             get
             {

@@ -15,7 +15,7 @@ namespace VRay.Plugins
     /// Implementing IPluginRef of its own type lets the wrapper be passed directly as a plugin
     /// reference. The generic Plugin getter yields this object, and OutputName yields null.
     /// </summary>
-    public class GeomMayaHair : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.GeomMayaHair>, VRay.Plugins.IGeometrySourcePluginCategory, VRay.IPluginRef
+    public class GeomMayaHair : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.GeomMayaHair>, VRay.Plugins.IGeometrySourcePluginCategory, VRay.Plugins.IPluginRef
     {
         /// <summary>
         /// Both constructors are internal and only pass their arguments on. This one takes a name,
@@ -31,7 +31,7 @@ namespace VRay.Plugins
         {
         }
         
-        VRay.Plugins.GeomMayaHair VRay.IPluginRef<VRay.Plugins.GeomMayaHair>.Plugin
+        VRay.Plugins.GeomMayaHair VRay.Plugins.IPluginRef<VRay.Plugins.GeomMayaHair>.Plugin
         {
             get
             {
@@ -39,7 +39,7 @@ namespace VRay.Plugins
             }
         }
         
-        string VRay.IPluginRef<VRay.Plugins.GeomMayaHair>.OutputName
+        string VRay.Plugins.IPluginRef<VRay.Plugins.GeomMayaHair>.OutputName
         {
             get
             {

@@ -14,7 +14,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// Native creator - mesh loading and creation from sphere generators
 	/// </summary>
-	public class GeomMeshLoader : VRay.Plugin, VRay.IPluginRef<GeomMeshLoader>, VRay.IGeometrySourcePluginCategory
+	public class GeomMeshLoader : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<GeomMeshLoader>, VRay.Plugins.IGeometrySourcePluginCategory
 	{
 		/// <summary>
 		/// Both constructors only pass the renderer and a name or numeric plugin ID to the base

@@ -14,7 +14,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// Native creator - mesh loading and creation from sphere generators
 	/// </summary>
-	public class GeomMeshLoader1 : VRay.Plugin, VRay.IPluginRef<GeomMeshLoader1>, VRay.IGeometrySourcePluginCategory
+	public class GeomMeshLoader1 : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<GeomMeshLoader1>, VRay.Plugins.IGeometrySourcePluginCategory
 	{
 		internal GeomMeshLoader1(VRay.VRayRenderer renderer, string name) : base(renderer, name) {  }
 		internal GeomMeshLoader1(VRay.VRayRenderer renderer, long pluginID) : base(renderer, pluginID) {  }

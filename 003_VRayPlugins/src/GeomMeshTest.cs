@@ -13,7 +13,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// Native creator - mesh loading and creation from sphere generators
 	/// </summary>
-	public class GeomMeshTest : VRay.Plugin, VRay.IPluginRef<GeomMeshTest>, VRay.IGeometrySourcePluginCategory
+	public class GeomMeshTest : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<GeomMeshTest>, VRay.Plugins.IGeometrySourcePluginCategory
 	{
 		internal GeomMeshTest(VRay.VRayRenderer renderer, string name) : base(renderer, name) {  }
 		/// <summary>

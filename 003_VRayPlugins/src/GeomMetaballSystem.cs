@@ -17,7 +17,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// Blobmesh geometry
 	/// </summary>
-	public class GeomMetaballSystem : VRay.Plugin, VRay.IPluginRef<GeomMetaballSystem>, VRay.IGeometrySourcePluginCategory
+	public class GeomMetaballSystem : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<GeomMetaballSystem>, VRay.Plugins.IGeometrySourcePluginCategory
 	{
 		/// <summary>
 		/// Both constructors forward to the base class. Because they are internal, the static

@@ -8,7 +8,7 @@ namespace VRay.Plugins
     /// <summary>
     /// GeomScatterSpline Class
     /// </summary>
-    public class GeomScatterSpline : VRay.Plugin, IPluginRef<GeomScatterSpline>
+    public class GeomScatterSpline : VRay.Plugins.Plugin, IPluginRef<GeomScatterSpline>
     {
         internal GeomScatterSpline(VRay.VRayRenderer renderer, string name)
             : base(renderer, name)

@@ -8,7 +8,7 @@ namespace VRay.Plugins
     /// <summary>
     /// GeomStaticMesh Class
     /// </summary>
-    public class GeomStaticMesh : VRay.Plugin, IPluginRef<GeomStaticMesh>, IGeometrySourcePluginCategory
+    public class GeomStaticMesh : VRay.Plugins.Plugin, IPluginRef<GeomStaticMesh>, IGeometrySourcePluginCategory
     {
         internal GeomStaticMesh(VRay.VRayRenderer renderer, string name)
             : base(renderer, name)

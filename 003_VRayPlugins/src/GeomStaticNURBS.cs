@@ -8,7 +8,7 @@ namespace VRay.Plugins
     /// <summary>
     /// GeomStaticNURBS Class
     /// </summary>
-    public class GeomStaticNURBS : VRay.Plugin, IPluginRef<GeomStaticNURBS>, IGeometrySourcePluginCategory
+    public class GeomStaticNURBS : VRay.Plugins.Plugin, IPluginRef<GeomStaticNURBS>, IGeometrySourcePluginCategory
     {
         internal GeomStaticNURBS(VRay.VRayRenderer renderer, string name)
             : base(renderer, name)

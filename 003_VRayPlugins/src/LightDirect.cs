@@ -170,38 +170,38 @@ namespace VRay.Plugins
 		/**
 		 * list of objects the light illuminates - if the list is empty the light illuminates all objects in the scene
 		 */
-		public IList<VRay.Plugin> Channels
+		public IList<VRay.Plugins.Plugin> Channels
 		{
 			// The getter returns a list built from the current parameter value; changing that list
 			// does not write back, so assign the whole list through the setter.
-			get { return this.GetValueAsList<VRay.Plugin>(_CHANNELS); }
+			get { return this.GetValueAsList<VRay.Plugins.Plugin>(_CHANNELS); }
 			set { this.SetValue(_CHANNELS, value);    }
 		}
 
 		/**
 		 * List of channels to write the affected diffuse lighting results to (distinct from the 'channels_raw' list, which writes out the unaffected results to channels) Each channel has to be connected to a non-color parameter to combine the selected lighting data into.
 		 */
-		public IList<VRay.Plugin> ChannelsDiffuse
+		public IList<VRay.Plugins.Plugin> ChannelsDiffuse
 		{
-			get { return this.GetValueAsList<VRay.Plugin>(_CHANNELS_DIFFUSE); }
+			get { return this.GetValueAsList<VRay.Plugins.Plugin>(_CHANNELS_DIFFUSE); }
 			set { this.SetValue(_CHANNELS_DIFFUSE, value);    }
 		}
 
 		/**
 		 * List of channels to write the raw diffuse, specular, SSS, and raw total data to (it writes out what V-Ray computes for raw diffuse). The same-named channel will contain both raw and affected data, i.e. if you write out the diffacq channel (result of BRDFVRayMtl::showDI()) here, the 'diffacq' channel (in Channels list) will contain it as well.
 		 */
-		public IList<VRay.Plugin> ChannelsRaw
+		public IList<VRay.Plugins.Plugin> ChannelsRaw
 		{
-			get { return this.GetValueAsList<VRay.Plugin>(_CHANNELS_RAW); }
+			get { return this.GetValueAsList<VRay.Plugins.Plugin>(_CHANNELS_RAW); }
 			set { this.SetValue(_CHANNELS_RAW, value);    }
 		}
 
 		/**
 		 * List of channels to write the affected specular lighting results to (distinct from the 'channels_raw' list, which writes out the unaffected results to channels) Each channel has to be connected to a non-color parameter to combine the selected lighting data into.
 		 */
-		public IList<VRay.Plugin> ChannelsSpecular
+		public IList<VRay.Plugins.Plugin> ChannelsSpecular
 		{
-			get { return this.GetValueAsList<VRay.Plugin>(_CHANNELS_SPECULAR); }
+			get { return this.GetValueAsList<VRay.Plugins.Plugin>(_CHANNELS_SPECULAR); }
 			set { this.SetValue(_CHANNELS_SPECULAR, value);    }
 		}
 

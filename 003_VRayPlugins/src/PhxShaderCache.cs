@@ -10,7 +10,7 @@ namespace VRay.Plugins {
 	/// <summary>
 	/// Wrapping class for the PhxShaderCache plugin type
 	/// </summary>
-	public class PhxShaderCache : VRay.Plugin, VRay.IPluginRef<PhxShaderCache> {
+	public class PhxShaderCache : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<PhxShaderCache> {
 		/// <summary>
 		/// Binds the wrapper to a plugin the renderer knows by name. The constructor is internal,
 		/// so code outside this assembly cannot call it and must go through GetInstance or

@@ -12,7 +12,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// SettingsLightCache.
 	/// </summary>
-	public class SettingsLightCache : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.SettingsLightCache>, VRay.ISettingsPluginCategory
+	public class SettingsLightCache : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.SettingsLightCache>, VRay.Plugins.ISettingsPluginCategory
 	{
 		/// <summary>
 		/// Internal, so code outside this assembly cannot construct the wrapper and gets instances

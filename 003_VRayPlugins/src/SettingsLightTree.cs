@@ -9,7 +9,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// SettingsLightTree.
 	/// </summary>
-	public class SettingsLightTree : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.SettingsLightTree>, VRay.ISettingsPluginCategory
+	public class SettingsLightTree : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.SettingsLightTree>, VRay.Plugins.ISettingsPluginCategory
 	{
 		/// <summary>
 		/// Internal, so instances come only through the static factory methods.

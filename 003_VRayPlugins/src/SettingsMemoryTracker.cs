@@ -10,7 +10,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// SettingsMemoryTracker.
 	/// </summary>
-	public class SettingsMemoryTracker : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.SettingsMemoryTracker>, VRay.ISettingsPluginCategory
+	public class SettingsMemoryTracker : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.SettingsMemoryTracker>, VRay.Plugins.ISettingsPluginCategory
 	{
 		/// <summary>
 		/// Internal, so instances come only through GetInstance or NewInstance.

@@ -10,7 +10,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// SettingsMotionBlur.
 	/// </summary>
-	public class SettingsMotionBlur : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.SettingsMotionBlur>, VRay.ISettingsPluginCategory
+	public class SettingsMotionBlur : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.SettingsMotionBlur>, VRay.Plugins.ISettingsPluginCategory
 	{
 		/// <summary>
 		/// Internal, so outside code gets instances through the static methods.

@@ -355,10 +355,10 @@ namespace VRay.Plugins
 		/// Read-only. Each access calls PluginRef Create with this node and the output name
 		/// "color", giving a reference to that one output rather than to the whole node.
 		/// </summary>
-		public VRay.IPluginRef Out_Color  
+		public VRay.Plugins.IPluginRef Out_Color  
 		{ 
 			// Create is called again on every get, so nothing is cached in this class.
-			get { return VRay.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "color"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "color"); }
 		}
 		#endregion // color
 		
@@ -368,9 +368,9 @@ namespace VRay.Plugins
 		/// Same pattern as Out_Color with "out_transparency". The four Out_ properties differ only
 		/// in the output name string.
 		/// </summary>
-		public VRay.IPluginRef Out_OutTransparency  
+		public VRay.Plugins.IPluginRef Out_OutTransparency  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "out_transparency"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "out_transparency"); }
 		}
 		#endregion // out_transparency
 		
@@ -380,9 +380,9 @@ namespace VRay.Plugins
 		/// Reference to the "out_alpha" output of this node. It is built the same way as the other
 		/// Out_ properties.
 		/// </summary>
-		public VRay.IPluginRef Out_OutAlpha  
+		public VRay.Plugins.IPluginRef Out_OutAlpha  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "out_alpha"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "out_alpha"); }
 		}
 		#endregion // out_alpha
 		
@@ -392,9 +392,9 @@ namespace VRay.Plugins
 		/// Reference to the "out_intensity" output. There is no setter, because an output is read
 		/// from the node, not assigned.
 		/// </summary>
-		public VRay.IPluginRef Out_OutIntensity  
+		public VRay.Plugins.IPluginRef Out_OutIntensity  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "out_intensity"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexColorSwitch>.Create(this, "out_intensity"); }
 		}
 		#endregion // out_intensity
 		

@@ -320,9 +320,9 @@ namespace VRay.Plugins
 		/// Read-only. Each get calls PluginRef Create with this node and "color", so the reference
 		/// names that one output.
 		/// </summary>
-		public VRay.IPluginRef Out_Color  
+		public VRay.Plugins.IPluginRef Out_Color  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "color"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "color"); }
 		}
 		#endregion // color
 		
@@ -331,9 +331,9 @@ namespace VRay.Plugins
 		/// <summary>
 		/// The same pattern with "out_transparency".
 		/// </summary>
-		public VRay.IPluginRef Out_OutTransparency  
+		public VRay.Plugins.IPluginRef Out_OutTransparency  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "out_transparency"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "out_transparency"); }
 		}
 		#endregion // out_transparency
 		
@@ -342,9 +342,9 @@ namespace VRay.Plugins
 		/// <summary>
 		/// The same pattern with "out_alpha".
 		/// </summary>
-		public VRay.IPluginRef Out_OutAlpha  
+		public VRay.Plugins.IPluginRef Out_OutAlpha  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "out_alpha"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "out_alpha"); }
 		}
 		#endregion // out_alpha
 		
@@ -354,9 +354,9 @@ namespace VRay.Plugins
 		/// The same pattern with "out_intensity"; there is no setter, because an output is only
 		/// referenced.
 		/// </summary>
-		public VRay.IPluginRef Out_OutIntensity  
+		public VRay.Plugins.IPluginRef Out_OutIntensity  
 		{ 
-			get { return VRay.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "out_intensity"); }
+			get { return VRay.Plugins.PluginRef<VRay.Plugins.TexCompMax>.Create(this, "out_intensity"); }
 		}
 		#endregion // out_intensity
 		

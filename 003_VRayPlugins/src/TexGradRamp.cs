@@ -13,7 +13,7 @@ namespace VRay.Plugins
     /// TexGradRamp
     /// - Ramp textures
     /// </summary>
-    public class TexGradRamp : VRay.Plugin, VRay.IPluginRef<TexGradRamp>, ITexturePluginCategory
+    public class TexGradRamp : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<TexGradRamp>, ITexturePluginCategory
     {
         /// <summary>
         /// Builds a wrapper for a plugin known by name. Being internal, it cannot be called from
@@ -30,12 +30,12 @@ namespace VRay.Plugins
         /// Explicit interface member: when this object is used as a reference, the referenced
         /// plugin is the wrapper itself.
         /// </summary>
-        TexGradRamp VRay.IPluginRef<TexGradRamp>.Plugin { get { return this; } }
+        TexGradRamp VRay.Plugins.IPluginRef<TexGradRamp>.Plugin { get { return this; } }
         /// <summary>
         /// A null output name means that using the wrapper directly as a reference selects no
         /// particular output. The Out_ properties below are the way to name one.
         /// </summary>
-        string VRay.IPluginRef<TexGradRamp>.OutputName { get { return null; } }
+        string VRay.Plugins.IPluginRef<TexGradRamp>.OutputName { get { return null; } }
         
         #region Factory methods
         /// <summary>
@@ -203,39 +203,39 @@ namespace VRay.Plugins
         /// <summary>
         /// "color"
         /// </summary>
-        public VRay.IPluginRef Out_Color { get { return VRay.PluginRef<TexGradRamp>.Create(this, "color"); } }
+        public VRay.Plugins.IPluginRef Out_Color { get { return VRay.Plugins.PluginRef<TexGradRamp>.Create(this, "color"); } }
 
         /// <summary>
         /// "out_transparency"
         /// </summary>
-        public VRay.IPluginRef Out_OutTransparency { get { return VRay.PluginRef<TexGradRamp>.Create(this, "out_transparency"); } }
+        public VRay.Plugins.IPluginRef Out_OutTransparency { get { return VRay.Plugins.PluginRef<TexGradRamp>.Create(this, "out_transparency"); } }
 
         /// <summary>
         /// "out_alpha"
         /// </summary>
-        public VRay.IPluginRef Out_OutAlpha { get { return VRay.PluginRef<TexGradRamp>.Create(this, "out_alpha"); } }
+        public VRay.Plugins.IPluginRef Out_OutAlpha { get { return VRay.Plugins.PluginRef<TexGradRamp>.Create(this, "out_alpha"); } }
 
         /// <summary>
         /// "out_intensity"
         /// </summary>
-        public VRay.IPluginRef Out_OutIntensity { get { return VRay.PluginRef<TexGradRamp>.Create(this, "out_intensity"); } }
+        public VRay.Plugins.IPluginRef Out_OutIntensity { get { return VRay.Plugins.PluginRef<TexGradRamp>.Create(this, "out_intensity"); } }
 
         /// <summary>
         /// "uvwgen"
         /// - Coordinates Generator
         /// </summary>
-        public VRay.IPluginRef Uvwgen { get { return GetValueAsPluginRef("uvwgen"); } set { SetValue("uvwgen", value); } }
+        public VRay.Plugins.IPluginRef Uvwgen { get { return GetValueAsPluginRef("uvwgen"); } set { SetValue("uvwgen", value); } }
         /// <summary>
         /// Returns an IPluginRef, which can carry an output name as well as a plugin. For example,
         /// it can be the value of another node's Out_ property.
         /// </summary>
-        public VRay.IPluginRef Get_Uvwgen(double time) { return GetValueAsPluginRef("uvwgen", time); }
+        public VRay.Plugins.IPluginRef Get_Uvwgen(double time) { return GetValueAsPluginRef("uvwgen", time); }
         /// <summary>
         /// Passing another wrapper directly stores a reference whose OutputName is null. Passing
         /// one of its Out_ values instead selects that named output. The bool result of SetValue is
         /// returned.
         /// </summary>
-        public bool Set_Uvwgen(VRay.IPluginRef val, double time) { return SetValue("uvwgen", val, time); }
+        public bool Set_Uvwgen(VRay.Plugins.IPluginRef val, double time) { return SetValue("uvwgen", val, time); }
 
         /// <summary>
         /// "placement_type"

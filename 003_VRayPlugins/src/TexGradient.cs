@@ -13,7 +13,7 @@ namespace VRay.Plugins
     /// TexGradient
     /// - Three color gradient
     /// </summary>
-    public class TexGradient : VRay.Plugin, VRay.IPluginRef<TexGradient>, ITexturePluginCategory
+    public class TexGradient : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<TexGradient>, ITexturePluginCategory
     {
         /// <summary>
         /// Internal constructor keyed by name. Host code cannot call it and goes through the static
@@ -29,12 +29,12 @@ namespace VRay.Plugins
         /// <summary>
         /// When this wrapper is used directly as a reference, it names itself as the plugin.
         /// </summary>
-        TexGradient VRay.IPluginRef<TexGradient>.Plugin { get { return this; } }
+        TexGradient VRay.Plugins.IPluginRef<TexGradient>.Plugin { get { return this; } }
         /// <summary>
         /// No output name is given, so a direct reference to the wrapper selects no specific
         /// output. Use an Out_ property to pick one.
         /// </summary>
-        string VRay.IPluginRef<TexGradient>.OutputName { get { return null; } }
+        string VRay.Plugins.IPluginRef<TexGradient>.OutputName { get { return null; } }
         
         #region Factory methods
         /// <summary>
@@ -192,38 +192,38 @@ namespace VRay.Plugins
         /// <summary>
         /// "color"
         /// </summary>
-        public VRay.IPluginRef Out_Color { get { return VRay.PluginRef<TexGradient>.Create(this, "color"); } }
+        public VRay.Plugins.IPluginRef Out_Color { get { return VRay.Plugins.PluginRef<TexGradient>.Create(this, "color"); } }
 
         /// <summary>
         /// "out_transparency"
         /// </summary>
-        public VRay.IPluginRef Out_OutTransparency { get { return VRay.PluginRef<TexGradient>.Create(this, "out_transparency"); } }
+        public VRay.Plugins.IPluginRef Out_OutTransparency { get { return VRay.Plugins.PluginRef<TexGradient>.Create(this, "out_transparency"); } }
 
         /// <summary>
         /// "out_alpha"
         /// </summary>
-        public VRay.IPluginRef Out_OutAlpha { get { return VRay.PluginRef<TexGradient>.Create(this, "out_alpha"); } }
+        public VRay.Plugins.IPluginRef Out_OutAlpha { get { return VRay.Plugins.PluginRef<TexGradient>.Create(this, "out_alpha"); } }
 
         /// <summary>
         /// "out_intensity"
         /// </summary>
-        public VRay.IPluginRef Out_OutIntensity { get { return VRay.PluginRef<TexGradient>.Create(this, "out_intensity"); } }
+        public VRay.Plugins.IPluginRef Out_OutIntensity { get { return VRay.Plugins.PluginRef<TexGradient>.Create(this, "out_intensity"); } }
 
         /// <summary>
         /// "uvwgen"
         /// - Coordinates Generator
         /// </summary>
-        public VRay.IPluginRef Uvwgen { get { return GetValueAsPluginRef("uvwgen"); } set { SetValue("uvwgen", value); } }
+        public VRay.Plugins.IPluginRef Uvwgen { get { return GetValueAsPluginRef("uvwgen"); } set { SetValue("uvwgen", value); } }
         /// <summary>
         /// May return a reference that carries an output name, for example one taken from another
         /// node's Out_ property.
         /// </summary>
-        public VRay.IPluginRef Get_Uvwgen(double time) { return GetValueAsPluginRef("uvwgen", time); }
+        public VRay.Plugins.IPluginRef Get_Uvwgen(double time) { return GetValueAsPluginRef("uvwgen", time); }
         /// <summary>
         /// Storing a wrapper directly gives a reference with a null OutputName, while storing an
         /// Out_ value selects that output. SetValue's bool is returned.
         /// </summary>
-        public bool Set_Uvwgen(VRay.IPluginRef val, double time) { return SetValue("uvwgen", val, time); }
+        public bool Set_Uvwgen(VRay.Plugins.IPluginRef val, double time) { return SetValue("uvwgen", val, time); }
 
         /// <summary>
         /// "placement_type"

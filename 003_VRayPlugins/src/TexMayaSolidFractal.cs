@@ -14,7 +14,7 @@ namespace VRay.Plugins
   /// Implementing IPluginRef of its own type lets this node object stand in as a reference to
   /// itself, with the two explicit members below supplying that reference's target and output.
   /// </summary>
-  public class TexMayaSolidFractal : VRay.Plugin, IPluginRef<TexMayaSolidFractal>, ITexturePluginCategory
+  public class TexMayaSolidFractal : VRay.Plugins.Plugin, IPluginRef<TexMayaSolidFractal>, ITexturePluginCategory
   {
     /// <summary>
     /// Binds the wrapper to the node of the given name in the given renderer; the base constructor

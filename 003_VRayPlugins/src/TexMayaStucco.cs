@@ -13,7 +13,7 @@ namespace VRay.Plugins
   /// Implementing IPluginRef of its own type lets the node object act as a reference to itself,
   /// aimed at the node as a whole.
   /// </summary>
-  public class TexMayaStucco : VRay.Plugin, IPluginRef<TexMayaStucco>, ITexturePluginCategory
+  public class TexMayaStucco : VRay.Plugins.Plugin, IPluginRef<TexMayaStucco>, ITexturePluginCategory
   {
     /// <summary>
     /// Attaches the wrapper to a node named in the given renderer; the base constructor does all

@@ -14,7 +14,7 @@ namespace VRay.Plugins
   /// Listed under both the texture and the float-texture categories, so it can be used wherever
   /// either kind is expected.
   /// </summary>
-  public class TexMeshVertexColor : VRay.Plugin, IPluginRef<TexMeshVertexColor>, ITexturePluginCategory, ITextureFloatPluginCategory
+  public class TexMeshVertexColor : VRay.Plugins.Plugin, IPluginRef<TexMeshVertexColor>, ITexturePluginCategory, ITextureFloatPluginCategory
   {
     internal TexMeshVertexColor(VRay.VRayRenderer renderer, string name)
       : base(renderer, name)

@@ -7,7 +7,7 @@
 using System;
 namespace VRay.Plugins
 {
-  public class TexMeshVertexColorChannel : VRay.Plugin, IPluginRef<TexMeshVertexColorChannel>, ITexturePluginCategory
+  public class TexMeshVertexColorChannel : VRay.Plugins.Plugin, IPluginRef<TexMeshVertexColorChannel>, ITexturePluginCategory
   {
     internal TexMeshVertexColorChannel(VRay.VRayRenderer renderer, string name)
       : base(renderer, name)

@@ -57,31 +57,31 @@ namespace VRay.Plugins {
 		/// Creates a new reference object on each get, so two reads give two distinct objects that
 		/// name the same output.
 		/// </summary>
-		public global::VRay.IPluginRef Out_CameraRay {
+		public global::VRay.Plugins.IPluginRef Out_CameraRay {
 			get { return PluginRef<TexModoRayType>.Create(this, "cameraRay"); }
 		}
 
-		public global::VRay.IPluginRef Out_ShadowRay {
+		public global::VRay.Plugins.IPluginRef Out_ShadowRay {
 			get { return PluginRef<TexModoRayType>.Create(this, "shadowRay"); }
 		}
 
-		public global::VRay.IPluginRef Out_ReflectRay {
+		public global::VRay.Plugins.IPluginRef Out_ReflectRay {
 			get { return PluginRef<TexModoRayType>.Create(this, "reflectRay"); }
 		}
 
-		public global::VRay.IPluginRef Out_RefractRay {
+		public global::VRay.Plugins.IPluginRef Out_RefractRay {
 			get { return PluginRef<TexModoRayType>.Create(this, "refractRay"); }
 		}
 
-		public global::VRay.IPluginRef Out_IndirectRay {
+		public global::VRay.Plugins.IPluginRef Out_IndirectRay {
 			get { return PluginRef<TexModoRayType>.Create(this, "indirectRay"); }
 		}
 
-		public global::VRay.IPluginRef Out_CausticRay {
+		public global::VRay.Plugins.IPluginRef Out_CausticRay {
 			get { return PluginRef<TexModoRayType>.Create(this, "causticRay"); }
 		}
 
-		public global::VRay.IPluginRef Out_BounceCount {
+		public global::VRay.Plugins.IPluginRef Out_BounceCount {
 			get { return PluginRef<TexModoRayType>.Create(this, "bounceCount"); }
 		}
 

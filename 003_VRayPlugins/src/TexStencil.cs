@@ -179,25 +179,25 @@ namespace VRay.Plugins
 		///Color output
 		///<para>TexStencil output named "color".</para>
 		///</summary>
-		public IPluginRef Out_Color { get { return VRay.PluginRef<TexStencil>.Create(this, "color"); } }
+		public IPluginRef Out_Color { get { return VRay.Plugins.PluginRef<TexStencil>.Create(this, "color"); } }
 
 		///<summary>
 		///Transparency output. Transparency is the inverse of color - i.e. (1.0, 1.0, 1.0) - color
 		///<para>TexStencil output named "out_transparency".</para>
 		///</summary>
-		public IPluginRef Out_OutTransparency { get { return VRay.PluginRef<TexStencil>.Create(this, "out_transparency"); } }
+		public IPluginRef Out_OutTransparency { get { return VRay.Plugins.PluginRef<TexStencil>.Create(this, "out_transparency"); } }
 
 		///<summary>
 		///This is the alpha output using the average of the color channels.
 		///<para>TexStencil output named "out_alpha".</para>
 		///</summary>
-		public IPluginRef Out_OutAlpha { get { return VRay.PluginRef<TexStencil>.Create(this, "out_alpha"); } }
+		public IPluginRef Out_OutAlpha { get { return VRay.Plugins.PluginRef<TexStencil>.Create(this, "out_alpha"); } }
 
 		///<summary>
 		///Intensity (greyscale) output
 		///<para>TexStencil output named "out_intensity".</para>
 		///</summary>
-		public IPluginRef Out_OutIntensity { get { return VRay.PluginRef<TexStencil>.Create(this, "out_intensity"); } }
+		public IPluginRef Out_OutIntensity { get { return VRay.Plugins.PluginRef<TexStencil>.Create(this, "out_intensity"); } }
 
 		#endregion
 

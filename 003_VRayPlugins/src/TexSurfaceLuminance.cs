@@ -102,13 +102,13 @@ namespace VRay.Plugins
 		///TexFloat output
 		///<para>TexSurfaceLuminance output named "luminance".</para>
 		///</summary>
-		public IPluginRef Out_Luminance { get { return VRay.PluginRef<TexSurfaceLuminance>.Create(this, "luminance"); } }
+		public IPluginRef Out_Luminance { get { return VRay.Plugins.PluginRef<TexSurfaceLuminance>.Create(this, "luminance"); } }
 
 		///<summary>
 		///Color from the HDRI. If the luminance mode is 2 - HDR Emittance then this input is required
 		///<para>TexSurfaceLuminance output named "color".</para>
 		///</summary>
-		public IPluginRef Out_Color { get { return VRay.PluginRef<TexSurfaceLuminance>.Create(this, "color"); } }
+		public IPluginRef Out_Color { get { return VRay.Plugins.PluginRef<TexSurfaceLuminance>.Create(this, "color"); } }
 
 		#endregion
 

@@ -16,7 +16,7 @@ namespace VRay.Plugins
 	/// Implementing IPluginRef of its own type lets the instance stand as a reference to itself,
 	/// with no output named.
 	/// </summary>
-	public class TexXSIColorMix: VRay.Plugin, VRay.IPluginRef<VRay.Plugins.TexXSIColorMix>, VRay.ITexturePluginCategory
+	public class TexXSIColorMix: VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIColorMix>, VRay.Plugins.ITexturePluginCategory
 	{
 
 		///<summary>
@@ -38,7 +38,7 @@ namespace VRay.Plugins
 		/// <summary>
 		/// When the instance is used as a reference, the plugin it points at is itself.
 		/// </summary>
-		VRay.Plugins.TexXSIColorMix VRay.IPluginRef<VRay.Plugins.TexXSIColorMix>.Plugin
+		VRay.Plugins.TexXSIColorMix VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIColorMix>.Plugin
 		{
 			get { return this; }
 		}
@@ -47,7 +47,7 @@ namespace VRay.Plugins
 		/// Null selects no named output, so a link made through the instance itself targets the
 		/// plugin as a whole, while the Out_ members below each name one output.
 		/// </summary>
-		String VRay.IPluginRef<VRay.Plugins.TexXSIColorMix>.OutputName
+		String VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIColorMix>.OutputName
 		{
 			get { return null; }
 		}
@@ -263,36 +263,36 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Create a reference to the output "Color" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_Color
+		public VRay.Plugins.IPluginRef Out_Color
 		{
 			// Create runs again on every read, pairing this instance with the output name color;
 			// the result can be assigned to a parameter of another plugin that takes a plugin
 			// reference, which links that parameter to this output.
-			get { return VRay.PluginRef<TexXSIColorMix>.Create(this, "color"); }
+			get { return VRay.Plugins.PluginRef<TexXSIColorMix>.Create(this, "color"); }
 		}
 
 		/// <summary>
 		/// Create a reference to the output "OutTransparency" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_OutTransparency
+		public VRay.Plugins.IPluginRef Out_OutTransparency
 		{
-			get { return VRay.PluginRef<TexXSIColorMix>.Create(this, "out_transparency"); }
+			get { return VRay.Plugins.PluginRef<TexXSIColorMix>.Create(this, "out_transparency"); }
 		}
 
 		/// <summary>
 		/// Create a reference to the output "OutAlpha" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_OutAlpha
+		public VRay.Plugins.IPluginRef Out_OutAlpha
 		{
-			get { return VRay.PluginRef<TexXSIColorMix>.Create(this, "out_alpha"); }
+			get { return VRay.Plugins.PluginRef<TexXSIColorMix>.Create(this, "out_alpha"); }
 		}
 
 		/// <summary>
 		/// Create a reference to the output "OutIntensity" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_OutIntensity
+		public VRay.Plugins.IPluginRef Out_OutIntensity
 		{
-			get { return VRay.PluginRef<TexXSIColorMix>.Create(this, "out_intensity"); }
+			get { return VRay.Plugins.PluginRef<TexXSIColorMix>.Create(this, "out_intensity"); }
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace VRay.Plugins
 	/// <summary>
 	/// Being its own IPluginRef lets the instance be linked as a whole, with no output selected.
 	/// </summary>
-	public class TexXSIFabric: VRay.Plugin, VRay.IPluginRef<VRay.Plugins.TexXSIFabric>, VRay.ITexturePluginCategory
+	public class TexXSIFabric: VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIFabric>, VRay.Plugins.ITexturePluginCategory
 	{
 
 		///<summary>
@@ -37,7 +37,7 @@ namespace VRay.Plugins
 		/// <summary>
 		/// The referenced plugin is this same instance.
 		/// </summary>
-		VRay.Plugins.TexXSIFabric VRay.IPluginRef<VRay.Plugins.TexXSIFabric>.Plugin
+		VRay.Plugins.TexXSIFabric VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIFabric>.Plugin
 		{
 			get { return this; }
 		}
@@ -46,7 +46,7 @@ namespace VRay.Plugins
 		/// Null means no named output, so linking a single output has to go through one of the Out_
 		/// members.
 		/// </summary>
-		String VRay.IPluginRef<VRay.Plugins.TexXSIFabric>.OutputName
+		String VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIFabric>.OutputName
 		{
 			get { return null; }
 		}
@@ -256,36 +256,36 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Create a reference to the output "Color" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_Color
+		public VRay.Plugins.IPluginRef Out_Color
 		{
 			// Each read calls Create again, pairing this instance with the output name color;
 			// assigning the result to a parameter that takes an IPluginRef links that parameter to
 			// this output.
-			get { return VRay.PluginRef<TexXSIFabric>.Create(this, "color"); }
+			get { return VRay.Plugins.PluginRef<TexXSIFabric>.Create(this, "color"); }
 		}
 
 		/// <summary>
 		/// Create a reference to the output "OutTransparency" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_OutTransparency
+		public VRay.Plugins.IPluginRef Out_OutTransparency
 		{
-			get { return VRay.PluginRef<TexXSIFabric>.Create(this, "out_transparency"); }
+			get { return VRay.Plugins.PluginRef<TexXSIFabric>.Create(this, "out_transparency"); }
 		}
 
 		/// <summary>
 		/// Create a reference to the output "OutAlpha" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_OutAlpha
+		public VRay.Plugins.IPluginRef Out_OutAlpha
 		{
-			get { return VRay.PluginRef<TexXSIFabric>.Create(this, "out_alpha"); }
+			get { return VRay.Plugins.PluginRef<TexXSIFabric>.Create(this, "out_alpha"); }
 		}
 
 		/// <summary>
 		/// Create a reference to the output "OutIntensity" of this plugin.
 		/// </summary>
-		public VRay.IPluginRef Out_OutIntensity
+		public VRay.Plugins.IPluginRef Out_OutIntensity
 		{
-			get { return VRay.PluginRef<TexXSIFabric>.Create(this, "out_intensity"); }
+			get { return VRay.Plugins.PluginRef<TexXSIFabric>.Create(this, "out_intensity"); }
 		}
 
 		/// <summary>
@@ -293,7 +293,7 @@ namespace VRay.Plugins
 		/// GetValueAsPluginRef; the Out_ members of other wrappers return this same IPluginRef
 		/// type, so their results can be assigned here directly.
 		/// </summary>
-		public VRay.IPluginRef Uvwgen
+		public VRay.Plugins.IPluginRef Uvwgen
 		{
 			get { return base.GetValueAsPluginRef("uvwgen"); }
 			set { base.SetValue("uvwgen", value); }
@@ -302,7 +302,7 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Returns the reference the parameter holds at the given time.
 		/// </summary>
-		public VRay.IPluginRef Get_Uvwgen(double time)
+		public VRay.Plugins.IPluginRef Get_Uvwgen(double time)
 		{
 			return base.GetValueAsPluginRef("uvwgen", time);
 		}
@@ -310,7 +310,7 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Returns the base result of setting the reference at the given time.
 		/// </summary>
-		public bool Set_Uvwgen(VRay.IPluginRef val, double time)
+		public bool Set_Uvwgen(VRay.Plugins.IPluginRef val, double time)
 		{
 			return base.SetValue("uvwgen", val, time);
 			

@@ -10,7 +10,7 @@ using System;
 namespace VRay.Plugins
 {
 	
-	public class TexXSIFalloff: VRay.Plugin, VRay.IPluginRef<VRay.Plugins.TexXSIFalloff>, VRay.ITexturePluginCategory
+	public class TexXSIFalloff: VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIFalloff>, VRay.Plugins.ITexturePluginCategory
 	{
 
 		///<summary>
@@ -29,7 +29,7 @@ namespace VRay.Plugins
 		internal TexXSIFalloff(VRay.VRayRenderer renderer, long pluginID) :
 			base(renderer, pluginID) { }
 
-		VRay.Plugins.TexXSIFalloff VRay.IPluginRef<VRay.Plugins.TexXSIFalloff>.Plugin
+		VRay.Plugins.TexXSIFalloff VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIFalloff>.Plugin
 		{
 			get { return this; }
 		}
@@ -38,7 +38,7 @@ namespace VRay.Plugins
 		/// Null names no output, so a link made through the instance itself refers to the plugin as
 		/// a whole.
 		/// </summary>
-		String VRay.IPluginRef<VRay.Plugins.TexXSIFalloff>.OutputName
+		String VRay.Plugins.IPluginRef<VRay.Plugins.TexXSIFalloff>.OutputName
 		{
 			get { return null; }
 		}

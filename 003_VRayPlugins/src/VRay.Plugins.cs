@@ -304,15 +304,15 @@ namespace VRay.Plugins
         /// <summary>
         /// Object properties
         /// </summary>
-        public VRay.IPluginRef ObjectProperties { get { return GetValueAsPluginRef("object_properties"); } set { SetValue("object_properties", value); } }
+        public VRay.Plugins.IPluginRef ObjectProperties { get { return GetValueAsPluginRef("object_properties"); } set { SetValue("object_properties", value); } }
         /// <summary>
         /// Object properties
         /// </summary> 
-        public VRay.IPluginRef Get_ObjectProperties(double time) { return GetValueAsPluginRef("object_properties", time); }
+        public VRay.Plugins.IPluginRef Get_ObjectProperties(double time) { return GetValueAsPluginRef("object_properties", time); }
         /// <summary>
         /// Object properties
         /// </summary>
-        public bool Set_ObjectProperties(VRay.IPluginRef val, double time) { return SetValue("object_properties", val, time); }
+        public bool Set_ObjectProperties(VRay.Plugins.IPluginRef val, double time) { return SetValue("object_properties", val, time); }
 
         /// <summary>
         /// Instance user attribute importing bin.

@@ -124,9 +124,9 @@ namespace VRay.Plugins
         /// Accepts any IPluginRef, so another wrapper object, or an output reference such as
         /// MayaGamma.Out_Color, can be assigned directly. Reading goes through GetValueAsPluginRef.
         /// </summary>
-        public VRay.IPluginRef Node { get { return GetValueAsPluginRef("node"); } set { SetValue("node", value); } }
-        public VRay.IPluginRef Get_Node(double time) { return GetValueAsPluginRef("node", time); }
-        public bool Set_Node(VRay.IPluginRef val, double time) { return SetValue("node", val, time); }
+        public VRay.Plugins.IPluginRef Node { get { return GetValueAsPluginRef("node"); } set { SetValue("node", value); } }
+        public VRay.Plugins.IPluginRef Get_Node(double time) { return GetValueAsPluginRef("node", time); }
+        public bool Set_Node(VRay.Plugins.IPluginRef val, double time) { return SetValue("node", val, time); }
 
         /// <summary>
         /// The getter uses an "as" cast, so it returns null both when the parameter is unset and
@@ -358,16 +358,16 @@ namespace VRay.Plugins
         /// Takes any IPluginRef, such as another wrapper or an output reference; null is passed
         /// through to SetValue.
         /// </summary>
-        public VRay.IPluginRef GlobalMaterial { get { return GetValueAsPluginRef("global_material"); } set { SetValue("global_material", value); } }
-        public VRay.IPluginRef Get_GlobalMaterial(double time) { return GetValueAsPluginRef("global_material", time); }
-        public bool Set_GlobalMaterial(VRay.IPluginRef val, double time) { return SetValue("global_material", val, time); }
+        public VRay.Plugins.IPluginRef GlobalMaterial { get { return GetValueAsPluginRef("global_material"); } set { SetValue("global_material", value); } }
+        public VRay.Plugins.IPluginRef Get_GlobalMaterial(double time) { return GetValueAsPluginRef("global_material", time); }
+        public bool Set_GlobalMaterial(VRay.Plugins.IPluginRef val, double time) { return SetValue("global_material", val, time); }
 
         /// <summary>
         /// A separate material reference from GlobalMaterial, written and read under its own key.
         /// </summary>
-        public VRay.IPluginRef ExcludedNodesMaterial { get { return GetValueAsPluginRef("excluded_nodes_material"); } set { SetValue("excluded_nodes_material", value); } }
-        public VRay.IPluginRef Get_ExcludedNodesMaterial(double time) { return GetValueAsPluginRef("excluded_nodes_material", time); }
-        public bool Set_ExcludedNodesMaterial(VRay.IPluginRef val, double time) { return SetValue("excluded_nodes_material", val, time); }
+        public VRay.Plugins.IPluginRef ExcludedNodesMaterial { get { return GetValueAsPluginRef("excluded_nodes_material"); } set { SetValue("excluded_nodes_material", value); } }
+        public VRay.Plugins.IPluginRef Get_ExcludedNodesMaterial(double time) { return GetValueAsPluginRef("excluded_nodes_material", time); }
+        public bool Set_ExcludedNodesMaterial(VRay.Plugins.IPluginRef val, double time) { return SetValue("excluded_nodes_material", val, time); }
 
         /// <summary>
         /// The flag and the VisibleLights list are independent parameters. Setting one never
@@ -481,7 +481,7 @@ namespace VRay.Plugins
         /// name. Assign the result to a parameter such as Node or GlobalMaterial to wire this
         /// texture's color into another plugin.
         /// </summary>
-        public VRay.IPluginRef Out_Color { get { return PluginRef<VRay.Plugins.MayaGamma>.Create(this, "color"); } }
+        public VRay.Plugins.IPluginRef Out_Color { get { return PluginRef<VRay.Plugins.MayaGamma>.Create(this, "color"); } }
     }
 
 }

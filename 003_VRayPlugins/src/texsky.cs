@@ -9,7 +9,7 @@ namespace VRay.Plugins
     /// IPluginRef&lt;TexSky&gt; lets this object be assigned to another plugin's plugin-reference
     /// parameter.
     /// </summary>
-    public class TexSky : VRay.Plugin, IPluginRef<TexSky>, ITexturePluginCategory
+    public class TexSky : VRay.Plugins.Plugin, IPluginRef<TexSky>, ITexturePluginCategory
     {
         /// <summary>
         /// Host code cannot call this constructor, so instances come from GetInstance or

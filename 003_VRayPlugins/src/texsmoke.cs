@@ -7,7 +7,7 @@ namespace VRay.Plugins
     /// publishes four named outputs through the Out_ properties, so other plugins can connect to
     /// one result of this texture rather than to the whole plugin.
     /// </summary>
-    public class TexSmoke : VRay.Plugin, IPluginRef<TexSmoke>, ITexturePluginCategory
+    public class TexSmoke : VRay.Plugins.Plugin, IPluginRef<TexSmoke>, ITexturePluginCategory
     {
         /// <summary>
         /// Host code cannot call this constructor; obtain instances through GetInstance or

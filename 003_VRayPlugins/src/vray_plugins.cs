@@ -2,6 +2,7 @@ using System;
 
 namespace VRay.Plugins
 {
+#if false // older copies of VolumeScatterFog, VolumeFog, TexWater: built from VolumeScatterFog.cs, VolumeFog.cs, VRay.Plugins_Impl.cs
     /// <summary>
     /// Represents the VolumeScatterFog
     /// </summary>
@@ -648,7 +649,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read back with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugin Uvwgen
+        public VRay.Plugins.Plugin Uvwgen
         {
           get
           {
@@ -696,6 +697,7 @@ namespace VRay.Plugins
           }
         }
     }
+#endif
     
     /// <summary>
     /// Represents the TexNoiseCALRORIX
@@ -1033,7 +1035,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugin Uvwgen
+        public VRay.Plugins.Plugin Uvwgen
         {
           get
           {
@@ -1341,6 +1343,7 @@ namespace VRay.Plugins
         }
     }
     
+#if false // older copies of TexCurvature, VolumeAerialPerspective, TexSky: built from TexCurvature.cs, VolumeAerialPerspective.cs, texsky.cs
     /// <summary>
     /// Represents the TexCurvature
     /// </summary>
@@ -1691,7 +1694,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugin Sun
+        public VRay.Plugins.Plugin Sun
         {
           get
           {
@@ -1939,7 +1942,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugin Sun
+        public VRay.Plugins.Plugin Sun
         {
           get
           {
@@ -2035,4 +2038,5 @@ namespace VRay.Plugins
     }
 
     
+#endif
 }

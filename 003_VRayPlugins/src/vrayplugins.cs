@@ -474,7 +474,7 @@ namespace VRay.Plugins
         }
 
         // UVW generator used to offset/rotate the map.
-        public VRay.IPluginRef Uvwgen
+        public VRay.Plugins.IPluginRef Uvwgen
         {
             // Read through GetValueAsPluginRef, so the result is an IPluginRef rather than an
             // untyped object. Any IPluginRef can be assigned, including a plugin wrapper itself or
@@ -483,8 +483,8 @@ namespace VRay.Plugins
             set { SetValue("uvwgen", value); }
         }
 
-    public VRay.IPluginRef Get_Uvwgen(double time){ return GetValueAsPluginRef("uvwgen", time); }
-    public bool  Set_Uvwgen(VRay.IPluginRef val, double time){ return SetValue("uvwgen", val, time); }
+    public VRay.Plugins.IPluginRef Get_Uvwgen(double time){ return GetValueAsPluginRef("uvwgen", time); }
+    public bool  Set_Uvwgen(VRay.Plugins.IPluginRef val, double time){ return SetValue("uvwgen", val, time); }
         // Set to 0 to wrap placement off. Set to 1 to wrap placement on. 
         public bool Wrap
         {

@@ -47,6 +47,7 @@ def read(path):
 		body = text[m.end(): heads[i + 1].start() if i + 1 < len(heads) else len(text)]
 		cats, params = classes.setdefault(name, [0, {}])
 		for b in re.findall(r"\w+", bases):
+			b = "I" + b if b == "BSDFPluginCategory" else b  # the one category that is also a class
 			if b in MARKERS:
 				cats |= 1 << MARKERS.index(b)
 		classes[name][0] = cats

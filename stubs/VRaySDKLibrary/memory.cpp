@@ -23,7 +23,6 @@ EXPORT void releaseVector(void* v) { delete (std::vector<std::string>*)v; }
 
 // A char string handle is a std::string*; the managed side reads it and then releases it.
 EXPORT const char* getCharStringContent(void** h) { return h && *h ? ((std::string*)*h)->c_str() : nullptr; }
-EXPORT int getCharStringLength(void** h) { return h && *h ? (int)((std::string*)*h)->size() : 0; }
 EXPORT void releaseCharString(void** h)
 {
 	if (h) {

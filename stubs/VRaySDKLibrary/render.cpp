@@ -363,7 +363,6 @@ EXPORT BOOL32 VRay_VRayRenderer_pauseRT(void* rr, BOOL32 pause)
 	return active;
 }
 
-EXPORT BOOL32 VRay_VRayRenderer_getPauseRTStatus(void* rr) { return R(rr)->paused; }
 
 struct SubSequence { int start, end, step; };
 

@@ -310,15 +310,6 @@ static int useDevices(const int* indices, size_t n)
 	return 0;
 }
 
-EXPORT int VRay_getDeviceListMetal(void** buf, size_t size) { return deviceList(buf, size); }
-EXPORT int VRay_getDeviceListOptix(void** buf, size_t size) { return deviceList(buf, size); }
-EXPORT int VRay_getDeviceListCUDA(void** buf, size_t size) { return deviceList(buf, size); }
-EXPORT int VRay_getDeviceListDenoiser(void** buf, size_t size) { return deviceList(buf, size); }
-EXPORT int VRay_setDeviceListMetal(const int* i, size_t n) { return useDevices(i, n); }
-EXPORT int VRay_setDeviceListOptix(const int* i, size_t n) { return useDevices(i, n); }
-EXPORT int VRay_setDeviceListCUDA(const int* i, size_t n) { return useDevices(i, n); }
-EXPORT int VRay_setDeviceListDenoiser(const int* i, size_t n) { return useDevices(i, n); }
-EXPORT int VRay_setGPUDevicesEnvironmentVariable() { return 0; }
 EXPORT int VRay_VRayRenderer_getDeviceListMetal(void*, void** buf, size_t size) { return deviceList(buf, size); }
 EXPORT int VRay_VRayRenderer_getDeviceListOptix(void*, void** buf, size_t size) { return deviceList(buf, size); }
 EXPORT int VRay_VRayRenderer_getDeviceListCUDA(void*, void** buf, size_t size) { return deviceList(buf, size); }

@@ -406,14 +406,6 @@ EXPORT const char* VRay_VRayRenderer_getPluginTypeByID(void* rr, long long id)
 	return p ? intern(p->cls) : nullptr;
 }
 
-EXPORT const char* VRay_VRayRenderer_getPluginType(void* rr, const char* name)
-{
-	Renderer* r = R(rr);
-	auto g = lock(r);
-	PluginRec* p = name ? findPlugin(r, std::string(name)) : nullptr;
-	return p ? intern(p->cls) : nullptr;
-}
-
 EXPORT long long VRay_VRayRenderer_getPluginID(void* rr, const char* name)
 {
 	Renderer* r = R(rr);

@@ -214,7 +214,8 @@ EXPORT void VRay_VRayRenderer_logVfbMessage(void* r, int level, const char* msg)
 	auto g = lock(r);
 	vfb(r).messages.emplace_back(level, msg ? msg : "");
 }
-EXPORT BOOL32 VRay_VRayRenderer_waitVFBClosed(void* r, int) { auto g = lock(r); return !vfb(r).shown; }
+// There is no window for a user to close, so there is nothing to wait for.
+EXPORT BOOL32 VRay_VRayRenderer_waitVFBClosed(void*, int) { return 1; }
 EXPORT BOOL32 VRay_VRayRenderer_fillSettingsVFB(void*, const char*, BOOL32) { return 1; }
 EXPORT BOOL32 VRay_VRayRenderer_applySettingsVFB(void*) { return 1; }
 

@@ -12,10 +12,15 @@
 
 // ---- values as text ----
 
+// The shortest text that reads back as the same float (or double).
 static std::string num(double v, bool dbl)
 {
 	char buf[40];
-	snprintf(buf, sizeof(buf), dbl ? "%.17g" : "%.9g", v);
+	for (int digits = dbl ? 15 : 6; digits <= (dbl ? 17 : 9); ++digits) {
+		snprintf(buf, sizeof(buf), "%.*g", digits, v);
+		if (dbl ? strtod(buf, nullptr) == v : strtof(buf, nullptr) == (float)v)
+			break;
+	}
 	std::string s = buf;
 	if (s.find_first_of(".eEn") == std::string::npos)
 		s += ".0";
@@ -141,11 +146,6 @@ struct TextParser {
 		for (auto& e : a.items)
 			v.f.push_back(e.type == T_INT ? e.i[0] : e.type == T_FLOAT ? e.f[0] : (float)e.d);
 		return true;
-	}
-	bool typed(Value& v, const char* fn, int type)
-	{
-		Value e;
-		return value(e) && e.type == type && (v.f.insert(v.f.end(), e.f.begin(), e.f.end()), true);
 	}
 	bool value(Value& v)
 	{

@@ -17,7 +17,7 @@ namespace VRay
 		/// Implementing IPluginRef for its own type lets an instance stand in wherever that
 		/// reference type is expected, with no output selected.
 		/// </summary>
-		public class TexNoiseMax : VRay.Plugin, VRay.IPluginRef<VRay.Plugins.TexNoiseMax>, VRay.Plugins.ITexturePluginCategory
+		public class TexNoiseMax : VRay.Plugins.Plugin, VRay.Plugins.IPluginRef<VRay.Plugins.TexNoiseMax>, VRay.Plugins.ITexturePluginCategory
 		{
 			/// <summary>
 			/// Internal, so code outside the assembly gets instances through GetInstance or
@@ -36,7 +36,7 @@ namespace VRay
 			/// Returns the wrapper itself, so the reference and the plugin it names are the same
 			/// object.
 			/// </summary>
-			VRay.Plugins.TexNoiseMax VRay.IPluginRef<VRay.Plugins.TexNoiseMax>.Plugin
+			VRay.Plugins.TexNoiseMax VRay.Plugins.IPluginRef<VRay.Plugins.TexNoiseMax>.Plugin
 			{
 				get { return this; }
 			}
@@ -45,7 +45,7 @@ namespace VRay
 			/// Null output name: unlike the Out_ references, which each carry an output name, the
 			/// plugin used directly as a reference names no particular output.
 			/// </summary>
-			string VRay.IPluginRef<VRay.Plugins.TexNoiseMax>.OutputName
+			string VRay.Plugins.IPluginRef<VRay.Plugins.TexNoiseMax>.OutputName
 			{
 				get { return null; }
 			}
@@ -288,31 +288,31 @@ namespace VRay
 			/// <summary>
 			/// Plugin type=COLOR 
 			/// </summary>
-			public VRay.IPluginRef Out_Color
+			public VRay.Plugins.IPluginRef Out_Color
 			{
 				// Each access calls Create with this plugin and the output name color, giving a
 				// reference to that output for plugin-reference parameters rather than a parameter
 				// value.
-				get { return VRay.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "color"); }
+				get { return VRay.Plugins.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "color"); }
 			}
 
-			public VRay.IPluginRef Out_OutTransparency
+			public VRay.Plugins.IPluginRef Out_OutTransparency
 			{
 				// Same pattern for out_transparency; output members are read-only, with no setter
 				// or time variant.
-				get { return VRay.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "out_transparency"); }
+				get { return VRay.Plugins.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "out_transparency"); }
 			}
 
-			public VRay.IPluginRef Out_OutAlpha
+			public VRay.Plugins.IPluginRef Out_OutAlpha
 			{
 				// Reference to the out_alpha output, built the same way on each access.
-				get { return VRay.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "out_alpha"); }
+				get { return VRay.Plugins.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "out_alpha"); }
 			}
 
-			public VRay.IPluginRef Out_OutIntensity
+			public VRay.Plugins.IPluginRef Out_OutIntensity
 			{
 				// Reference to the out_intensity output, built the same way on each access.
-				get { return VRay.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "out_intensity"); }
+				get { return VRay.Plugins.PluginRef<VRay.Plugins.TexNoiseMax>.Create(this, "out_intensity"); }
 			}
 		#endregion
 		#region Visible properties
@@ -320,7 +320,7 @@ namespace VRay
 			/// <summary>
 			/// Plugname: uvwgen type=MAPPING plugin param=true 
 			/// </summary>
-			public VRay.IPluginRef Uvwgen
+			public VRay.Plugins.IPluginRef Uvwgen
 			{
 				// Read as a plugin reference, so the value links to another plugin rather than
 				// holding a number; the setter accepts any IPluginRef, such as an Out_ reference.
@@ -328,12 +328,12 @@ namespace VRay
 				set { SetValue("uvwgen", value); }
 			}
 
-			public VRay.IPluginRef Get_Uvwgen(double time)
+			public VRay.Plugins.IPluginRef Get_Uvwgen(double time)
 			{
 				return GetValueAsPluginRef("uvwgen", time);
 			}
 
-			public bool Set_Uvwgen(VRay.IPluginRef val, double time)
+			public bool Set_Uvwgen(VRay.Plugins.IPluginRef val, double time)
 			{
 				return SetValue("uvwgen", val, time);
 			}

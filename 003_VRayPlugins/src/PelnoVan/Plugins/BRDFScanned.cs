@@ -9,10 +9,10 @@
  * the declared type: GetValueAsFloat, Int, Color, Transform, List or PluginRef, raw GetValue for
  * object, and an as-string cast for File.
  */
-using PelnoVan;
+using VRay;
 using System.IO;
 
-namespace PelnoVan.Plugins
+namespace VRay.Plugins
 {
     /// <summary>
     /// Wrapper class for plugin BRDFScanned
@@ -25,7 +25,7 @@ namespace PelnoVan.Plugins
 		/// constructor is internal, so code outside this assembly obtains instances through
 		/// GetInstance or NewInstance instead.
 		/// </summary>
-		internal BRDFScanned(PelnoVanRenderer renderer, string name)
+		internal BRDFScanned(VRayRenderer renderer, string name)
 			: base(renderer, name)
 		{
 		}
@@ -34,7 +34,7 @@ namespace PelnoVan.Plugins
 		/// Wraps a plugin that the renderer identifies by a numeric ID rather than by name; any
 		/// binding or validation is left to the Plugin base constructor.
 		/// </summary>
-		internal BRDFScanned(PelnoVanRenderer renderer, long pluginID)
+		internal BRDFScanned(VRayRenderer renderer, long pluginID)
 			: base(renderer, pluginID)
 		{
 		}
@@ -58,7 +58,7 @@ namespace PelnoVan.Plugins
         /// <param name="renderer">The renderer that manages the plugin</param>
         /// <param name="name">The plugin's name. Must be unique for the renderer</param>
         /// <returns>The plugin instance if a plugin exists with that name, otherwise returns null</returns>
-        public static BRDFScanned GetInstance(PelnoVanRenderer renderer, string name)
+        public static BRDFScanned GetInstance(VRayRenderer renderer, string name)
         {
             // Starts at null so that a null renderer returns null without any call. Otherwise the
             // renderer's lookup result is passed through unchanged, and nothing here checks the
@@ -78,7 +78,7 @@ namespace PelnoVan.Plugins
         /// <param name="name">The plugin's name. Must be unique for the renderer</param>
         /// <returns>The plugin instance if a plugin with the specified name was successfully created. 
         /// Otherwise, returns null</returns>
-        public static BRDFScanned NewInstance(PelnoVanRenderer renderer, string name)
+        public static BRDFScanned NewInstance(VRayRenderer renderer, string name)
         {
             // Uses the same null-renderer guard as GetInstance but asks the renderer to create the
             // plugin. The caller gets back whatever NewPlugin<BRDFScanned> returns, so a null
@@ -359,20 +359,20 @@ namespace PelnoVan.Plugins
 		/// Description not defined in metadata
 		/// </summary>
 		[PluginProperty(IsMandatory=true)]
-		public PelnoVan.Color Filter
+		public VRay.Color Filter
 		{
-			// Typed as PelnoVan.Color through GetValueAsColor, unlike Paintcolor and Filtercolor,
+			// Typed as VRay.Color through GetValueAsColor, unlike Paintcolor and Filtercolor,
 			// which stay untyped objects.
 			get { return GetValueAsColor("filter"); }
 			set { SetValue("filter", value); }
 		}
 		
-		public PelnoVan.Color Get_Filter(double time)
+		public VRay.Color Get_Filter(double time)
 		{
 			return GetValueAsColor("filter", time); 
 		}
 		
-		public bool Set_Filter(PelnoVan.Color val, double time)
+		public bool Set_Filter(VRay.Color val, double time)
 		{
 			return SetValue("filter", val, time);
 		}
@@ -382,20 +382,20 @@ namespace PelnoVan.Plugins
 		/// Description not defined in metadata
 		/// </summary>
 		[PluginProperty(IsMandatory=true)]
-		public PelnoVan.Transform Uvtrans
+		public VRay.Transform Uvtrans
 		{
-			// Read through GetValueAsTransform, so callers get a PelnoVan.Transform rather than a
+			// Read through GetValueAsTransform, so callers get a VRay.Transform rather than a
 			// raw object that they would have to cast.
 			get { return GetValueAsTransform("uvtrans"); }
 			set { SetValue("uvtrans", value); }
 		}
 		
-		public PelnoVan.Transform Get_Uvtrans(double time)
+		public VRay.Transform Get_Uvtrans(double time)
 		{
 			return GetValueAsTransform("uvtrans", time); 
 		}
 		
-		public bool Set_Uvtrans(PelnoVan.Transform val, double time)
+		public bool Set_Uvtrans(VRay.Transform val, double time)
 		{
 			return SetValue("uvtrans", val, time);
 		}

@@ -6,9 +6,9 @@
  * radius_mult) are untyped objects returned without conversion; the rest use the float or int
  * readers.
  */
-using PelnoVan;
+using VRay;
 
-namespace PelnoVan.Plugins
+namespace VRay.Plugins
 {
     /// <summary>
     /// Wrapper class for plugin BRDFScatterVolume
@@ -20,7 +20,7 @@ namespace PelnoVan.Plugins
 		/// Binds a wrapper by name through the Plugin base. The constructor is internal, so outside
 		/// callers use GetInstance or NewInstance.
 		/// </summary>
-		internal BRDFScatterVolume(PelnoVanRenderer renderer, string name)
+		internal BRDFScatterVolume(VRayRenderer renderer, string name)
 			: base(renderer, name)
 		{
 		}
@@ -29,7 +29,7 @@ namespace PelnoVan.Plugins
 		/// Wraps a plugin that the renderer identifies by numeric ID; the Plugin base does the
 		/// binding.
 		/// </summary>
-		internal BRDFScatterVolume(PelnoVanRenderer renderer, long pluginID)
+		internal BRDFScatterVolume(VRayRenderer renderer, long pluginID)
 			: base(renderer, pluginID)
 		{
 		}
@@ -52,7 +52,7 @@ namespace PelnoVan.Plugins
         /// <param name="renderer">The renderer that manages the plugin</param>
         /// <param name="name">The plugin's name. Must be unique for the renderer</param>
         /// <returns>The plugin instance if a plugin exists with that name, otherwise returns null</returns>
-        public static BRDFScatterVolume GetInstance(PelnoVanRenderer renderer, string name)
+        public static BRDFScatterVolume GetInstance(VRayRenderer renderer, string name)
         {
             // A null renderer returns null with no call; otherwise the result of
             // GetPlugin<BRDFScatterVolume> for the name is passed through unchanged.
@@ -71,7 +71,7 @@ namespace PelnoVan.Plugins
         /// <param name="name">The plugin's name. Must be unique for the renderer</param>
         /// <returns>The plugin instance if a plugin with the specified name was successfully created. 
         /// Otherwise, returns null</returns>
-        public static BRDFScatterVolume NewInstance(PelnoVanRenderer renderer, string name)
+        public static BRDFScatterVolume NewInstance(VRayRenderer renderer, string name)
         {
             // Creation goes through NewPlugin, and the result is passed back as is, so callers
             // must check for null.
