@@ -415,14 +415,32 @@ public class RendererTests
     {
         using (var r = new VRayRenderer())
         {
-            Assert.Equal(VRayRenderer.AddHostsResult.FAILED_TO_CONNECT, r.AddHosts("10.0.0.1:20207;10.0.0.2"));
-            Assert.Equal("10.0.0.1:20207;10.0.0.2", r.AllHosts);
+            Assert.Equal(VRayRenderer.AddHostsResult.FAILED_TO_CONNECT, r.AddHosts("127.0.0.1:20207;localhost"));
+            Assert.Equal("127.0.0.1:20207;localhost", r.AllHosts);
             Assert.Equal("", r.ActiveHosts);
-            Assert.True(r.RemoveHosts("10.0.0.1:20207"));
-            Assert.False(r.RemoveHosts("10.9.9.9"));
-            Assert.Equal("10.0.0.2", r.InactiveHosts);
+            Assert.True(r.RemoveHosts("127.0.0.1:20207"));
+            Assert.False(r.RemoveHosts("127.0.0.9"));
+            Assert.Equal("localhost", r.InactiveHosts);
             Assert.True(r.ResetHosts());
             Assert.Equal("", r.AllHosts);
+        }
+    }
+
+    [Fact]
+    public void CameraDevicesPickingAndDenoise_AnswerFromTheRenderer()
+    {
+        using (var r = new VRayRenderer())
+        {
+            Plugin view = r.NewPlugin("RenderView", "view");
+            Assert.True(r.SetCamera(view));
+            Assert.Equal("view", r.GetCamera().GetName());
+            Assert.Equal(ComputeDeviceInfo.ComputeDeviceType.CPU, r.GetComputeDevicesCUDA().Single().Type);
+            Assert.Null(r.PickPlugin(1, 1));
+            r.SetImageSize(4, 4);
+            r.StartSync();
+            VRayImage denoised = null;
+            Assert.True(r.DenoiseNow(image => denoised = image));
+            Assert.Equal(4, denoised.Width);
         }
     }
 }

@@ -288,7 +288,7 @@ static int deviceList(void** buf, size_t elementSize)
 	size_t size = std::max(elementSize, sizeof(DeviceInfo));
 	DeviceInfo* d = (DeviceInfo*)calloc(1, size);
 	d->name = "CPU";
-	d->deviceType = 1;
+	d->deviceType = 2; // ComputeDeviceInfo.ComputeDeviceType.CPU (1 << 1)
 	d->numConnectedDisplays = 0;
 	d->frequency = 0;
 	d->useForRendering = d->useForDenoising = cpuUsed;
