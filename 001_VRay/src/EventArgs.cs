@@ -38,7 +38,7 @@ namespace VRay
 
 	public class MessageEventArgs : VRayEventArgs
 	{
-		private static LogLevelType minLogLevel = LogLevelType.Info;
+		private static readonly LogLevelType minLogLevel = LogLevelType.Info;
 
 		public string Message { get; private set; }
 		public LogLevelType LogLevel { get; private set; }
@@ -50,17 +50,12 @@ namespace VRay
 		}
 
 		/// <summary>
-		/// The least important level sent to LogMessage handlers (Info by default). It is read
+		/// The least important level sent to LogMessage handlers (Info). It is read
 		/// when the first handler subscribes.
 		/// </summary>
 		public static LogLevelType GetMinLogLevel()
 		{
 			return minLogLevel;
-		}
-
-		public static void SetMinLogLevel(LogLevelType logLevel)
-		{
-			minLogLevel = logLevel;
 		}
 	}
 
