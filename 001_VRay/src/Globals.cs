@@ -29,12 +29,8 @@ namespace VRay
         private const int RTLD_NOW = 2;
         private const int RTLD_GLOBAL = 0x100;
 
-        [DllImport("libdl.so.2", EntryPoint = "dlopen")]
-        private static extern IntPtr dlopen2(string fileName, int flags);
-        [DllImport("libdl", EntryPoint = "dlopen")]
+        [DllImport("libdl.so.2")]
         private static extern IntPtr dlopen(string fileName, int flags);
-        [DllImport("kernel32", CharSet = CharSet.Unicode, SetLastError = true)]
-        private static extern IntPtr LoadLibrary(string fileName);
 
         /// <summary>
         /// Loads the native library found next to this assembly, once. A missing library leaves
@@ -49,33 +45,10 @@ namespace VRay
                     return;
                 }
                 loadTried = true;
-                string dir = Path.GetDirectoryName(typeof(Globals).Assembly.Location);
-                try
+                string path = Path.Combine(Path.GetDirectoryName(typeof(Globals).Assembly.Location), "lib" + SDKLibrary + ".so");
+                if (File.Exists(path))
                 {
-                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-                    {
-                        hModule = LoadLibrary(Path.Combine(dir, SDKLibrary + ".dll"));
-                        return;
-                    }
-                    string path = Path.Combine(dir, "lib" + SDKLibrary + ".so");
-                    if (!File.Exists(path))
-                    {
-                        return;
-                    }
-                    try
-                    {
-                        hModule = dlopen2(path, RTLD_NOW | RTLD_GLOBAL);
-                    }
-                    catch (DllNotFoundException)
-                    {
-                        hModule = dlopen(path, RTLD_NOW | RTLD_GLOBAL);
-                    }
-                }
-                catch (DllNotFoundException)
-                {
-                }
-                catch (EntryPointNotFoundException)
-                {
+                    hModule = dlopen(path, RTLD_NOW | RTLD_GLOBAL);
                 }
             }
         }
