@@ -87,6 +87,10 @@ public class MediaTests
             Assert.Equal(8 * 4, img.ToIntList(VRayImage.IntList_DataType.BGRA_Byte).Count);
             using (VRayImage bmp = VRayImage.CreateFromBuffer(img.CompressToBMP(), "bmp"))
                 Assert.True(bmp.CalculateDifference(img) < 0.01f);
+            using (VRayImage bmp = VRayImage.CreateFromBuffer(img.CompressToBMP(true), "bmp"))
+                Assert.True(bmp.CalculateDifference(img) < 0.01f);
+            using (System.Drawing.Bitmap withAlpha = img.ToBitmapImage(true))
+                Assert.Equal(new[] { 8, 4 }, new[] { withAlpha.Width, withAlpha.Height });
             foreach (string ext in new[] { "exr", "tif" })
             {
                 Assert.True(img.SaveToFile(ext, Temp("ops." + ext)));

@@ -323,6 +323,9 @@ public class RendererTests
             Assert.Equal(new byte[] { 128, 64, 0 }, rgb.Take(3));
             using (VRayImage image = bg.GetImage(new RectRegion(1, 1, 2, 2)))
                 Assert.Equal(4, image.PixelCount);
+            r.RenderElements.Add(RenderElementType.NORMALS, "n", "Normalità");
+            r.RenderElements.Add(RenderElementType.VELOCITY, "v", "Velocity");
+            Assert.Equal(new[] { "Normalità", "Velocity" }, r.Vfb.ToolbarManager.GetChannelNames().Skip(4));
         }
     }
 

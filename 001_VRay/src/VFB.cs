@@ -634,7 +634,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string layerClassName = PluginUtils.Utf8PtrToString(curr);
-          curr += layerClassName.Length + 1;             // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(layerClassName) + 1;             // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return layerClassName;
         }
         // The whole block is freed once, from its start pointer, after the last name has been
@@ -1304,7 +1304,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string propName = PluginUtils.Utf8PtrToString(curr);
-          curr += propName.Length + 1;         // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(propName) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return propName;
         }
         PluginUtils.freeMemory(propNamesFromLib);
@@ -1361,7 +1361,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string val = PluginUtils.Utf8PtrToString(curr);
-          curr += val.Length + 1;         // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return val;
         }
         PluginUtils.freeMemory(valuesFromLib);
@@ -1398,7 +1398,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string val = PluginUtils.Utf8PtrToString(curr);
-          curr += val.Length + 1;         // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return val;
         }
         PluginUtils.freeMemory(valuesFromLib);
@@ -1512,7 +1512,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string val = PluginUtils.Utf8PtrToString(curr);
-          curr += val.Length + 1;         // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return val;
         }
         PluginUtils.freeMemory(valuesFromLib);
@@ -1537,7 +1537,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string val = PluginUtils.Utf8PtrToString(curr);
-          curr += val.Length + 1;         // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return val;
         }
         PluginUtils.freeMemory(valuesFromLib);
@@ -2076,7 +2076,7 @@ namespace VRay
         for (int i = 0; i < len; ++i)
         {
           string name = PluginUtils.Utf8PtrToString(curr);
-          curr += name.Length + 1;         // +1 for \0 terminating of the C-style string
+          curr += System.Text.Encoding.UTF8.GetByteCount(name) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
           yield return name;
         }
         PluginUtils.freeMemory(namesFromLib);

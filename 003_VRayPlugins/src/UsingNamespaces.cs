@@ -7,7 +7,6 @@ namespace VRay.Proto { }
 namespace VRay.ProductBridge { }
 namespace VRay.ExtendedClasses { }
 namespace VRay.Attributes { }
-namespace VRay.Value { }
 namespace VRay.PluginLists { }
 namespace VRay.PluginInterfaces { }
 

@@ -649,7 +649,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read back with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugins.Plugin Uvwgen
+        public VRay.Plugin Uvwgen
         {
           get
           {
@@ -1694,7 +1694,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugins.Plugin Sun
+        public VRay.Plugin Sun
         {
           get
           {
@@ -1942,7 +1942,7 @@ namespace VRay.Plugins
         /// <summary>
         /// This holds a reference to another plugin, read with GetValueAsPlugin.
         /// </summary>
-        public VRay.Plugins.Plugin Sun
+        public VRay.Plugin Sun
         {
           get
           {

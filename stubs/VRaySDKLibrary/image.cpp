@@ -203,7 +203,21 @@ bool encodeBmp(const VRImage* img, bool alpha, int channelOrder, std::vector<uns
 {
 	int comp = alpha ? 4 : 3;
 	auto data = bytes8(img, comp, channelOrder != 0);
-	return stbi_write_bmp_to_func(appendFunc, &out, img->width, img->height, comp, data.data()) != 0;
+	if (!alpha)
+		return stbi_write_bmp_to_func(appendFunc, &out, img->width, img->height, comp, data.data()) != 0;
+	// with alpha: a plain 32-bit BI_RGB file (40-byte info header, bottom-up BGRA rows), as GDI+ reads it
+	int w = img->width, h = img->height;
+	auto put = [&](unsigned v, int n) { for (int i = 0; i < n; ++i) out.push_back((v >> (8 * i)) & 0xff); };
+	out.push_back('B'), out.push_back('M');
+	put(54 + w * h * 4, 4), put(0, 4), put(54, 4);
+	put(40, 4), put(w, 4), put(h, 4), put(1, 2), put(32, 2), put(0, 4), put(w * h * 4, 4), put(2835, 4), put(2835, 4), put(0, 4), put(0, 4);
+	for (int y = h - 1; y >= 0; --y)
+		for (int x = 0; x < w; ++x) {
+			const unsigned char* p = &data[((size_t)y * w + x) * 4];
+			unsigned char bgra[4] = {p[2], p[1], p[0], p[3]};
+			out.insert(out.end(), bgra, bgra + 4);
+		}
+	return true;
 }
 
 bool writeFile(const char* path, const std::vector<unsigned char>& data)

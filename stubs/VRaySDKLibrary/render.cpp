@@ -174,12 +174,11 @@ static bool stopRequested(Renderer* r)
 	return r->stopReq;
 }
 
-// Renders one frame; false when it was stopped.
-static bool renderFrame(Renderer* r, bool interactive)
+// Renders one frame and sets change to the change index it rendered; false when it was stopped.
+static bool renderFrame(Renderer* r, bool interactive, long long& change)
 {
 	float bg[4] = {0, 0, 0, 0};
 	int w, h, rl, rt, rw, rh;
-	long long change;
 	{
 		std::lock_guard<std::recursive_mutex> scene(r->sceneLock);
 		std::lock_guard<std::recursive_mutex> g(r->mu);
@@ -247,11 +246,11 @@ static void worker(Renderer* r)
 		emitLog(r, 2, "Preparing the scene for frame " + std::to_string(r->frame));
 		progress(r, "Preparing scene...", 0, 1);
 		setState(r, 6);
-		stopped = !renderFrame(r, interactive);
-		// an interactive render kept running waits for changes and renders them
+		long long seen;
+		stopped = !renderFrame(r, interactive, seen);
+		// an interactive render kept running waits for changes since the rendered ones and renders them
 		while (!stopped && interactive && r->keepInteractive) {
 			setState(r, 8);
-			long long seen = changeIndex(r);
 			{
 				std::unique_lock<std::mutex> g(r->rmu);
 				r->rcv.wait_for(g, std::chrono::milliseconds(50), [&] { return r->stopReq; });
@@ -260,7 +259,7 @@ static void worker(Renderer* r)
 			}
 			if (changeIndex(r) != seen) {
 				setState(r, 6);
-				stopped = !renderFrame(r, true);
+				stopped = !renderFrame(r, true, seen);
 			}
 		}
 		stopped = stopped || stopRequested(r);
@@ -355,11 +354,17 @@ EXPORT BOOL32 VRay_VRayRenderer_pauseRT(void* rr, BOOL32 pause)
 	{
 		std::lock_guard<std::mutex> g(r->rmu);
 		active = r->rendering;
+		if (pause)
+			r->paused = active;
+	}
+	// a resume reports RENDERING before it wakes the worker, so the worker cannot have moved on
+	if (active && (r->state == 6 || r->state == 7))
+		setState(r, pause ? 7 : 6);
+	{
+		std::lock_guard<std::mutex> g(r->rmu);
 		r->paused = active && pause;
 	}
 	r->rcv.notify_all();
-	if (active && (r->state == 6 || r->state == 7))
-		setState(r, pause ? 7 : 6);
 	return active;
 }
 

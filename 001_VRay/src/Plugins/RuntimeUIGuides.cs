@@ -249,15 +249,15 @@ namespace VRay.Plugins {
             for (int i = 0; i < numEntries; ++i)
             {
                 // Value i is read at byte offset i*4, so the third value sits at byte 8. The name
-                // pointer then moves past the current name and its terminator: a name that
-                // converts to 5 characters moves it 6 bytes.
+                // pointer then moves past the current name and its terminator: a name of 5 UTF-8
+                // bytes moves it 6 bytes.
                 items[i] = new EnumItem
                 {
                     name = PluginUtils.Utf8PtrToString(name),
                     value = System.Runtime.InteropServices.Marshal.ReadInt32(valuesList, i * 4)
                 };
 
-                name += items[i].name.Length + 1;
+                name += System.Text.Encoding.UTF8.GetByteCount(items[i].name) + 1;
             }
 
             // Both buffers are freed only after every entry has been copied into managed strings
@@ -312,7 +312,7 @@ namespace VRay.Plugins {
             IntPtr str = ptr;
             for (int s = 0; s < size; ++s) {
                 names[s] = PluginUtils.Utf8PtrToString(str);
-                str += names[s].Length + 1;
+                str += System.Text.Encoding.UTF8.GetByteCount(names[s]) + 1;
             }
             // Freed after the loop, once every string has been copied into names.
             PluginUtils.freeMemory(ptr);
@@ -333,7 +333,7 @@ namespace VRay.Plugins {
             IntPtr str = ptr;
             for (int s = 0; s < size; ++s) {
                 names[s] = PluginUtils.Utf8PtrToString(str);
-                str += names[s].Length + 1;
+                str += System.Text.Encoding.UTF8.GetByteCount(names[s]) + 1;
             }
             PluginUtils.freeMemory(ptr);
             return names;
@@ -382,7 +382,7 @@ namespace VRay.Plugins {
             for (int s = 0; s < size; ++s)
             {
                 names[s] = PluginUtils.Utf8PtrToString(str);
-                str += names[s].Length + 1;
+                str += System.Text.Encoding.UTF8.GetByteCount(names[s]) + 1;
             }
             PluginUtils.freeMemory(ptr);
             return names;
@@ -551,7 +551,7 @@ namespace VRay.Plugins {
             IntPtr str = ptr;
             for (int s = 0; s < size; ++s) {
                 names[s] = PluginUtils.Utf8PtrToString(str);
-                str += names[s].Length + 1;
+                str += System.Text.Encoding.UTF8.GetByteCount(names[s]) + 1;
             }
             PluginUtils.freeMemory(ptr);
             return names;
@@ -601,7 +601,7 @@ namespace VRay.Plugins {
             for (int s = 0; s < size; ++s)
             {
                 names[s] = PluginUtils.Utf8PtrToString(str);
-                str += names[s].Length + 1;
+                str += System.Text.Encoding.UTF8.GetByteCount(names[s]) + 1;
             }
             PluginUtils.freeMemory(ptr);
             return names;
