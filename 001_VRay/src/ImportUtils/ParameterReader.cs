@@ -70,6 +70,14 @@ namespace VRay.ImportUtils
 			return list;
 		}
 
+		private double[] ReadDoubleList(int count) {
+			var list = new double[count];
+			for (int i = 0; i < count; ++i) {
+				list[i] = GetDouble();
+			}
+			return list;
+		}
+
 		public IPluginRef GetPluginRefFromPropertyIndex() {
 			Plugin plugin = GetPlugin();
 			// Layout here is a plugin id followed by an int property index.
@@ -125,6 +133,7 @@ namespace VRay.ImportUtils
 					// code 100 followed by 3 calls GetIntList(3).
 					case IntListCode:        return GetIntList(GetInt());
 					case FloatListCode:      return GetFloatList(GetInt());
+					case DoubleListCode:     return ReadDoubleList(GetInt());
 					case ColorListCode:      return GetColorList(GetInt());
 					case VectorListCode:     return GetVectorList(GetInt());
 					case 109:                return GetStringList(GetInt());
