@@ -63,6 +63,9 @@ public class MathTests
         var v = new Vector(1, 2, 3);
         Assert.True(M.Transpose() * v == v * M);
         Assert.True(Matrix.MakeRotationMatrixZ((float)(Math.PI / 2)) * new Vector(1, 0, 0) == new Vector(0, 1, 0));
+        var outer = new Matrix(new Vector(4, 8, 12), new Vector(5, 10, 15), new Vector(6, 12, 18));
+        Assert.True(Matrix.MakeOuterProduct(new Vector(1, 2, 3), new Vector(4, 5, 6)) == outer);
+        Assert.True(Matrix.OuterProductMatrix(new Vector(1, 2, 3), new Vector(4, 5, 6)) == outer);
 
         var t = new Transform(M, new Vector(5, -1, 2));
         var u = new Transform(Matrix.MakeRotationMatrixY(0.7f), new Vector(0, 3, 0));

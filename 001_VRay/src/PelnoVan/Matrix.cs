@@ -261,8 +261,8 @@ public class Matrix :
 	[SuppressMessage("Microsoft.Design", "CA1000:DoNotDeclareStaticMembersOnGenericTypes")]
 	public static Matrix MakeOuterProduct(Vector a, Vector b)
 	{
-		// Column j is b scaled by component j of a.
-		return new Matrix(a.X * b, a.Y * b, a.Z * b);
+		// Column j is a scaled by component j of b.
+		return new Matrix(b.X * a, b.Y * a, b.Z * a);
 	}
 	#endregion //Static methods
 
@@ -719,7 +719,7 @@ public class Matrix :
 	public static Matrix OuterProductMatrix(Vector a, Vector b)
 	{
 		// Computes exactly what MakeOuterProduct does.
-		return new Matrix(a.X * b, a.Y * b, a.Z * b);
+		return new Matrix(b.X * a, b.Y * a, b.Z * a);
 	}
 	#endregion // Operators
 
