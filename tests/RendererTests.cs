@@ -87,6 +87,7 @@ public class RendererTests
             Assert.True(p.SetValue("volume", tex, "out_alpha"));
             Assert.True(p.SetValue("ints", new[] { 1, 2, 3 }));
             Assert.True(p.SetValue("floats", new[] { 0.5f, 1.5f }));
+            Assert.True(p.SetValue("doubles", new System.Collections.ObjectModel.ReadOnlyCollection<double>(new[] { 0.1, 2.5 })));
             Assert.True(p.SetValue("points", new[] { new Vector(1, 2, 3), new Vector(4, 5, 6) }));
             Assert.True(p.SetValue("colors", new List<Color> { new Color(1, 0, 0) }));
             Assert.True(p.SetValue("lights", (object)new List<object> { mtl, tex }));
@@ -108,6 +109,7 @@ public class RendererTests
             Assert.Equal("out_alpha", output.OutputName);
             Assert.Equal(new[] { 1, 2, 3 }, p.GetValueAsList<int>("ints"));
             Assert.Equal(new[] { 0.5f, 1.5f }, p.GetValueAsList<float>("floats"));
+            Assert.Equal(new[] { 0.1, 2.5 }, p.GetValue("doubles"));
             Assert.Equal(2, p.GetValueAsList<Vector>("points").Count);
             Assert.Equal(new Color(1, 0, 0), p.GetValueAsList<Color>("colors").Single());
             Assert.Equal(new[] { mtl.GetIntegerID(), tex.GetIntegerID() }, p.GetValueAsList<Plugin>("lights").Select(x => x.GetIntegerID()));

@@ -1491,11 +1491,11 @@ namespace VRay.Plugins
 
                     if (data == null)
                     {
-                        var arrayValue = new float[size];
+                        var arrayValue = new double[size];
                         int i = 0;
                         foreach (double val in value)
                         {
-                            arrayValue[i++] = (float)val;
+                            arrayValue[i++] = val;
                         }
 
                         return this.SetValue(propertyName, arrayValue, time);
