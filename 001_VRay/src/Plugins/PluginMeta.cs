@@ -79,6 +79,7 @@ public class PluginMeta
             IntPtr deprecationRaw = PluginUtils.getPluginDeprecation(renderObject, pluginType);
             if (deprecationRaw != IntPtr.Zero) {
                 deprecation = PluginUtils.Utf8PtrToString(deprecationRaw);
+                PluginUtils.freeMemory(deprecationRaw);
             }
             return deprecation;
         }
