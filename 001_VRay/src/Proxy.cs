@@ -223,6 +223,7 @@ using VRay.Plugins;
             }
             // Called whether or not the read succeeded, after the list has been read.
             PluginUtils.freeMemory(pointData);
+            PluginUtils.freeMemory(pointWidth);
             return result;
         }
 
@@ -249,6 +250,7 @@ using VRay.Plugins;
                 }
                 // Freed inside the using block, after GetVectorList has read the buffer.
                 PluginUtils.freeMemory(pointData);
+                PluginUtils.freeMemory(pointWidth);
             }
             return result;
         }
