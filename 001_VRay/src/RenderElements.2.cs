@@ -108,29 +108,31 @@ namespace VRay
                 count = 0;
             }
 
-            // When nothing is found, the sequence yields a single null entry instead of ending
-            // empty, so callers must check each item for null.
-            if (count == 0) {
-                yield return null;
-            }
-
-            for (int i = 0; i < count; ++i) {
-                // Each id takes 8 bytes, so entry i sits at byte offset i * 8; for example, the
-                // third id is read at offset 16.
-                long pluginId = Marshal.ReadInt64(idList, i * 8);
-                Plugins.Plugin renderElementPlugin = vrayRenderer.GetPlugin(pluginId);
-                RenderElement renderElement = RenderElementUtils.GetRenderElementInfo(this, renderElementPlugin.Id);
-
-                // NONE works as a wildcard, so GetAll returns every element, while any other type
-                // keeps only elements that match it.
-                if (type == RenderElementType.NONE || type == renderElement.RenderElementType) {
-                    yield return renderElement;
+            try {
+                // When nothing is found, the sequence ends empty.
+                if (count == 0) {
+                    yield break;
                 }
-            }
 
-            // The native list is freed only after the loop finishes, which happens only when the
-            // caller enumerates to the end; stopping early skips this line.
-            PluginUtils.freeMemory(idList);
+                for (int i = 0; i < count; ++i) {
+                    // Each id takes 8 bytes, so entry i sits at byte offset i * 8; for example, the
+                    // third id is read at offset 16.
+                    long pluginId = Marshal.ReadInt64(idList, i * 8);
+                    Plugins.Plugin renderElementPlugin = vrayRenderer.GetPlugin(pluginId);
+                    RenderElement renderElement = RenderElementUtils.GetRenderElementInfo(this, renderElementPlugin.Id);
+
+                    // NONE works as a wildcard, so GetAll returns every element, while any other type
+                    // keeps only elements that match it.
+                    if (type == RenderElementType.NONE || type == renderElement.RenderElementType) {
+                        yield return renderElement;
+                    }
+                }
+
+            } finally {
+                // The native list is freed when enumeration ends, whether it finishes, stops early
+                // or throws.
+                PluginUtils.freeMemory(idList);
+            }
         }
 
 
