@@ -74,17 +74,23 @@ namespace VRay
             // list is fetched on the first MoveNext of the enumeration.
             int count;
             var idList = RenderElementUtils.GetRenderElementPluginsList(vrayRenderer.RenderObject, (int)type, out count);
-            for (int i = 0; i < count; i++)
+            try
             {
-                // The native list is a packed array of 64-bit plugin IDs, so entry i sits at byte
-                // offset i * 8; with a count of 3 the reads are at offsets 0, 8 and 16.
-                long pluginId = Marshal.ReadInt64(idList, i * 8);
-                var renderElementPlugin = vrayRenderer.GetPluginById(pluginId);
-                var renderElement = RenderElementUtils.GetRenderElementInfo(this, renderElementPlugin.Id, (int)type);
-                if (renderElement != null) yield return renderElement;
+                for (int i = 0; i < count; i++)
+                {
+                    // The native list is a packed array of 64-bit plugin IDs, so entry i sits at byte
+                    // offset i * 8; with a count of 3 the reads are at offsets 0, 8 and 16.
+                    long pluginId = Marshal.ReadInt64(idList, i * 8);
+                    var renderElementPlugin = vrayRenderer.GetPluginById(pluginId);
+                    var renderElement = RenderElementUtils.GetRenderElementInfo(this, renderElementPlugin.Id, (int)type);
+                    if (renderElement != null) yield return renderElement;
+                }
             }
-            // The native list is freed once the loop has run to its end.
-            PluginUtils.freeMemory(idList);
+            finally
+            {
+                // The native list is freed when the enumeration ends, whether or not the loop completed.
+                PluginUtils.freeMemory(idList);
+            }
         }
 
         /// <summary>
