@@ -2011,6 +2011,10 @@ namespace VRay
             /// returned address.
             /// </summary>
             private GCHandle handle;
+            /// <summary>
+            /// Pins from earlier GetPtr calls, kept so their pointers stay valid until Dispose.
+            /// </summary>
+            private List<GCHandle> previousHandles = new List<GCHandle>();
 
             /// <summary>
             /// The returned pointer is valid only until Dispose, so the native call that consumes
@@ -2041,6 +2045,10 @@ namespace VRay
                 }
                 // Pinned rather than copied, so native code reads data in place without a further
                 // buffer.
+                if (handle.IsAllocated)
+                {
+                    previousHandles.Add(handle);
+                }
                 handle = GCHandle.Alloc(data, GCHandleType.Pinned);
                 return handle.AddrOfPinnedObject();
             }
@@ -2054,6 +2062,11 @@ namespace VRay
                 {
                     handle.Free();
                 }
+                foreach (GCHandle previous in previousHandles)
+                {
+                    previous.Free();
+                }
+                previousHandles.Clear();
             }
         }
 
