@@ -5,8 +5,8 @@
    * out Object wrappers around raw native object pointers, and each wrapper forwards its queries
    * to P/Invoke entry points, copying native buffers into managed arrays. The static constructor
    * loads the native library before first use, and Dispose or the finalizer releases the
-   * descriptor once through cleanUp. Object wrappers hold no reference to their ScenePreview, so
-   * nothing on the managed side keeps the descriptor alive while they are used.
+   * descriptor once through cleanUp. Object wrappers hold a reference to their ScenePreview, so
+   * the descriptor stays alive while they are reachable.
    */
   using System;
 using System.Collections.Generic;
@@ -144,6 +144,7 @@ namespace VRay
     public class Object
     {
       private IntPtr objectBase;
+      internal ScenePreview owner;
 
       /// <summary>
       /// Decodes the native UTF-8 string on every read.
@@ -425,7 +426,7 @@ namespace VRay
           // particleCount. A zero material pointer leaves Material null.
           if (particleNode != IntPtr.Zero)
           {
-            p.Node = new Object(particleNode);
+            p.Node = new Object(particleNode) { owner = owner };
             p.Transform = new Transform(new Matrix(new Vector(particleTransform[0], particleTransform[1], particleTransform[2]),
                                                    new Vector(particleTransform[3], particleTransform[4], particleTransform[5]),
                                                    new Vector(particleTransform[6], particleTransform[7], particleTransform[8])),
@@ -433,7 +434,7 @@ namespace VRay
 
             if (materialNode != IntPtr.Zero)
             {
-              p.Material = new Object(materialNode);
+              p.Material = new Object(materialNode) { owner = owner };
             }
             p.ParticleId = particleId;
             result.Add(p);
@@ -585,7 +586,7 @@ namespace VRay
         if (objectBase == IntPtr.Zero)
           break;
 
-        yield return new Object(objectBase);
+        yield return new Object(objectBase) { owner = this };
       }
     }
 
@@ -594,7 +595,10 @@ namespace VRay
     /// </summary>
     public Object GetObject(string name)
     {
-      return Object.createObject(vrsceneDesc, name);
+      Object result = Object.createObject(vrsceneDesc, name);
+      if (result != null)
+        result.owner = this;
+      return result;
     }
 
     public UpAxis GetUpAxis()
