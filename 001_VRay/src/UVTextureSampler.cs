@@ -84,11 +84,11 @@ namespace VRay
       /// </summary>
       [System.Runtime.InteropServices.DllImport(Globals.SDKLibrary, CallingConvention = Globals.cdecl,
               EntryPoint = "TextureSampler_sampleAreaFloatByName")]
-      private static extern int sampleArea(IntPtr textureSampler, Int64 pluginId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string outputPropertyName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex = 6)] Single[] buffer, Single u_start, Single u_end, Single v_start, Single v_end, int imageWidth, int imageHeight);
+      private static extern int sampleArea(IntPtr textureSampler, Int64 pluginId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string outputPropertyName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray)] Single[] buffer, Single u_start, Single u_end, Single v_start, Single v_end, int imageWidth, int imageHeight);
 
       [System.Runtime.InteropServices.DllImport(Globals.SDKLibrary, CallingConvention = Globals.cdecl,
               EntryPoint = "TextureSampler_sampleAreaIntByName")]
-      private static extern int sampleArea(IntPtr textureSampler, Int64 pluginId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string outputPropertyName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray, SizeParamIndex = 6)] int[] buffer, Single u_start, Single u_end, Single v_start, Single v_end, int imageWidth, int imageHeight);
+      private static extern int sampleArea(IntPtr textureSampler, Int64 pluginId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string outputPropertyName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPArray)] int[] buffer, Single u_start, Single u_end, Single v_start, Single v_end, int imageWidth, int imageHeight);
 
       #endregion SDK bindings
 
