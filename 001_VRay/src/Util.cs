@@ -326,6 +326,7 @@ namespace VRay
 			[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 			public delegate void TheDelegateTypePreCreate(Int64 srcPluginID, ref PreCreateCallbackOptionsInternal opts);
 
+			[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
 			public delegate void TheDelegateTypePostCreate(Int64 dstPluginID, IntPtr srcPluginName, ReasonsForAutoRename autoRenamedResult, IntPtr preCreateCallbackReturnedName);
 
 			/// <summary>
@@ -577,6 +578,8 @@ namespace VRay
 			if (type == typeof(VRay.Plugins.Plugin))
 			{
 				toReturn = Util.copyPlugins(srcRenderer.RenderObject, dstRenderer.RenderObject, null, 0, null, 0, Marshal.GetFunctionPointerForDelegate(pluginCopyCallbackDelPre), Marshal.GetFunctionPointerForDelegate(pluginCopyCallbackDelPost), dstRenderer.AutoCommit, IntPtr.Zero);
+				GC.KeepAlive(pluginCopyCallbackDelPre);
+				GC.KeepAlive(pluginCopyCallbackDelPost);
 			}
 			else
 			{
