@@ -275,7 +275,7 @@ namespace VRay
         private static extern IntPtr VRMat_open([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(StringUtils.StringToUtf8Marshaller))] string fileName);
 
         /// <summary>
-        /// Load passes the string's character count as the length argument.
+        /// Load passes the string's UTF-8 byte count as the length argument.
         /// </summary>
         [DllImport("VRaySDKLibrary", EntryPoint = "Util_VRMat_load", CallingConvention = CallingConvention.Cdecl)]
         private static extern int VRMat_load(IntPtr dc, [MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(StringUtils.StringToUtf8Marshaller))] string buffer, int length);
@@ -584,7 +584,7 @@ namespace VRay
             public bool Load(string buffer) {
                 // A null buffer returns false without a native call; otherwise a nonzero native
                 // result counts as success.
-                return buffer == null ? false : VRMat_load(dc, buffer, buffer.Length) != 0;
+                return buffer == null ? false : VRMat_load(dc, buffer, System.Text.Encoding.UTF8.GetByteCount(buffer)) != 0;
             }
 
             /// <summary>
@@ -639,9 +639,8 @@ namespace VRay
             /// <param name="userData">Whether the parameter is user added</param>
             /// <returns>the element's id of the newly created parameter</returns>
             public int AddParameter(int pluginId, string name = null, string type = null, bool userData = false) {
-                // A pluginId of zero or less returns 0 without any native call, so 0 is both the
-                // result for a rejected plugin id and the id a caller can compare against.
-                return pluginId <= 0 ? 0 : VRMat_addParameter(dc, pluginId, name, type, userData ? 1 : 0);
+                // A negative pluginId returns 0 without any native call; 0 selects the root node.
+                return pluginId < 0 ? 0 : VRMat_addParameter(dc, pluginId, name, type, userData ? 1 : 0);
             }
 
             /// <summary>
