@@ -84,8 +84,8 @@ namespace VRay
 		}
 
 		/// <summary>
-		/// The caller supplies the size and the native library is not asked. The resize methods
-		/// record the requested size here, not a measured one.
+		/// The caller supplies the size and the native library is not asked. The crop, downscale
+		/// and cut-in methods record the requested size here, not a measured one.
 		/// </summary>
 		internal VRayImage(IntPtr imageDataPointer, int width, int height)
 		{
@@ -398,7 +398,7 @@ namespace VRay
 		{
 			var data = fitInImage(imageDataPointer, width, height);
 
-			return new VRayImage(data, width, height);
+			return new VRayImage(data);
 		}
 
 		public VRayImage GetCutIn(int width, int height)
@@ -412,7 +412,7 @@ namespace VRay
 		{
 			var data = fitOutImage(imageDataPointer, width, height);
 
-			return new VRayImage(data, width, height);
+			return new VRayImage(data);
 		}
 
 		public bool AddColor(Color color)
