@@ -1291,6 +1291,7 @@ namespace VRay
 			// The native side fills result directly through the out parameter. The mode is sent as
 			// its integer value, for example Highlights as 3.
 			calculateWhiteBalanceMultiplier(imageDataPointer, (Int32)mode, out result);
+			GC.KeepAlive(this);
 			return result;
 		}
 
@@ -1480,6 +1481,7 @@ namespace VRay
 			// The buffer size is given in bytes: size ints times 4, computed in 64 bits. For 400
 			// ints that is 1600 bytes.
 			toIntList(imageDataPointer, resultArray, new IntPtr(size * 4L), (int)type);
+			GC.KeepAlive(this);
 
 			return resultRet;
 		}
