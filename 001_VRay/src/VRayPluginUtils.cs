@@ -385,7 +385,10 @@ namespace VRay
 			int count = getVectorSize(vector);
 			// An empty vector gives null, not an empty array, and callers must check for it.
 			if(count == 0)
+			{
+				releaseVector(vector);
 				return null;
+			}
 
 			string[] result = new string[count];
 			for (int i = 0; i < count; i++)
@@ -394,6 +397,7 @@ namespace VRay
 				IntPtr element = getVectorElement(vector, i);
 				result[i] = Utf8PtrToString(element);
 			}
+			releaseVector(vector);
 			return result;
 		}
 
