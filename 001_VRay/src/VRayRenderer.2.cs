@@ -1436,10 +1436,15 @@ namespace VRay
 
             T result;
             // The lock is released between the cache check and this insert, so two threads can
-            // both miss for the same id. The second Dictionary.Add then throws ArgumentException
-            // for the duplicate key.
+            // both miss for the same id. The cache is checked again here so that the second
+            // thread returns the wrapper the first one stored.
             lock (this.idToPluginMap)
             {
+                if (this.idToPluginMap.ContainsKey(pluginId))
+                {
+                    return this.idToPluginMap[pluginId] as T;
+                }
+
                 // The wrapper constructor is non-public and takes (VRayRenderer, long). Plugin
                 // instances are therefore created only through this path, and each one is tied to
                 // this renderer.
@@ -2431,9 +2436,9 @@ namespace VRay
                 positions = reader.GetVectorList((int)countPos.ToUInt32());
             }
 
-            // Only the positions buffer is freed here; the second buffer from the call is not
-            // released by this method.
+            // Both buffers returned by the call are released after any copying.
             PluginUtils.freeMemory(positionsPtr);
+            PluginUtils.freeMemory(tmpPtr);
 
             return res;
         }
