@@ -2869,9 +2869,9 @@ namespace VRay
 					Monitor.Enter(idToPluginMap, ref lockTaken);
 
 					foreach(long pluginId in pluginIdArray) {
-						// Ids -1, 0 and 1 are skipped; any other id is freed and removed if it is
+						// Ids -1 and 0 are skipped; any other id is freed and removed if it is
 						// cached.
-						if(pluginId < -1 || pluginId > 1) {
+						if(pluginId != 0 && pluginId != -1) {
 							GCHandle handle;
 							if(idToPluginMap.TryGetValue(pluginId, out handle)) {
 								handle.Free();
