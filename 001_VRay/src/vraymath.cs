@@ -441,8 +441,8 @@ namespace VRay
 		/// leaves that column zero.
 		/// </summary>
 		public Matrix(Vector a, Vector b, Vector c) : this() { Set(a, b, c); }
-		public Matrix(Matrix matrix) { Set(matrix); }
-		public Matrix(string matrix) { Set(matrix); }
+		public Matrix(Matrix matrix) : this() { Set(matrix); }
+		public Matrix(string matrix) : this() { Set(matrix); }
 
 		/// <summary>
 		/// Sets the columns of the matrix to the specified vectors.(If any of the 'a', 'b', 'c' is null, the appropriate column is not changed).
@@ -565,7 +565,7 @@ namespace VRay
 		/// </summary>
 		public void MakeOrthogonal() {
 			Matrix m = new Matrix();
-			m.columns[0] = columns[0];
+			m.columns[0] = columns[0].Clone();
 			m.columns[0].Normalize();
 			// Column 1 is made perpendicular to columns 2 and 0, then column 2 perpendicular to
 			// both, giving a frame that keeps column 0's direction.
@@ -635,9 +635,12 @@ namespace VRay
 		/// </summary>
 		public void MakeInverse() {
 			double det = Vector.Mixed(columns[0], columns[1], columns[2]);
-			SetRow(0, (columns[1] ^ columns[2]) / det);
-			SetRow(1, (columns[2] ^ columns[0]) / det);
-			SetRow(2, (columns[0] ^ columns[1]) / det);
+			Vector row0 = (columns[1] ^ columns[2]) / det;
+			Vector row1 = (columns[2] ^ columns[0]) / det;
+			Vector row2 = (columns[0] ^ columns[1]) / det;
+			SetRow(0, row0);
+			SetRow(1, row1);
+			SetRow(2, row2);
 		}
 
 		/// <summary>
@@ -1035,7 +1038,7 @@ namespace VRay
 		/// <param name="tm">the Transform to transform the Vector with.</param>
 		/// <returns>the transformed Vector.</returns>
 		public static Vector operator*(Vector v, Transform tm) {
-			return (v + tm.offset) * tm.matrix;
+			return (v - tm.offset) * tm.matrix;
 		}
 
 		public override bool Equals(object obj) {
