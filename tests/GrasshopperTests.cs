@@ -99,7 +99,7 @@ public class GrasshopperTests
         using (var r = new VRayRenderer())
         {
             var material = Out(Solve("SimpleMaterial", r), 1);
-            Solve("AddMesh", r, Box, material);
+            var addMesh = Solve("AddMesh", r, Box, material);
             Plugin[] meshes = r.GetPlugins("GeomStaticMesh");
             Assert.Equal(6, meshes.Length);
             Assert.All(meshes, m => Assert.Equal(4, m.GetValueAsList<Vector>("vertices").Count));
@@ -112,6 +112,10 @@ public class GrasshopperTests
             Assert.Equal(8, offsets.Count);
             Assert.Contains(new Vector(5, 0, 0), offsets);
             Assert.Contains(new Vector(0, 7, 0), offsets);
+
+            addMesh.Params.Input[1].SetPersistentData();
+            Solve(addMesh);
+            Assert.Equal(2, r.GetPlugins("Node").Length);
         }
     }
 
@@ -205,13 +209,9 @@ public class GrasshopperTests
     [Fact]
     public void EmptyRequiredInputOrBadSceneFile_ReportsAndGivesNoResult()
     {
-        using (var r = new VRayRenderer())
-        {
-            var addMesh = Solve("AddMesh", r, Box);
-            Assert.Equal(GH_RuntimeMessageLevel.Warning, addMesh.RuntimeMessageLevel);
-            Assert.Empty(addMesh.Params.Output[0].VolatileData);
-            Assert.Empty(r.GetPlugins("Node"));
-        }
+        var addMesh = Solve("AddMesh", null, Box);
+        Assert.Equal(GH_RuntimeMessageLevel.Warning, addMesh.RuntimeMessageLevel);
+        Assert.Empty(addMesh.Params.Output[0].VolatileData);
         string bad = Path.GetTempFileName();
         File.WriteAllText(bad, "Node broken {");
         var scene = Solve("CreateRendererVrScene", bad);

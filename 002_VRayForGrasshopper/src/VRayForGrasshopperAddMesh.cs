@@ -40,6 +40,8 @@ namespace VRayForGrasshopper
             pManager.AddGenericParameter("Renderer", "Renderer", "Renderer", GH_ParamAccess.item);
             pManager.AddGeometryParameter("Geometry", "Geometry", "Geometry to add to scene", GH_ParamAccess.list);
             pManager.AddGenericParameter("Material", " Material", "Material", GH_ParamAccess.list);
+            pManager[1].Optional = true;
+            pManager[2].Optional = true;
         }
 
         protected override void RegisterOutputParams(GH_OutputParamManager pManager)
