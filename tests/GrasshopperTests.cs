@@ -132,13 +132,13 @@ public class GrasshopperTests
             Assert.False(meshLight.GetValueAsBool("invisible"));
             Assert.Equal("GeomStaticMesh", ((Plugin)meshLight.GetValueAsPluginRef("geometry")).Gettype());
 
-            Solve("AddRectLight", r, 40.0, 30.0, new Point3d(1, 2, 80), null, 2.0);
+            Solve("AddRectLight", r, 40.0, 30.0, new Point3d(1, 2, 80), new Vector3d(1, 0, 0), 2.0);
             Plugin rect = r.GetPlugins("LightRectangle").Single();
             Assert.Equal(40f, rect.GetValueAsFloat("u_size"));
             Assert.Equal(30f, rect.GetValueAsFloat("v_size"));
             Assert.Equal(2f, rect.GetValueAsFloat("intensity"));
             Assert.True(rect.GetValueAsBool("invisible"));
-            Assert.Equal(new Vector(0, 0, 80), rect.GetValueAsTransform("transform").Offset);
+            Assert.Equal(new VRay.Transform(new Matrix(new Vector(0, 0, -1), new Vector(0, 1, 0), new Vector(1, 0, 0)), new Vector(1, 2, 80)), rect.GetValueAsTransform("transform"));
         }
     }
 

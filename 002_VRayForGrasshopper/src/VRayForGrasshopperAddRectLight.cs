@@ -84,10 +84,11 @@ namespace VRayForGrasshopper
             light.Intensity = (float)intens;
             light.Invisible = !visible;
 
-            // Identity axes keep the light's default orientation, and only loc.Z reaches the
-            // offset: a Location of (5, 3, 20) puts the light at (0, 0, 20).
-            Matrix m = new Matrix(new Vector(1, 0, 0), new Vector(0, 1, 0), new Vector(0, 0, 1));
-            light.Transform = new Transform(m, new Vector(0, 0, loc.Z));
+            // The axes turn the light's default Z axis onto the direction, and the offset places
+            // the light at loc.
+            Rhino.Geometry.Transform rot = Rhino.Geometry.Transform.Rotation(Vector3d.ZAxis, direction, Point3d.Origin);
+            Matrix m = new Matrix(new Vector(rot.M00, rot.M10, rot.M20), new Vector(rot.M01, rot.M11, rot.M21), new Vector(rot.M02, rot.M12, rot.M22));
+            light.Transform = new Transform(m, new Vector(loc.X, loc.Y, loc.Z));
         }
 
         protected override System.Drawing.Bitmap Icon

@@ -15,6 +15,7 @@ namespace Rhino.Geometry
     public struct Point3d
     {
         public Point3d(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public static Point3d Origin { get { return new Point3d(0, 0, 0); } }
         public double X { get; set; }
         public double Y { get; set; }
         public double Z { get; set; }
@@ -23,6 +24,7 @@ namespace Rhino.Geometry
     public struct Vector3d
     {
         public Vector3d(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public static Vector3d ZAxis { get { return new Vector3d(0, 0, 1); } }
         public double X { get; set; }
         public double Y { get; set; }
         public double Z { get; set; }
@@ -62,6 +64,51 @@ namespace Rhino.Geometry
         public static Transform Identity
         {
             get { return new Transform { M00 = 1, M11 = 1, M22 = 1, M33 = 1 }; }
+        }
+
+        /// <summary>
+        /// The shortest rotation about center that turns startDirection onto endDirection
+        /// (Rodrigues' formula); opposite directions turn half a circle about an axis normal to both.
+        /// </summary>
+        public static Transform Rotation(Vector3d startDirection, Vector3d endDirection, Point3d rotationCenter)
+        {
+            double[] a = Unit(startDirection), b = Unit(endDirection);
+            double[] v = { a[1] * b[2] - a[2] * b[1], a[2] * b[0] - a[0] * b[2], a[0] * b[1] - a[1] * b[0] };
+            double c = a[0] * b[0] + a[1] * b[1] + a[2] * b[2];
+            var r = new double[3, 3];
+            if (v[0] * v[0] + v[1] * v[1] + v[2] * v[2] < 1e-24 && c < 0)
+            {
+                // u normal to a: R = 2uu' - I.
+                double[] u = Unit(Math.Abs(a[0]) < 0.9 ? new Vector3d(0, -a[2], a[1]) : new Vector3d(-a[2], 0, a[0]));
+                for (int i = 0; i < 3; ++i)
+                    for (int j = 0; j < 3; ++j)
+                        r[i, j] = 2 * u[i] * u[j] - (i == j ? 1 : 0);
+            }
+            else
+            {
+                // R = I + [v] + [v]^2 / (1 + c), where [v] is the cross-product matrix of v.
+                double[,] k = { { 0, -v[2], v[1] }, { v[2], 0, -v[0] }, { -v[1], v[0], 0 } };
+                for (int i = 0; i < 3; ++i)
+                    for (int j = 0; j < 3; ++j)
+                        r[i, j] = (i == j ? 1 : 0) + k[i, j] + (k[i, 0] * k[0, j] + k[i, 1] * k[1, j] + k[i, 2] * k[2, j]) / (1 + c);
+            }
+            double[] p = { rotationCenter.X, rotationCenter.Y, rotationCenter.Z };
+            var t = new double[3];
+            for (int i = 0; i < 3; ++i)
+                t[i] = p[i] - (r[i, 0] * p[0] + r[i, 1] * p[1] + r[i, 2] * p[2]);
+            return new Transform
+            {
+                M00 = r[0, 0], M01 = r[0, 1], M02 = r[0, 2], M03 = t[0],
+                M10 = r[1, 0], M11 = r[1, 1], M12 = r[1, 2], M13 = t[1],
+                M20 = r[2, 0], M21 = r[2, 1], M22 = r[2, 2], M23 = t[2],
+                M33 = 1
+            };
+        }
+
+        static double[] Unit(Vector3d v)
+        {
+            double l = Math.Sqrt(v.X * v.X + v.Y * v.Y + v.Z * v.Z);
+            return new[] { v.X / l, v.Y / l, v.Z / l };
         }
     }
 
