@@ -4,6 +4,7 @@
  * plugin changes made downstream are not applied as each one is made.
  */
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Grasshopper.Kernel;
 using Rhino.Display;
@@ -16,6 +17,10 @@ namespace VRayForGrasshopper
 {
     public class VRayForGrasshopperCreateRenderer : GH_Component
     {
+        /// <summary>
+        /// Renderers made by the last solution, disposed when the next one begins.
+        /// </summary>
+        private readonly List<VRayRenderer> renderers = new List<VRayRenderer>();
 
         public VRayForGrasshopperCreateRenderer()
             : base("CreateRenderer", "C",
@@ -42,11 +47,22 @@ namespace VRayForGrasshopper
         }
 
 
+        protected override void BeforeSolveInstance()
+        {
+            foreach (VRayRenderer r in renderers)
+            {
+                r.Dispose();
+            }
+            renderers.Clear();
+            base.BeforeSolveInstance();
+        }
+
         protected override void SolveInstance(IGH_DataAccess DA)
         {
             // A new renderer per solve, so each re-solve hands downstream components a new scene
             // object.
             VRayRenderer renderer = new VRayRenderer();
+            renderers.Add(renderer);
             DA.SetData(0, renderer);
 
             renderer.Vfb.AlwaysOnTop = true;
@@ -66,6 +82,7 @@ namespace VRayForGrasshopper
             vp.SetCameraLocations(lookAt, pos);
 
             VRayForGrasshopperUtils.UpdateCamera(renderer, fov, vp);
+            vp.Dispose();
         }
 
         protected override System.Drawing.Bitmap Icon

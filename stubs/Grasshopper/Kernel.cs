@@ -112,6 +112,9 @@ namespace Grasshopper.Kernel
 
         public virtual void DocumentContextChanged(GH_Document document, GH_DocumentContext context) { }
 
+        /// <summary>Called once before each solution.</summary>
+        protected virtual void BeforeSolveInstance() { }
+
         public GH_RuntimeMessageLevel RuntimeMessageLevel
         {
             get { return messages.Count == 0 ? GH_RuntimeMessageLevel.Blank : messages.Max(m => m.Key); }
@@ -147,6 +150,7 @@ namespace Grasshopper.Kernel
                     return;
                 }
             }
+            BeforeSolveInstance();
             try
             {
                 SolveInstance(new DataAccess(this));

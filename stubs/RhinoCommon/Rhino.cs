@@ -85,7 +85,7 @@ namespace Rhino.Display
     }
 
     /// <summary>A perspective viewport; the world Z axis is up.</summary>
-    public class RhinoViewport
+    public class RhinoViewport : IDisposable
     {
         public Point3d CameraLocation { get; private set; } = new Point3d(50, -50, 40);
         public Point3d CameraTarget { get; private set; } = new Point3d(0, 0, 0);
@@ -95,6 +95,8 @@ namespace Rhino.Display
             CameraTarget = targetLocation;
             CameraLocation = cameraLocation;
         }
+
+        public void Dispose() { }
 
         /// <summary>
         /// Only Screen to World is modelled, and without the projection: the rigid camera frame
