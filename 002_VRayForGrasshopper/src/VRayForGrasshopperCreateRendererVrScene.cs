@@ -3,6 +3,7 @@
  * plain create component, and loads a saved scene file into it when a path is given.
  */
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Grasshopper.Kernel;
 using Rhino.Geometry;
@@ -14,6 +15,28 @@ namespace VRayForGrasshopper
 {
     public class VRayForGrasshopperCreateRendererVrScene : GH_Component
     {
+        private readonly List<VRayRenderer> renderers = new List<VRayRenderer>();
+
+        private void DisposeRenderers()
+        {
+            foreach (VRayRenderer r in renderers)
+            {
+                r.Dispose();
+            }
+            renderers.Clear();
+        }
+
+        protected override void BeforeSolveInstance()
+        {
+            DisposeRenderers();
+            base.BeforeSolveInstance();
+        }
+
+        public override void RemovedFromDocument(GH_Document document)
+        {
+            DisposeRenderers();
+            base.RemovedFromDocument(document);
+        }
 
         public VRayForGrasshopperCreateRendererVrScene()
             : base("VRCreateRenderScene", "S",
@@ -37,6 +60,7 @@ namespace VRayForGrasshopper
         protected override void SolveInstance(IGH_DataAccess DA)
         {
             VRayRenderer rend = new VRayRenderer();
+            renderers.Add(rend);
             DA.SetData(0, rend);
 
             rend.Vfb.AlwaysOnTop = true;

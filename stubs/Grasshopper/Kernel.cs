@@ -112,6 +112,8 @@ namespace Grasshopper.Kernel
 
         public virtual void DocumentContextChanged(GH_Document document, GH_DocumentContext context) { }
 
+        public virtual void RemovedFromDocument(GH_Document document) { }
+
         /// <summary>Called once before each solution.</summary>
         protected virtual void BeforeSolveInstance() { }
 
