@@ -1,7 +1,8 @@
 /*
  * Runs a production render of the input meshes with its own renderer, placing the camera and a
  * single rectangle light and applying one default material to all meshes. The renderer is created
- * on the first solve, kept for the life of the component and disposed when Rhino closes. Every
+ * on the first solve and disposed when the component is removed, its document closes or Rhino
+ * closes. Every
  * solve stops it, rebuilds the scene, commits and restarts it. When asked to wait, the solve
  * blocks until the image is ready, optionally saves it and outputs it as a bitmap.
  */
@@ -103,6 +104,7 @@ namespace VRayForGrasshopper
             viewport.SetCameraLocations(lookAt, cameraPosition);
 
             VRayForGrasshopperUtils.UpdateCamera(renderer, fov, viewport);
+            viewport.Dispose();
 
             var diffuseClr = System.Drawing.Color.Magenta;
             DA.GetData(4, ref diffuseClr);
@@ -181,6 +183,24 @@ namespace VRayForGrasshopper
                 VRayImage image = renderer.GetImage();
                 DA.SetData(0, image.ToBitmapImage());
             }
+        }
+
+        public override void RemovedFromDocument(GH_Document document)
+        {
+            if (renderer != null)
+                renderer.Dispose();
+            renderer = null;
+            base.RemovedFromDocument(document);
+        }
+
+        public override void DocumentContextChanged(GH_Document document, GH_DocumentContext context)
+        {
+            if (context == GH_DocumentContext.Close && renderer != null)
+            {
+                renderer.Dispose();
+                renderer = null;
+            }
+            base.DocumentContextChanged(document, context);
         }
 
         protected override System.Drawing.Bitmap Icon

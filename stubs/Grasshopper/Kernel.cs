@@ -19,7 +19,7 @@ namespace Grasshopper.Kernel
 
     public enum GH_RuntimeMessageLevel { Blank, Warning, Error }
 
-    public enum GH_DocumentContext { }
+    public enum GH_DocumentContext { Unknown, Close }
 
     public class GH_Document { }
 
