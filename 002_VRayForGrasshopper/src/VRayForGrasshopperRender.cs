@@ -106,6 +106,7 @@ namespace VRayForGrasshopper
             viewport.SetCameraLocations(lookAt, cameraPosition);
 
             VRayForGrasshopperUtils.UpdateCamera(renderer, fov, viewport);
+            viewport.Dispose();
            
       
             // Magenta is used when no diffuse colour is given.
