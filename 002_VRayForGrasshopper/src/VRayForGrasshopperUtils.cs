@@ -23,7 +23,7 @@ namespace VRayForGrasshopper
     class VRayForGrasshopperUtils
     {
                 /// <summary>
-                /// Copies the viewport's screen-to-world transform onto the "renderView" camera.
+                /// Copies the viewport's camera-to-world transform onto the "renderView" camera.
                 /// Each VRay.Vector takes one column of the Rhino matrix: the first three columns
                 /// form the rotation part, and M03, M13, M23 form the translation. All values are
                 /// narrowed from double to float. Every call also resets focal distance to 120 and
@@ -31,7 +31,7 @@ namespace VRayForGrasshopper
                 /// </summary>
                 public static void UpdateCamera(VRayRenderer renderer, double fov, RhinoViewport viewport)
         {
-            Rhino.Geometry.Transform xform = viewport.GetTransform(CoordinateSystem.Screen, CoordinateSystem.World);
+            Rhino.Geometry.Transform xform = viewport.GetTransform(CoordinateSystem.Camera, CoordinateSystem.World);
             RenderView cam = renderer.GetPlugin<RenderView>("renderView");
             if (cam == null)
             {

@@ -99,8 +99,8 @@ namespace Rhino.Display
         public void Dispose() { }
 
         /// <summary>
-        /// Only Screen to World is modelled, and without the projection: the rigid camera frame
-        /// (columns: camera X right, Y up, Z pointing back from the target; then the location).
+        /// Only Camera to World is modelled: the rigid camera frame (columns: camera X right, Y up,
+        /// Z pointing back from the target; then the location).
         /// </summary>
         public Transform GetTransform(CoordinateSystem sourceSystem, CoordinateSystem destinationSystem)
         {
