@@ -600,14 +600,20 @@ namespace VRay
         {
           HandleError(ref errorMsgHandlePtr);
         }
-        for (int i = 0; i < len; ++i)
+        try
         {
-          // IDs are packed as consecutive 32-bit ints, so element i is at byte offset i * 4: with
-          // len 3 the reads are at 0, 4 and 8.
-          yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          for (int i = 0; i < len; ++i)
+          {
+            // IDs are packed as consecutive 32-bit ints, so element i is at byte offset i * 4: with
+            // len 3 the reads are at 0, 4 and 8.
+            yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          }
         }
-        // The native ID array is released only after the loop has yielded its last element.
-        PluginUtils.freeMemory(layerIDs);
+        finally
+        {
+          // The native ID array is released when the enumeration ends, also when it stops early.
+          PluginUtils.freeMemory(layerIDs);
+        }
       }
 
       /*! \brief  Returns an enumerable with the list of all registered layer classes that are allowed
@@ -631,15 +637,20 @@ namespace VRay
         // is advanced past each string and its terminator: for "ab\0cde\0" it reads "ab", moves 3
         // bytes, and then reads "cde".
         IntPtr curr = classNamesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string layerClassName = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(layerClassName) + 1;             // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return layerClassName;
+          for (int i = 0; i < len; ++i)
+          {
+            string layerClassName = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(layerClassName) + 1;             // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return layerClassName;
+          }
         }
-        // The whole block is freed once, from its start pointer, after the last name has been
-        // yielded.
-        PluginUtils.freeMemory(classNamesFromLib);
+        finally
+        {
+          // The whole block is freed once, from its start pointer, when the enumeration ends.
+          PluginUtils.freeMemory(classNamesFromLib);
+        }
       }
 
       public void LoadAllLayers(string filename)
@@ -827,17 +838,23 @@ namespace VRay
         IntPtr errorMsgHandlePtr = IntPtr.Zero;
         IntPtr layerIDs;
         // Same iterator pattern as GetAllLayersAsLayerObjects: a deferred native call, packed
-        // 32-bit IDs, and the array freed after the last element.
+        // 32-bit IDs, and the array freed when the enumeration ends.
         int    len = RendererUtils.getAllEnabledLayerIDs(Vfb.Renderer.RenderObject, out layerIDs, ref errorMsgHandlePtr);
         if (len < 0 || layerIDs == IntPtr.Zero)
         {
           HandleError(ref errorMsgHandlePtr);
         }
-        for (int i = 0; i < len; ++i)
+        try
         {
-          yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          for (int i = 0; i < len; ++i)
+          {
+            yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          }
         }
-        PluginUtils.freeMemory(layerIDs);
+        finally
+        {
+          PluginUtils.freeMemory(layerIDs);
+        }
       }
 
       public IEnumerable<Layer> GetAllBlendableLayers()
@@ -850,11 +867,17 @@ namespace VRay
         {
           HandleError(ref errorMsgHandlePtr);
         }
-        for (int i = 0; i < len; ++i)
+        try
         {
-          yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          for (int i = 0; i < len; ++i)
+          {
+            yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          }
         }
-        PluginUtils.freeMemory(layerIDs);
+        finally
+        {
+          PluginUtils.freeMemory(layerIDs);
+        }
       }
 
       public void LockLayers()
@@ -901,11 +924,17 @@ namespace VRay
         {
           HandleError(ref errorMsgHandlePtr);
         }
-        for (int i = 0; i < len; ++i)
+        try
         {
-          yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          for (int i = 0; i < len; ++i)
+          {
+            yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          }
         }
-        PluginUtils.freeMemory(layerIDs);
+        finally
+        {
+          PluginUtils.freeMemory(layerIDs);
+        }
       }
 
       /// <summary>
@@ -925,11 +954,17 @@ namespace VRay
         {
           HandleError(ref errorMsgHandlePtr);
         }
-        for (int i = 0; i < len; ++i)
+        try
         {
-          yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          for (int i = 0; i < len; ++i)
+          {
+            yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), this);
+          }
         }
-        PluginUtils.freeMemory(layerIDs);
+        finally
+        {
+          PluginUtils.freeMemory(layerIDs);
+        }
       }
     }
 
@@ -1183,17 +1218,23 @@ namespace VRay
         IntPtr errorMsgHandlePtr = IntPtr.Zero;
         IntPtr layerIDs;
         // Same deferred iterator as the manager's list methods; the child IDs are wrapped with
-        // this layer's manager, and the array is freed after the last child is yielded.
+        // this layer's manager, and the array is freed when the enumeration ends.
         int    len = RendererUtils.getLayerChildren(LayerManager.Vfb.Renderer.RenderObject, LayerUID, out layerIDs, ref errorMsgHandlePtr);
         if (len < 0 || layerIDs == IntPtr.Zero)
         {
           LayerManager.HandleError(ref errorMsgHandlePtr);
         }
-        for (int i = 0; i < len; ++i)
+        try
         {
-          yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), LayerManager);
+          for (int i = 0; i < len; ++i)
+          {
+            yield return new Layer(Marshal.ReadInt32(layerIDs, i * sizeof(Int32)), LayerManager);
+          }
         }
-        PluginUtils.freeMemory(layerIDs);
+        finally
+        {
+          PluginUtils.freeMemory(layerIDs);
+        }
       }
 
       public Layer GetChild(int childIndex)
@@ -1301,13 +1342,19 @@ namespace VRay
         // Property names use the same back-to-back zero-terminated layout as the layer class list,
         // read with the same cursor advance.
         IntPtr curr = propNamesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string propName = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(propName) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return propName;
+          for (int i = 0; i < len; ++i)
+          {
+            string propName = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(propName) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return propName;
+          }
         }
-        PluginUtils.freeMemory(propNamesFromLib);
+        finally
+        {
+          PluginUtils.freeMemory(propNamesFromLib);
+        }
       }
 
       public string GetLayerPropertyDisplayName(string propName)
@@ -1351,20 +1398,26 @@ namespace VRay
         IntPtr errorMsgHandlePtr = IntPtr.Zero;
         IntPtr valuesFromLib;
         // Returns the names reported by the native read-only query, in the same packed string
-        // layout, freed after the last one is yielded.
+        // layout, freed when the enumeration ends.
         int    len = RendererUtils.getLayerPropertiesReadOnly(LayerManager.Vfb.Renderer.RenderObject, LayerUID, out valuesFromLib, ref errorMsgHandlePtr);
         if (len < 0 || valuesFromLib == IntPtr.Zero)
         {
           LayerManager.HandleError(ref errorMsgHandlePtr);
         }
         IntPtr curr = valuesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string val = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return val;
+          for (int i = 0; i < len; ++i)
+          {
+            string val = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return val;
+          }
         }
-        PluginUtils.freeMemory(valuesFromLib);
+        finally
+        {
+          PluginUtils.freeMemory(valuesFromLib);
+        }
       }
 
       public bool IsLayerPropertyReadOnly(string propName)
@@ -1395,13 +1448,19 @@ namespace VRay
           LayerManager.HandleError(ref errorMsgHandlePtr);
         }
         IntPtr curr = valuesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string val = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return val;
+          for (int i = 0; i < len; ++i)
+          {
+            string val = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return val;
+          }
         }
-        PluginUtils.freeMemory(valuesFromLib);
+        finally
+        {
+          PluginUtils.freeMemory(valuesFromLib);
+        }
       }
 
       public VFBLayerProperty.Type GetLayerPropertyType(string propName)
@@ -1509,13 +1568,19 @@ namespace VRay
           LayerManager.HandleError(ref errorMsgHandlePtr);
         }
         IntPtr curr = valuesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string val = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return val;
+          for (int i = 0; i < len; ++i)
+          {
+            string val = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return val;
+          }
         }
-        PluginUtils.freeMemory(valuesFromLib);
+        finally
+        {
+          PluginUtils.freeMemory(valuesFromLib);
+        }
       }
 
       public IEnumerable<string> GetLayerPropertyIntEnumValues(string propName)
@@ -1534,13 +1599,19 @@ namespace VRay
           LayerManager.HandleError(ref errorMsgHandlePtr);
         }
         IntPtr curr = valuesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string val = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return val;
+          for (int i = 0; i < len; ++i)
+          {
+            string val = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(val) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return val;
+          }
         }
-        PluginUtils.freeMemory(valuesFromLib);
+        finally
+        {
+          PluginUtils.freeMemory(valuesFromLib);
+        }
       }
 
       public string GetLayerPropertyIntEnumLabel(string propName)
@@ -2071,15 +2142,21 @@ namespace VRay
           throw new Exception("There is an internal problem when retrieving the render channel names.");
         }
         // The names use the same back-to-back zero-terminated layout; the block is freed once,
-        // after the last name is yielded.
+        // when the enumeration ends.
         IntPtr curr = namesFromLib;
-        for (int i = 0; i < len; ++i)
+        try
         {
-          string name = PluginUtils.Utf8PtrToString(curr);
-          curr += System.Text.Encoding.UTF8.GetByteCount(name) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
-          yield return name;
+          for (int i = 0; i < len; ++i)
+          {
+            string name = PluginUtils.Utf8PtrToString(curr);
+            curr += System.Text.Encoding.UTF8.GetByteCount(name) + 1;         // UTF-8 byte count, +1 for \0 terminating of the C-style string
+            yield return name;
+          }
         }
-        PluginUtils.freeMemory(namesFromLib);
+        finally
+        {
+          PluginUtils.freeMemory(namesFromLib);
+        }
       }
 
       public int CurrentChannel
