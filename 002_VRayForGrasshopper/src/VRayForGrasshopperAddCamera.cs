@@ -64,7 +64,7 @@ namespace VRayForGrasshopper
             vp.SetCameraLocations(lookAt, pos);
 
             VRayForGrasshopperUtils.UpdateCamera(renderer, fov, vp);
-
+            vp.Dispose();
         }
 
         protected override System.Drawing.Bitmap Icon
