@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # Stand-in for the native renderer library (VRaySDKLibrary): builds the plugin class table that
 # the stand-in answers class existence, categories and property metadata from. It reads the typed
-# wrapper sources (003_VRayPlugins/src): each wrapper class carries its class name, its category
+# wrapper sources (VRay.Plugins/src): each wrapper class carries its class name, its category
 # marker interfaces and, in its accessors, each parameter key with the C# type it is read as.
 # Usage: gen_classes.py OUT.inc SRC_DIR
 import os, re, sys
