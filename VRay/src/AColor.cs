@@ -65,7 +65,7 @@ public struct AColor : IEquatable<AColor>, IComparable<AColor>
     {
         // Alpha becomes 1 − alpha, clamped at 0 from below only: 0.25 gives 0.75, 1.5 gives 0, and
         // −0.5 gives 1.5. The RGB part comes from Color's own complement.
-        AColor aColor = new AColor(color.GetWhiteComplement(), (float)Math.Max(0f, 1f - alpha));
+        AColor aColor = new AColor(color.GetWhiteComplement(), Math.Max(0f, 1f - alpha));
         return aColor;
     }
 

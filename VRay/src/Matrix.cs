@@ -636,7 +636,7 @@ public class Matrix :
 		// Divides x by the triple product column0 · (column1 ^ column2), which is the determinant,
 		// and returns a number rather than a matrix. For 2·Identity the determinant is 8, so 1 / m
 		// gives 0.125.
-		return x / (float)(m.column0 * (m.column1 ^ m.column2));
+		return x / (m.column0 * (m.column1 ^ m.column2));
 	}
 	/// <summary>
 	/// Result of the vector transformation by the matrix

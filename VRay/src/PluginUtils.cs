@@ -774,15 +774,14 @@ namespace VRay
         public static byte[] Utf8StringToBytes(string str)
         {
             // The default result for null is a one-byte array holding only the terminator.
-            byte [] buff= new byte [1];
-            byte[] bytes = buff;
+            byte[] bytes = new byte [1];
             if (str != null)
             {
                 bytes = System.Text.Encoding.UTF8.GetBytes(str);
                 // Array.Resize copies into a new array one byte longer, and the new last byte is
                 // zero. For example, "ab" encodes to 2 bytes and becomes {0x61, 0x62, 0}, and "é"
                 // encodes to 2 bytes and becomes 3.
-                Array.Resize<byte>(ref bytes, (int)bytes.Length + 1);
+                Array.Resize<byte>(ref bytes, bytes.Length + 1);
             }
             return bytes;
         }
@@ -943,7 +942,7 @@ namespace VRay
                 theArray = new int[count];
                 // Multiplies by 4 bytes per int, so 10 ints copy 40 bytes. The multiplication is
                 // done in long, which avoids int overflow for large counts.
-                CopyArray(srcPtr, theArray, 0, count * 4);
+                CopyArray(srcPtr, theArray, 0, count * SizeOf.Int);
             }
             return theArray;
         }
@@ -965,7 +964,7 @@ namespace VRay
             {
                 theArray = new float[count];
                 // Float elements are also 4 bytes, so 10 floats copy 40 bytes.
-                CopyArray(srcPtr, theArray, 0, count * 4);
+                CopyArray(srcPtr, theArray, 0, count * SizeOf.Float);
             }
             return theArray;
         }
@@ -977,7 +976,7 @@ namespace VRay
                 theArray = new VRay.Vector[count];
                 // Each Vector takes 12 bytes here, so 4 vectors copy 48 bytes straight into the
                 // pinned managed array.
-                CopyArray(srcPtr, theArray, 0, count * 12 /*sizeof(Vector)*/);
+                CopyArray(srcPtr, theArray, 0, count * SizeOf.Vector);
             }
             return theArray;
         }
@@ -989,7 +988,7 @@ namespace VRay
             {
                 theArray = new VRay.Color[count];
                 // Colors use the same 12-byte element size as vectors, so 5 colors copy 60 bytes.
-                CopyArray(srcPtr, theArray, 0, count * 12 /*sizeof(Color)*/);
+                CopyArray(srcPtr, theArray, 0, count * SizeOf.Color);
             }
             return theArray;
         }

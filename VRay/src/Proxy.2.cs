@@ -364,10 +364,10 @@ namespace VRay
             /// Inline fixed array. 100 must match MAX_UVSETS_COUNT, or the UV count lookups run
             /// past the data.
             /// </summary>
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = (int)(100))]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 100)]
             private IntPtr[] uvValues_counts;
 
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = (int)(100))]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 100)]
             private IntPtr[] uvValueIndices_counts;
 
             private IntPtr shaderNames = IntPtr.Zero;

@@ -1306,7 +1306,7 @@ using VRay.Plugins;
 
             /// <summary>
             /// Removes null entries from a list that mixes null and non-null items, so later index
-            /// loops see only real entries. nullValueCount ends up as the number of non-null
+            /// loops see only real entries. nonNullCount ends up as the number of non-null
             /// entries. For [a, null, b] it is 2, and a new list [a, b] is returned. A list with no
             /// nulls, or with only nulls, is returned unchanged.
             /// </summary>
@@ -1314,17 +1314,17 @@ using VRay.Plugins;
             {
                 if (inList != null)
                 {
-                    var nullValueCount = 0;
+                    var nonNullCount = 0;
                     foreach (var obj in inList)
                     {
                         if (obj != null)
-                            ++nullValueCount;
+                            ++nonNullCount;
                     }
 
-                    if (nullValueCount > 0 && nullValueCount < inList.Count)
+                    if (nonNullCount > 0 && nonNullCount < inList.Count)
                     {
                         // Copy in another list to get rid of all null values
-                        var outList = new System.Collections.Generic.List<T>(nullValueCount);
+                        var outList = new System.Collections.Generic.List<T>(nonNullCount);
                         foreach (var obj in inList)
                         {
                             if (obj != null)
@@ -1373,8 +1373,7 @@ using VRay.Plugins;
                                     // order in the frame list does not matter.
                                     if (fileDataListElement[i] is int)
                                     {
-                                        var intVal = (int)fileDataListElement[i];
-                                        frames[k] = intVal;
+                                        frames[k] = (int)fileDataListElement[i];
                                     }
                                     else if (fileDataListElement[i] is System.Collections.Generic.IList<Vector>)
                                     {
@@ -1382,7 +1381,7 @@ using VRay.Plugins;
                                         var vForVLData = getArray<Vector>((System.Collections.Generic.IList<Vector>)fileDataListElement[i], out offset, out count);
                                         if (vForVLData != null)
                                         {
-                                            // The 'vertices' data array is pinned for the lifetime of the GarbageCollectorHandle object created.
+                                            // The 'vertices' data array is pinned for the lifetime of the GCHandle created.
                                             handles[k] = System.Runtime.InteropServices.GCHandle.Alloc(vForVLData, System.Runtime.InteropServices.GCHandleType.Pinned);
                                             // The pinned address is moved past the segment offset
                                             // at 12 bytes per Vector: offset 5 points 60 bytes
@@ -1418,7 +1417,7 @@ using VRay.Plugins;
                     var vForVLData = getArray<Vector>((System.Collections.Generic.IList<Vector>)fileData, out offset, out count);
                     if (vForVLData != null)
                     {
-                        // The 'vertices' data array is pinned for the lifetime of the GarbageCollectorHandle object created.
+                        // The 'vertices' data array is pinned for the lifetime of the GCHandle created.
                         handles[0] = System.Runtime.InteropServices.GCHandle.Alloc(vForVLData, System.Runtime.InteropServices.GCHandleType.Pinned);
                         // Same offset rule as the frame path: the address skips offset Vectors of
                         // 12 bytes each.
@@ -1468,8 +1467,7 @@ using VRay.Plugins;
                                     // supplies the data. Only the list case pins anything.
                                     if (fileDataListElement[i] is int)
                                     {
-                                        var intVal = (int)fileDataListElement[i];
-                                        frames[k] = intVal;
+                                        frames[k] = (int)fileDataListElement[i];
                                     }
                                     else if (fileDataListElement[i] is System.Collections.Generic.IList<int>)
                                     {
@@ -1551,8 +1549,7 @@ using VRay.Plugins;
                                 {
                                     if (fileDataListElement[i] is int)
                                     {
-                                        var intVal = (int)fileDataListElement[i];
-                                        frames[k] = intVal;
+                                        frames[k] = (int)fileDataListElement[i];
                                     }
                                     else if (fileDataListElement[i] is System.Collections.Generic.IList<float>)
                                     {
@@ -1658,7 +1655,7 @@ using VRay.Plugins;
                                             var vaForUVVData = getArray<Vector>((System.Collections.Generic.IList<Vector>)fileDataListElement[k], out offset, out count);
                                             if (vaForUVVData != null)
                                             {
-                                                // The 'UVValues' data array is pinned for the lifetime of the GarbageCollectorHandle object created.
+                                                // The 'UVValues' data array is pinned for the lifetime of the GCHandle created.
                                                 handlesVec[i] = System.Runtime.InteropServices.GCHandle.Alloc(vaForUVVData, System.Runtime.InteropServices.GCHandleType.Pinned);
                                                 // The values address skips 12 bytes per Vector of
                                                 // segment offset.
@@ -1675,7 +1672,7 @@ using VRay.Plugins;
                                             var vaForUVIData = getArray<int>((System.Collections.Generic.IList<int>)fileDataListElement[k], out offset, out count);
                                             if (vaForUVIData != null)
                                             {
-                                                // The 'UVIndices' data array is pinned for the lifetime of the GarbageCollectorHandle object created.
+                                                // The 'UVIndices' data array is pinned for the lifetime of the GCHandle created.
                                                 handlesInt[i] = System.Runtime.InteropServices.GCHandle.Alloc(vaForUVIData, System.Runtime.InteropServices.GCHandleType.Pinned);
                                                 // The indices address skips 4 bytes per int of
                                                 // segment offset.
@@ -2973,8 +2970,8 @@ using VRay.Plugins;
                     ret.materialIDs = new int[(uint)data.materialIDs_count];
                     // Integer ceiling of the ID count over 10: 25 IDs give (25 + 9) / 10 = 3 ints,
                     // and 30 IDs also give 3.
-                    int edgeVisColssCount = (int)(((uint)data.materialIDs_count + 9) / 10);
-                    ret.edgeVisibility = new int[edgeVisColssCount];
+                    int edgeVisibilityCount = (int)(((uint)data.materialIDs_count + 9) / 10);
+                    ret.edgeVisibility = new int[edgeVisibilityCount];
                     ret.voxelMaterialIDsStartIndices = new int[(uint)data.geometryVoxels_count];
                 }
                 if (ReadDataFlags.checkFlag(data.flags, ReadDataFlags.Values.MESH_VELOCITIES) && data.velocities_count.ToUInt64() > 0)

@@ -32,13 +32,13 @@ namespace VRay
 
     internal static RenderElement GetRenderElementInfo(this RenderElements renderElements, long rendElemPluginId, int type)
     {
-      RenderElementInfo uStruct = new RenderElementInfo();
-      int success = GetRenderElementInfoNative(renderElements.Renderer.RenderObject, rendElemPluginId, type, ref uStruct);
+      RenderElementInfo info = new RenderElementInfo();
+      int success = GetRenderElementInfoNative(renderElements.Renderer.RenderObject, rendElemPluginId, type, ref info);
 
-      // A nonzero return means the native call filled uStruct; zero makes the method return null.
+      // A nonzero return means the native call filled info; zero makes the method return null.
       if (success != 0)
       {
-        return new RenderElement(renderElements, rendElemPluginId, PluginUtils.Utf8PtrToString(uStruct.name), uStruct.alias, uStruct.type);
+        return new RenderElement(renderElements, rendElemPluginId, PluginUtils.Utf8PtrToString(info.name), info.alias, info.type);
       }
 
       return null;

@@ -150,16 +150,14 @@ namespace VRay
             long alphaPluginId = renderElement.AlphaChannelPlugin != null ? renderElement.AlphaChannelPlugin.Id : -1;
             // A null region asks for the whole image, and the pixel format comes from the
             // element's own setting.
-            object result = RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)renderElement.PixelFormat, null, dataType);
-            return result;
+            return RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)renderElement.PixelFormat, null, dataType);
         }
 
         internal object getData(RenderElement renderElement, RectRegion rgn, RawDataTypes dataType)
         {
             long pluginId = renderElement.PluginInstance != null ? renderElement.PluginInstance.Id : -1;
             long alphaPluginId = renderElement.AlphaChannelPlugin != null ? renderElement.AlphaChannelPlugin.Id : -1;
-            object result = RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)renderElement.PixelFormat, rgn, dataType);
-            return result;
+            return RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)renderElement.PixelFormat, rgn, dataType);
         }
 
         /// <summary>
@@ -170,16 +168,14 @@ namespace VRay
         {
             long pluginId = renderElement.PluginInstance != null ? renderElement.PluginInstance.Id : -1;
             long alphaPluginId = renderElement.AlphaChannelPlugin != null ? renderElement.AlphaChannelPlugin.Id : -1;
-            object result = RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)pixelFormat, null, dataType);
-            return result;
+            return RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)pixelFormat, null, dataType);
         }
 
         internal object getData(RenderElement renderElement, RenderElementPixelFormat pixelFormat, RectRegion rgn, RawDataTypes dataType)
         {
             long pluginId = renderElement.PluginInstance != null ? renderElement.PluginInstance.Id : -1;
             long alphaPluginId = renderElement.AlphaChannelPlugin != null ? renderElement.AlphaChannelPlugin.Id : -1;
-            object result = RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)pixelFormat, rgn, dataType);
-            return result;
+            return RenderElementUtils.GetRenderElementData(this.vrayRenderer.RenderObject, pluginId, alphaPluginId, (int)renderElement.RgbOrder, (int)pixelFormat, rgn, dataType);
         }
 
         internal VRayImage GetImage(RenderElement renderElement, RectRegion region = null)

@@ -61,8 +61,8 @@ namespace VRay
         {
             // The plugin handle found for the type is passed straight to GetRenderElementInfo,
             // which builds the result.
-            var renderElementPlugin = RenderElementUtils.GetRenderElementPlugin(vrayRenderer.RenderObject, (int)type);
-            return RenderElementUtils.GetRenderElementInfo(this, renderElementPlugin, (int)type);
+            var renderElementPluginId = RenderElementUtils.GetRenderElementPlugin(vrayRenderer.RenderObject, (int)type);
+            return RenderElementUtils.GetRenderElementInfo(this, renderElementPluginId, (int)type);
         }
 
         /// <summary>
@@ -100,20 +100,20 @@ namespace VRay
         {
             // The value -1 marks a missing plugin, both for the element and for the optional alpha
             // source.
-            long renderElementPlugin = renderElement.Plugin != null ? renderElement.Plugin.Id : -1;
-            long alphaChannelPlugin = options.AlphaChannelPlugin != null ? options.AlphaChannelPlugin.Id : -1;
+            long renderElementPluginId = renderElement.Plugin != null ? renderElement.Plugin.Id : -1;
+            long alphaChannelPluginId = options.AlphaChannelPlugin != null ? options.AlphaChannelPlugin.Id : -1;
 
             // Returns the native result as an object; the RenderElement wrappers cast it to the
             // array type that matches dataType.
-            return RenderElementUtils.GetRenderElementData(vrayRenderer.RenderObject, renderElementPlugin, 
-                alphaChannelPlugin, (int)renderElement.Type, options.LayerIndex, (int)options.RgbOrder,
+            return RenderElementUtils.GetRenderElementData(vrayRenderer.RenderObject, renderElementPluginId, 
+                alphaChannelPluginId, (int)renderElement.Type, options.LayerIndex, (int)options.RgbOrder,
                 (int)options.PixelFormat, options.Region, dataType);
         }
 
         internal VRayImage getImage(RenderElement renderElement, int layerIndex, GetImageOptions options)
         {
-            long renderElementPlugin = renderElement.Plugin != null ? renderElement.Plugin.Id : -1;
-            var handle = RenderElementUtils.GetRenderElementAsImage(vrayRenderer.RenderObject, renderElementPlugin,
+            long renderElementPluginId = renderElement.Plugin != null ? renderElement.Plugin.Id : -1;
+            var handle = RenderElementUtils.GetRenderElementAsImage(vrayRenderer.RenderObject, renderElementPluginId,
                  (int)renderElement.Type, layerIndex, options);
             // Every call wraps the native image handle in a new VRayImage, even for the same
             // element.
@@ -122,20 +122,20 @@ namespace VRay
 
         internal string getMetadata(RenderElement renderElement)
         {
-            // x points at the metadata text, and handle is a separate value the native side fills
-            // in so the text can be released.
+            // metadataPtr points at the metadata text, and handle is a separate value the native
+            // side fills in so the text can be released.
             string res = null;
             IntPtr handle = IntPtr.Zero;
 
-            long renderElementPlugin = renderElement.Plugin != null ? renderElement.Plugin.Id : -1;
-            IntPtr x = RenderElementUtils.GetRenderElementMetadata(vrayRenderer.RenderObject, renderElementPlugin,
+            long renderElementPluginId = renderElement.Plugin != null ? renderElement.Plugin.Id : -1;
+            IntPtr metadataPtr = RenderElementUtils.GetRenderElementMetadata(vrayRenderer.RenderObject, renderElementPluginId,
                  (int)renderElement.Type, ref handle);
 
             // A zero pointer means there is no metadata and leaves the result null. Otherwise the
             // text is first converted to a string and only then released through handle.
-            if (x != IntPtr.Zero)
+            if (metadataPtr != IntPtr.Zero)
             {
-                res = PluginUtils.Utf8PtrToString(x);
+                res = PluginUtils.Utf8PtrToString(metadataPtr);
                 RendererUtils.releaseCharString(ref handle);
             }
 

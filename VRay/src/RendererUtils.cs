@@ -1429,14 +1429,14 @@ namespace VRay
         internal static extern void setMainToolbarButtonStatus(IntPtr renderer, int which, int status);
 
         /// <summary>
-        /// The pair is named left and right in both directions, and the setter takes them in the
+        /// The pair is named left and top in both directions, and the setter takes them in the
         /// same order.
         /// </summary>
         [DllImport("VRaySDKLibrary", EntryPoint = "VRay_VRayRenderer_VFBToolbar_getBucketLockPoint", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void getBucketLockPoint(IntPtr renderer, out int left, out int right);
+        internal static extern void getBucketLockPoint(IntPtr renderer, out int left, out int top);
 
         [DllImport("VRaySDKLibrary", EntryPoint = "VRay_VRayRenderer_VFBToolbar_setBucketLockPoint", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void setBucketLockPoint(IntPtr renderer, int left, int right);
+        internal static extern void setBucketLockPoint(IntPtr renderer, int left, int top);
 
         [DllImport("VRaySDKLibrary", EntryPoint = "VRay_VRayRenderer_VFBToolbar_getBucketLockedStatus", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int getBucketLockedStatus(IntPtr renderer);

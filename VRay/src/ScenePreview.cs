@@ -382,44 +382,44 @@ namespace VRay
           // Each scalar is boxed and the box is pinned, so native code writes into the box and not
           // into the local. That is why particleNode, materialNode and particleId are read back
           // from Target after their calls.
-          GCHandle resultPtr1 = GCHandle.Alloc(particleNode, GCHandleType.Pinned);
-          GCHandle resultPtr2 = GCHandle.Alloc(particleTransform, GCHandleType.Pinned);
-          GCHandle resultPtr3 = GCHandle.Alloc(materialNode, GCHandleType.Pinned);
-          GCHandle resultPtr4 = GCHandle.Alloc(particleId, GCHandleType.Pinned);
+          GCHandle nodeHandle = GCHandle.Alloc(particleNode, GCHandleType.Pinned);
+          GCHandle transformHandle = GCHandle.Alloc(particleTransform, GCHandleType.Pinned);
+          GCHandle materialHandle = GCHandle.Alloc(materialNode, GCHandleType.Pinned);
+          GCHandle idHandle = GCHandle.Alloc(particleId, GCHandleType.Pinned);
 
           try
           {
-            IntPtr intPtr = resultPtr1.AddrOfPinnedObject();
-            getParticleField(handle, i, 0, intPtr);
-            particleNode = (IntPtr)resultPtr1.Target;
+            IntPtr fieldPtr = nodeHandle.AddrOfPinnedObject();
+            getParticleField(handle, i, 0, fieldPtr);
+            particleNode = (IntPtr)nodeHandle.Target;
 
             // The float array itself is pinned, so the writes land directly in particleTransform
             // and no read-back is needed.
-            intPtr = resultPtr2.AddrOfPinnedObject();
-            getParticleField(handle, i, 1, intPtr);
+            fieldPtr = transformHandle.AddrOfPinnedObject();
+            getParticleField(handle, i, 1, fieldPtr);
 
-            intPtr = resultPtr3.AddrOfPinnedObject();
-            getParticleField(handle, i, 2, intPtr);
-            materialNode = (IntPtr)resultPtr3.Target;
+            fieldPtr = materialHandle.AddrOfPinnedObject();
+            getParticleField(handle, i, 2, fieldPtr);
+            materialNode = (IntPtr)materialHandle.Target;
 
-            intPtr = resultPtr4.AddrOfPinnedObject();
-            getParticleField(handle, i, 3, intPtr);
-            particleId = (int)resultPtr4.Target;
+            fieldPtr = idHandle.AddrOfPinnedObject();
+            getParticleField(handle, i, 3, fieldPtr);
+            particleId = (int)idHandle.Target;
           }
           finally
           {
             // Runs even if a field read throws, so no buffer stays pinned after the iteration.
-            if (resultPtr4.IsAllocated)
-              resultPtr4.Free();
+            if (idHandle.IsAllocated)
+              idHandle.Free();
 
-            if (resultPtr3.IsAllocated)
-              resultPtr3.Free();
+            if (materialHandle.IsAllocated)
+              materialHandle.Free();
 
-            if (resultPtr2.IsAllocated)
-              resultPtr2.Free();
+            if (transformHandle.IsAllocated)
+              transformHandle.Free();
 
-            if (resultPtr1.IsAllocated)
-              resultPtr1.Free();
+            if (nodeHandle.IsAllocated)
+              nodeHandle.Free();
           }
 
           // Particles with a zero node pointer are dropped, so the list can be shorter than

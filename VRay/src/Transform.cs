@@ -340,8 +340,7 @@ Transform :
 		}
 		
 		Vector offset = Vector.FromString(matrixMatches[0].Value);
-		Transform tm = new Transform(matrix, offset);
-		return tm;
+		return new Transform(matrix, offset);
 	}
 
 	/// <summary>

@@ -580,8 +580,7 @@ namespace VRay
       {
         // Convert.ToUInt32 turns the native count into uint and throws OverflowException instead
         // of wrapping if it ever sees a negative value.
-        uint layersCount = Convert.ToUInt32(RendererUtils.getVfbLayersCount(Vfb.Renderer.RenderObject));
-        return layersCount;
+        return Convert.ToUInt32(RendererUtils.getVfbLayersCount(Vfb.Renderer.RenderObject));
       }
 
       /*! \brief  Returns an enumerable with all layers, as managed internally by C#

@@ -902,7 +902,7 @@ namespace VRay
                     imeta.paramFilePath = meta.paramFilePath ? 1 : 0;
                 }
                 // A result above zero counts as success.
-                int i = VRMat_setMeta(dc, elementId, ref imeta);
+                int result = VRMat_setMeta(dc, elementId, ref imeta);
                 // Every string slot is handed to the marshaller's cleanup, including those left
                 // zero because their bit was clear.
                 marshaller.CleanUpNativeData(imeta.category);
@@ -914,7 +914,7 @@ namespace VRay
                 marshaller.CleanUpNativeData(imeta.pluginClass);
                 marshaller.CleanUpNativeData(imeta.paramName);
                 marshaller.CleanUpNativeData(imeta.paramType);
-                return i > 0;
+                return result > 0;
             }
 
             /// <summary>

@@ -226,7 +226,7 @@ namespace VRay
 		internal static extern int		setPropertyColorByID(IntPtr renderer, Int64 pluginId, 
 														 string parameterName, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] float[] color, bool commit);
 		[DllImport("VRaySDKLibrary", EntryPoint = "VRay_setPropertyAColorByID")]
-		internal static extern int		setPropertyAColorByID(IntPtr renderer, Int64 plugniId, 
+		internal static extern int		setPropertyAColorByID(IntPtr renderer, Int64 pluginId, 
 														  string parameterName, [In, MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] float[] acolor, bool commit);
 		[DllImport("VRaySDKLibrary", EntryPoint = "VRay_setPropertyVectorByID")]
 		internal static extern int		setPropertyVectorByID(IntPtr renderer, Int64 pluginId, 

@@ -461,8 +461,8 @@ namespace VRay
 			// is true. Any nonzero native result becomes a rendering-in-progress error.
 			if(RendererUtils.isDR2())
 			{
-				int enableResult = RendererUtils.disableDRClient(renderObject);
-				if (enableResult != 0)
+				int disableResult = RendererUtils.disableDRClient(renderObject);
+				if (disableResult != 0)
 					throw new VRayException(new Error(ErrorCode.CANNOT_EXECUTE_WHILE_RENDERING_ERROR));
 			}
 			else throw new VRayException(new Error(ErrorCode.NOT_SUPPORTED_ERROR));
@@ -1567,8 +1567,7 @@ namespace VRay
 				string[] filesArray = new string[param.count];
 				IntPtr filesPtr = param.fileList;
 				for( int i = 0; i < param.count; ++i ) {
-					string str = Marshal.PtrToStringAnsi(filesPtr);
-					filesArray[i] = str;
+					filesArray[i] = Marshal.PtrToStringAnsi(filesPtr);
 
 					int to = 0;
 					while(Marshal.ReadByte(filesPtr, to) != 0) ++to;
@@ -1634,8 +1633,7 @@ namespace VRay
 				string[] filesArray = new string[param.count];
 				IntPtr filesPtr = param.fileList;
 				for(int i = 0; i < param.count; ++i) {
-					string str = Marshal.PtrToStringAnsi( filesPtr );
-					filesArray[i] = str;
+					filesArray[i] = Marshal.PtrToStringAnsi( filesPtr );
 
 					int to = 0;
 					while(Marshal.ReadByte( filesPtr, to ) != 0) ++to;
@@ -2212,12 +2210,12 @@ namespace VRay
 		/// <returns> the exported scene as text </returns>
 		public string ExportToBuffer(ExportSettings settings = null) {
 			VRayExportSettings nativeSettings = ExportSettings.ToVRayExportSettings(settings);
-			IntPtr textFileBuffer;
+			IntPtr textLength;
 			// exportedTextBuffer points at the UTF-8 text. The out value, although typed IntPtr,
 			// carries the text's length, which is converted with ToInt32 and passed to the
 			// decoder.
-			IntPtr exportedTextBuffer = RendererUtils.exportSceneToBuffer( renderObject, nativeSettings, out textFileBuffer );
-			string output = PluginUtils.Utf8PtrToString( exportedTextBuffer, textFileBuffer.ToInt32() );
+			IntPtr exportedTextBuffer = RendererUtils.exportSceneToBuffer( renderObject, nativeSettings, out textLength );
+			string output = PluginUtils.Utf8PtrToString( exportedTextBuffer, textLength.ToInt32() );
 			ExportSettings.FreeExportSettingsMemory(nativeSettings);
 			return output;
 		}
@@ -2486,8 +2484,7 @@ namespace VRay
 			// type name and a fixed assembly name. Type.GetType with throwOnError false returns
 			// null when the assembly has no wrapper class of that name.
 			string typeName = string.Format("{0}.{1}, {2}", typeof(Plugins.Plugin).Namespace, pluginTypeName, "VRaySDK.Net.Plugins, Version=1.0.0.0");
-			Type result = Type.GetType(typeName, false);
-			return result;
+			return Type.GetType(typeName, false);
 		}
 
 		/// <summary>
@@ -2693,7 +2690,7 @@ namespace VRay
 				PluginUtils.freeMemory(listPtr);
 			}
 
-			return wrapper as T;
+			return wrapper;
 		}
 
 		/// <summary>
@@ -2760,8 +2757,7 @@ namespace VRay
 			// The timeout of -1 is forwarded unchanged, and the returned id is resolved through
 			// the cache.
 			long pluginId = PluginUtils.pickPlugin(this.renderObject, x, y, timeout);
-			Plugins.Plugin plugin = this.GetPluginById(pluginId);
-			return plugin;
+			return this.GetPluginById(pluginId);
 		}
 
 		/// <summary>
@@ -3056,8 +3052,7 @@ namespace VRay
 			// current frame.
 			IntPtr imageContainer = RendererUtils.getImage( this.renderObject, options );
 			if(!imageContainer.Equals( IntPtr.Zero )) {
-				VRayImage image = new VRayImage( imageContainer );
-				return image;
+				return new VRayImage( imageContainer );
 			}
 
 			return null;

@@ -107,8 +107,7 @@ namespace VRay.ImportUtils
 		/// For list codes, T is the element type used to build the list.
 		/// </summary>
 		public object GetValue<T>() {
-			object val = GetValueInternal<T>();
-			return val;
+			return GetValueInternal<T>();
 		}
 
 		protected object GetValueInternal<T>() {

@@ -326,7 +326,7 @@ namespace VRay.Plugins
         {
             // The text is encoded as UTF-8 bytes and sent with the property name, the time and the
             // current AutoCommit flag; only VRayErrorCode.Success maps to true.
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyValueAsStringByID(renderer.RenderObject, this.Id, propertyName, PluginUtils.Utf8StringToBytes(propertyValue), time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyValueAsStringByID(renderer.RenderObject, this.Id, propertyName, PluginUtils.Utf8StringToBytes(propertyValue), time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -843,7 +843,7 @@ namespace VRay.Plugins
         {
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -912,7 +912,7 @@ namespace VRay.Plugins
             // bytes; the result is true only for VRayErrorCode.Success.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -939,7 +939,7 @@ namespace VRay.Plugins
             // bool selecting the serializer call.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -966,7 +966,7 @@ namespace VRay.Plugins
             // AutoCommit flag.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -993,7 +993,7 @@ namespace VRay.Plugins
             // the float overload.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -1020,7 +1020,7 @@ namespace VRay.Plugins
             // array element.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -1046,7 +1046,7 @@ namespace VRay.Plugins
             // AColor follows the same bytes path as Color.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace VRay.Plugins
             // SetAsArrayFast further below.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -1099,7 +1099,7 @@ namespace VRay.Plugins
             // Matrix values have no array form here and always go through serialization.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -1126,7 +1126,7 @@ namespace VRay.Plugins
             // happens on the write side.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
@@ -1153,7 +1153,7 @@ namespace VRay.Plugins
             // overloads, and is passed to SerializeData unchanged.
             var par_array = new ByteArrayWriter();
             int[] int_array = par_array.SerializeData(value);
-            return (int)VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
+            return VRayErrorCode.Success == PluginUtils.setPropertyBytesValueByID(renderer.RenderObject, this.Id, propertyName, int_array, time, this.renderer.AutoCommit);
         }
 
         /// <summary>
