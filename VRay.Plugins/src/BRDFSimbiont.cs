@@ -146,9 +146,7 @@ namespace VRay.Plugins
         /// </summary>
         public VRay.Plugins.IPluginRef Uvwgen
         {
-            // The explicit cast throws InvalidCastException if GetValueAsPluginRef returns an
-            // object that isn't an IPluginRef; a null result passes through as null.
-            get { return (VRay.Plugins.IPluginRef)GetValueAsPluginRef("uvwgen"); }
+            get { return GetValueAsPluginRef("uvwgen"); }
             // Accepts any IPluginRef, which includes a wrapper of this class since it implements
             // IPluginRef<BRDFSimbiont>. This wrapper forwards the value without inspecting it.
             set { SetValue("uvwgen", value); }
@@ -156,8 +154,8 @@ namespace VRay.Plugins
 
         public VRay.Plugins.IPluginRef Get_Uvwgen(double time)
         {
-            // Same cast rule as the Uvwgen getter, applied to the value at the given time.
-            return (VRay.Plugins.IPluginRef)GetValueAsPluginRef("uvwgen", time); 
+            // Same read as the Uvwgen getter, applied to the value at the given time.
+            return GetValueAsPluginRef("uvwgen", time); 
         }
 
         public bool Set_Uvwgen(VRay.Plugins.IPluginRef val, double time)
@@ -173,16 +171,14 @@ namespace VRay.Plugins
         /// </summary>
         public float BumpScale
         {
-            // The (float) cast converts whatever GetValueAsFloat returns into the float type the
-            // property exposes.
-            get { return (float)GetValueAsFloat("bump_scale"); }
+            get { return GetValueAsFloat("bump_scale"); }
             set { SetValue("bump_scale", value); }
         }
 
         public float Get_BumpScale(double time)
         {
-            // Same conversion as the BumpScale getter, but for the value at the given time.
-            return (float)GetValueAsFloat("bump_scale", time); 
+            // Same read as the BumpScale getter, but for the value at the given time.
+            return GetValueAsFloat("bump_scale", time); 
         }
 
         public bool Set_BumpScale(float val, double time)
@@ -198,7 +194,7 @@ namespace VRay.Plugins
         /// </summary>
         public float NearCameraDist
         {
-            get { return (float)GetValueAsFloat("near_camera_dist"); }
+            get { return GetValueAsFloat("near_camera_dist"); }
             // Nothing here keeps near below far. Setting NearCameraDist to 10 and FarCameraDist to
             // 5 sends both values to the renderer as given.
             set { SetValue("near_camera_dist", value); }
@@ -206,7 +202,7 @@ namespace VRay.Plugins
 
         public float Get_NearCameraDist(double time)
         {
-            return (float)GetValueAsFloat("near_camera_dist", time); 
+            return GetValueAsFloat("near_camera_dist", time); 
         }
 
         /// <summary>
@@ -224,13 +220,13 @@ namespace VRay.Plugins
         /// </summary>
         public float FarCameraDist
         {
-            get { return (float)GetValueAsFloat("far_camera_dist"); }
+            get { return GetValueAsFloat("far_camera_dist"); }
             set { SetValue("far_camera_dist", value); }
         }
 
         public float Get_FarCameraDist(double time)
         {
-            return (float)GetValueAsFloat("far_camera_dist", time); 
+            return GetValueAsFloat("far_camera_dist", time); 
         }
 
         /// <summary>
@@ -251,13 +247,13 @@ namespace VRay.Plugins
         {
             // The key string is the only link to the renderer parameter, so editing it changes
             // which parameter the member reads and writes.
-            get { return (bool)GetValueAsBool("tweak_enable_0"); }
+            get { return GetValueAsBool("tweak_enable_0"); }
             set { SetValue("tweak_enable_0", value); }
         }
 
         public bool Get_TweakEnable0(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_0", time); 
+            return GetValueAsBool("tweak_enable_0", time); 
         }
 
         public bool Set_TweakEnable0(bool val, double time)
@@ -287,18 +283,18 @@ namespace VRay.Plugins
         }
 
         /// <summary>
-        /// Typed as object, so the (object) cast is a no-op and GetValue's result comes back as it
-        /// is. The setter forwards any object without a type check, for example a boxed int 3.
+        /// Typed as object, so GetValue's result comes back as it is. The setter forwards any
+        /// object without a type check, for example a boxed int 3.
         /// </summary>
         public object TweakInt0
         {
-            get { return (object)GetValue("tweak_int_0"); }
+            get { return GetValue("tweak_int_0"); }
             set { SetValue("tweak_int_0", value); }
         }
 
         public object Get_TweakInt0(double time)
         {
-            return (object)GetValue("tweak_int_0", time); 
+            return GetValue("tweak_int_0", time); 
         }
 
         public bool Set_TweakInt0(object val, double time)
@@ -312,13 +308,13 @@ namespace VRay.Plugins
         /// </summary>
         public object TweakFloat0
         {
-            get { return (object)GetValue("tweak_float_0"); }
+            get { return GetValue("tweak_float_0"); }
             set { SetValue("tweak_float_0", value); }
         }
 
         public object Get_TweakFloat0(double time)
         {
-            return (object)GetValue("tweak_float_0", time); 
+            return GetValue("tweak_float_0", time); 
         }
 
         public bool Set_TweakFloat0(object val, double time)
@@ -332,13 +328,13 @@ namespace VRay.Plugins
         /// </summary>
         public object TweakColor0
         {
-            get { return (object)GetValue("tweak_color_0"); }
+            get { return GetValue("tweak_color_0"); }
             set { SetValue("tweak_color_0", value); }
         }
 
         public object Get_TweakColor0(double time)
         {
-            return (object)GetValue("tweak_color_0", time); 
+            return GetValue("tweak_color_0", time); 
         }
 
         public bool Set_TweakColor0(object val, double time)
@@ -354,13 +350,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable1
         {
-            get { return (bool)GetValueAsBool("tweak_enable_1"); }
+            get { return GetValueAsBool("tweak_enable_1"); }
             set { SetValue("tweak_enable_1", value); }
         }
 
         public bool Get_TweakEnable1(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_1", time); 
+            return GetValueAsBool("tweak_enable_1", time); 
         }
 
         public bool Set_TweakEnable1(bool val, double time)
@@ -388,13 +384,13 @@ namespace VRay.Plugins
 
         public object TweakInt1
         {
-            get { return (object)GetValue("tweak_int_1"); }
+            get { return GetValue("tweak_int_1"); }
             set { SetValue("tweak_int_1", value); }
         }
 
         public object Get_TweakInt1(double time)
         {
-            return (object)GetValue("tweak_int_1", time); 
+            return GetValue("tweak_int_1", time); 
         }
 
         public bool Set_TweakInt1(object val, double time)
@@ -406,13 +402,13 @@ namespace VRay.Plugins
 
         public object TweakFloat1
         {
-            get { return (object)GetValue("tweak_float_1"); }
+            get { return GetValue("tweak_float_1"); }
             set { SetValue("tweak_float_1", value); }
         }
 
         public object Get_TweakFloat1(double time)
         {
-            return (object)GetValue("tweak_float_1", time); 
+            return GetValue("tweak_float_1", time); 
         }
 
         public bool Set_TweakFloat1(object val, double time)
@@ -422,13 +418,13 @@ namespace VRay.Plugins
 
         public object TweakColor1
         {
-            get { return (object)GetValue("tweak_color_1"); }
+            get { return GetValue("tweak_color_1"); }
             set { SetValue("tweak_color_1", value); }
         }
 
         public object Get_TweakColor1(double time)
         {
-            return (object)GetValue("tweak_color_1", time); 
+            return GetValue("tweak_color_1", time); 
         }
 
         public bool Set_TweakColor1(object val, double time)
@@ -442,13 +438,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable2
         {
-            get { return (bool)GetValueAsBool("tweak_enable_2"); }
+            get { return GetValueAsBool("tweak_enable_2"); }
             set { SetValue("tweak_enable_2", value); }
         }
 
         public bool Get_TweakEnable2(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_2", time); 
+            return GetValueAsBool("tweak_enable_2", time); 
         }
 
         public bool Set_TweakEnable2(bool val, double time)
@@ -475,14 +471,14 @@ namespace VRay.Plugins
 
         public object TweakInt2
         {
-            get { return (object)GetValue("tweak_int_2"); }
+            get { return GetValue("tweak_int_2"); }
             set { SetValue("tweak_int_2", value); }
         }
 
         public object Get_TweakInt2(double time)
         {
             // Returns GetValue's raw object for tweak_int_2 at the given time, with no conversion.
-            return (object)GetValue("tweak_int_2", time); 
+            return GetValue("tweak_int_2", time); 
         }
 
         public bool Set_TweakInt2(object val, double time)
@@ -492,13 +488,13 @@ namespace VRay.Plugins
 
         public object TweakFloat2
         {
-            get { return (object)GetValue("tweak_float_2"); }
+            get { return GetValue("tweak_float_2"); }
             set { SetValue("tweak_float_2", value); }
         }
 
         public object Get_TweakFloat2(double time)
         {
-            return (object)GetValue("tweak_float_2", time); 
+            return GetValue("tweak_float_2", time); 
         }
 
         public bool Set_TweakFloat2(object val, double time)
@@ -508,13 +504,13 @@ namespace VRay.Plugins
 
         public object TweakColor2
         {
-            get { return (object)GetValue("tweak_color_2"); }
+            get { return GetValue("tweak_color_2"); }
             set { SetValue("tweak_color_2", value); }
         }
 
         public object Get_TweakColor2(double time)
         {
-            return (object)GetValue("tweak_color_2", time); 
+            return GetValue("tweak_color_2", time); 
         }
 
         public bool Set_TweakColor2(object val, double time)
@@ -527,15 +523,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable3
         {
-            get { return (bool)GetValueAsBool("tweak_enable_3"); }
+            get { return GetValueAsBool("tweak_enable_3"); }
             set { SetValue("tweak_enable_3", value); }
         }
 
         public bool Get_TweakEnable3(double time)
         {
-            // The (bool) cast converts GetValueAsBool's result at the given time into the plain
-            // bool this method returns.
-            return (bool)GetValueAsBool("tweak_enable_3", time); 
+            return GetValueAsBool("tweak_enable_3", time); 
         }
 
         public bool Set_TweakEnable3(bool val, double time)
@@ -561,13 +555,13 @@ namespace VRay.Plugins
 
         public object TweakInt3
         {
-            get { return (object)GetValue("tweak_int_3"); }
+            get { return GetValue("tweak_int_3"); }
             set { SetValue("tweak_int_3", value); }
         }
 
         public object Get_TweakInt3(double time)
         {
-            return (object)GetValue("tweak_int_3", time); 
+            return GetValue("tweak_int_3", time); 
         }
 
         public bool Set_TweakInt3(object val, double time)
@@ -577,13 +571,13 @@ namespace VRay.Plugins
 
         public object TweakFloat3
         {
-            get { return (object)GetValue("tweak_float_3"); }
+            get { return GetValue("tweak_float_3"); }
             set { SetValue("tweak_float_3", value); }
         }
 
         public object Get_TweakFloat3(double time)
         {
-            return (object)GetValue("tweak_float_3", time); 
+            return GetValue("tweak_float_3", time); 
         }
 
         public bool Set_TweakFloat3(object val, double time)
@@ -595,13 +589,13 @@ namespace VRay.Plugins
         {
             // Colour of slot 3, read as an untyped object just like the colours of the other
             // slots.
-            get { return (object)GetValue("tweak_color_3"); }
+            get { return GetValue("tweak_color_3"); }
             set { SetValue("tweak_color_3", value); }
         }
 
         public object Get_TweakColor3(double time)
         {
-            return (object)GetValue("tweak_color_3", time); 
+            return GetValue("tweak_color_3", time); 
         }
 
         public bool Set_TweakColor3(object val, double time)
@@ -615,13 +609,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable4
         {
-            get { return (bool)GetValueAsBool("tweak_enable_4"); }
+            get { return GetValueAsBool("tweak_enable_4"); }
             set { SetValue("tweak_enable_4", value); }
         }
 
         public bool Get_TweakEnable4(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_4", time); 
+            return GetValueAsBool("tweak_enable_4", time); 
         }
 
         public bool Set_TweakEnable4(bool val, double time)
@@ -647,13 +641,13 @@ namespace VRay.Plugins
 
         public object TweakInt4
         {
-            get { return (object)GetValue("tweak_int_4"); }
+            get { return GetValue("tweak_int_4"); }
             set { SetValue("tweak_int_4", value); }
         }
 
         public object Get_TweakInt4(double time)
         {
-            return (object)GetValue("tweak_int_4", time); 
+            return GetValue("tweak_int_4", time); 
         }
 
         public bool Set_TweakInt4(object val, double time)
@@ -663,14 +657,14 @@ namespace VRay.Plugins
 
         public object TweakFloat4
         {
-            get { return (object)GetValue("tweak_float_4"); }
+            get { return GetValue("tweak_float_4"); }
             set { SetValue("tweak_float_4", value); }
         }
 
         public object Get_TweakFloat4(double time)
         {
             // Timed read of slot 4's float as a raw object; the caller converts it.
-            return (object)GetValue("tweak_float_4", time); 
+            return GetValue("tweak_float_4", time); 
         }
 
         public bool Set_TweakFloat4(object val, double time)
@@ -680,13 +674,13 @@ namespace VRay.Plugins
 
         public object TweakColor4
         {
-            get { return (object)GetValue("tweak_color_4"); }
+            get { return GetValue("tweak_color_4"); }
             set { SetValue("tweak_color_4", value); }
         }
 
         public object Get_TweakColor4(double time)
         {
-            return (object)GetValue("tweak_color_4", time); 
+            return GetValue("tweak_color_4", time); 
         }
 
         public bool Set_TweakColor4(object val, double time)
@@ -699,13 +693,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable5
         {
-            get { return (bool)GetValueAsBool("tweak_enable_5"); }
+            get { return GetValueAsBool("tweak_enable_5"); }
             set { SetValue("tweak_enable_5", value); }
         }
 
         public bool Get_TweakEnable5(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_5", time); 
+            return GetValueAsBool("tweak_enable_5", time); 
         }
 
         public bool Set_TweakEnable5(bool val, double time)
@@ -731,13 +725,13 @@ namespace VRay.Plugins
 
         public object TweakInt5
         {
-            get { return (object)GetValue("tweak_int_5"); }
+            get { return GetValue("tweak_int_5"); }
             set { SetValue("tweak_int_5", value); }
         }
 
         public object Get_TweakInt5(double time)
         {
-            return (object)GetValue("tweak_int_5", time); 
+            return GetValue("tweak_int_5", time); 
         }
 
         public bool Set_TweakInt5(object val, double time)
@@ -749,13 +743,13 @@ namespace VRay.Plugins
 
         public object TweakFloat5
         {
-            get { return (object)GetValue("tweak_float_5"); }
+            get { return GetValue("tweak_float_5"); }
             set { SetValue("tweak_float_5", value); }
         }
 
         public object Get_TweakFloat5(double time)
         {
-            return (object)GetValue("tweak_float_5", time); 
+            return GetValue("tweak_float_5", time); 
         }
 
         public bool Set_TweakFloat5(object val, double time)
@@ -765,13 +759,13 @@ namespace VRay.Plugins
 
         public object TweakColor5
         {
-            get { return (object)GetValue("tweak_color_5"); }
+            get { return GetValue("tweak_color_5"); }
             set { SetValue("tweak_color_5", value); }
         }
 
         public object Get_TweakColor5(double time)
         {
-            return (object)GetValue("tweak_color_5", time); 
+            return GetValue("tweak_color_5", time); 
         }
 
         public bool Set_TweakColor5(object val, double time)
@@ -784,13 +778,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable6
         {
-            get { return (bool)GetValueAsBool("tweak_enable_6"); }
+            get { return GetValueAsBool("tweak_enable_6"); }
             set { SetValue("tweak_enable_6", value); }
         }
 
         public bool Get_TweakEnable6(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_6", time); 
+            return GetValueAsBool("tweak_enable_6", time); 
         }
 
         public bool Set_TweakEnable6(bool val, double time)
@@ -816,13 +810,13 @@ namespace VRay.Plugins
 
         public object TweakInt6
         {
-            get { return (object)GetValue("tweak_int_6"); }
+            get { return GetValue("tweak_int_6"); }
             set { SetValue("tweak_int_6", value); }
         }
 
         public object Get_TweakInt6(double time)
         {
-            return (object)GetValue("tweak_int_6", time); 
+            return GetValue("tweak_int_6", time); 
         }
 
         public bool Set_TweakInt6(object val, double time)
@@ -832,13 +826,13 @@ namespace VRay.Plugins
 
         public object TweakFloat6
         {
-            get { return (object)GetValue("tweak_float_6"); }
+            get { return GetValue("tweak_float_6"); }
             set { SetValue("tweak_float_6", value); }
         }
 
         public object Get_TweakFloat6(double time)
         {
-            return (object)GetValue("tweak_float_6", time); 
+            return GetValue("tweak_float_6", time); 
         }
 
         public bool Set_TweakFloat6(object val, double time)
@@ -849,13 +843,13 @@ namespace VRay.Plugins
         public object TweakColor6
         {
             // The object from GetValue is returned without any colour conversion.
-            get { return (object)GetValue("tweak_color_6"); }
+            get { return GetValue("tweak_color_6"); }
             set { SetValue("tweak_color_6", value); }
         }
 
         public object Get_TweakColor6(double time)
         {
-            return (object)GetValue("tweak_color_6", time); 
+            return GetValue("tweak_color_6", time); 
         }
 
         public bool Set_TweakColor6(object val, double time)
@@ -868,13 +862,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable7
         {
-            get { return (bool)GetValueAsBool("tweak_enable_7"); }
+            get { return GetValueAsBool("tweak_enable_7"); }
             set { SetValue("tweak_enable_7", value); }
         }
 
         public bool Get_TweakEnable7(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_7", time); 
+            return GetValueAsBool("tweak_enable_7", time); 
         }
 
         public bool Set_TweakEnable7(bool val, double time)
@@ -900,13 +894,13 @@ namespace VRay.Plugins
 
         public object TweakInt7
         {
-            get { return (object)GetValue("tweak_int_7"); }
+            get { return GetValue("tweak_int_7"); }
             set { SetValue("tweak_int_7", value); }
         }
 
         public object Get_TweakInt7(double time)
         {
-            return (object)GetValue("tweak_int_7", time); 
+            return GetValue("tweak_int_7", time); 
         }
 
         public bool Set_TweakInt7(object val, double time)
@@ -917,13 +911,13 @@ namespace VRay.Plugins
         public object TweakFloat7
         {
             // TweakFloat7 reads tweak_float_7, and its result is an object, not a float.
-            get { return (object)GetValue("tweak_float_7"); }
+            get { return GetValue("tweak_float_7"); }
             set { SetValue("tweak_float_7", value); }
         }
 
         public object Get_TweakFloat7(double time)
         {
-            return (object)GetValue("tweak_float_7", time); 
+            return GetValue("tweak_float_7", time); 
         }
 
         public bool Set_TweakFloat7(object val, double time)
@@ -933,13 +927,13 @@ namespace VRay.Plugins
 
         public object TweakColor7
         {
-            get { return (object)GetValue("tweak_color_7"); }
+            get { return GetValue("tweak_color_7"); }
             set { SetValue("tweak_color_7", value); }
         }
 
         public object Get_TweakColor7(double time)
         {
-            return (object)GetValue("tweak_color_7", time); 
+            return GetValue("tweak_color_7", time); 
         }
 
         public bool Set_TweakColor7(object val, double time)
@@ -952,13 +946,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable8
         {
-            get { return (bool)GetValueAsBool("tweak_enable_8"); }
+            get { return GetValueAsBool("tweak_enable_8"); }
             set { SetValue("tweak_enable_8", value); }
         }
 
         public bool Get_TweakEnable8(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_8", time); 
+            return GetValueAsBool("tweak_enable_8", time); 
         }
 
         public bool Set_TweakEnable8(bool val, double time)
@@ -984,13 +978,13 @@ namespace VRay.Plugins
 
         public object TweakInt8
         {
-            get { return (object)GetValue("tweak_int_8"); }
+            get { return GetValue("tweak_int_8"); }
             set { SetValue("tweak_int_8", value); }
         }
 
         public object Get_TweakInt8(double time)
         {
-            return (object)GetValue("tweak_int_8", time); 
+            return GetValue("tweak_int_8", time); 
         }
 
         public bool Set_TweakInt8(object val, double time)
@@ -1000,13 +994,13 @@ namespace VRay.Plugins
 
         public object TweakFloat8
         {
-            get { return (object)GetValue("tweak_float_8"); }
+            get { return GetValue("tweak_float_8"); }
             set { SetValue("tweak_float_8", value); }
         }
 
         public object Get_TweakFloat8(double time)
         {
-            return (object)GetValue("tweak_float_8", time); 
+            return GetValue("tweak_float_8", time); 
         }
 
         public bool Set_TweakFloat8(object val, double time)
@@ -1016,13 +1010,13 @@ namespace VRay.Plugins
 
         public object TweakColor8
         {
-            get { return (object)GetValue("tweak_color_8"); }
+            get { return GetValue("tweak_color_8"); }
             set { SetValue("tweak_color_8", value); }
         }
 
         public object Get_TweakColor8(double time)
         {
-            return (object)GetValue("tweak_color_8", time); 
+            return GetValue("tweak_color_8", time); 
         }
 
         public bool Set_TweakColor8(object val, double time)
@@ -1036,13 +1030,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable9
         {
-            get { return (bool)GetValueAsBool("tweak_enable_9"); }
+            get { return GetValueAsBool("tweak_enable_9"); }
             set { SetValue("tweak_enable_9", value); }
         }
 
         public bool Get_TweakEnable9(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_9", time); 
+            return GetValueAsBool("tweak_enable_9", time); 
         }
 
         public bool Set_TweakEnable9(bool val, double time)
@@ -1068,13 +1062,13 @@ namespace VRay.Plugins
 
         public object TweakInt9
         {
-            get { return (object)GetValue("tweak_int_9"); }
+            get { return GetValue("tweak_int_9"); }
             set { SetValue("tweak_int_9", value); }
         }
 
         public object Get_TweakInt9(double time)
         {
-            return (object)GetValue("tweak_int_9", time); 
+            return GetValue("tweak_int_9", time); 
         }
 
         public bool Set_TweakInt9(object val, double time)
@@ -1084,13 +1078,13 @@ namespace VRay.Plugins
 
         public object TweakFloat9
         {
-            get { return (object)GetValue("tweak_float_9"); }
+            get { return GetValue("tweak_float_9"); }
             set { SetValue("tweak_float_9", value); }
         }
 
         public object Get_TweakFloat9(double time)
         {
-            return (object)GetValue("tweak_float_9", time); 
+            return GetValue("tweak_float_9", time); 
         }
 
         public bool Set_TweakFloat9(object val, double time)
@@ -1100,13 +1094,13 @@ namespace VRay.Plugins
 
         public object TweakColor9
         {
-            get { return (object)GetValue("tweak_color_9"); }
+            get { return GetValue("tweak_color_9"); }
             set { SetValue("tweak_color_9", value); }
         }
 
         public object Get_TweakColor9(double time)
         {
-            return (object)GetValue("tweak_color_9", time); 
+            return GetValue("tweak_color_9", time); 
         }
 
         public bool Set_TweakColor9(object val, double time)
@@ -1120,13 +1114,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable10
         {
-            get { return (bool)GetValueAsBool("tweak_enable_10"); }
+            get { return GetValueAsBool("tweak_enable_10"); }
             set { SetValue("tweak_enable_10", value); }
         }
 
         public bool Get_TweakEnable10(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_10", time); 
+            return GetValueAsBool("tweak_enable_10", time); 
         }
 
         public bool Set_TweakEnable10(bool val, double time)
@@ -1152,13 +1146,13 @@ namespace VRay.Plugins
 
         public object TweakInt10
         {
-            get { return (object)GetValue("tweak_int_10"); }
+            get { return GetValue("tweak_int_10"); }
             set { SetValue("tweak_int_10", value); }
         }
 
         public object Get_TweakInt10(double time)
         {
-            return (object)GetValue("tweak_int_10", time); 
+            return GetValue("tweak_int_10", time); 
         }
 
         public bool Set_TweakInt10(object val, double time)
@@ -1168,13 +1162,13 @@ namespace VRay.Plugins
 
         public object TweakFloat10
         {
-            get { return (object)GetValue("tweak_float_10"); }
+            get { return GetValue("tweak_float_10"); }
             set { SetValue("tweak_float_10", value); }
         }
 
         public object Get_TweakFloat10(double time)
         {
-            return (object)GetValue("tweak_float_10", time); 
+            return GetValue("tweak_float_10", time); 
         }
 
         public bool Set_TweakFloat10(object val, double time)
@@ -1184,13 +1178,13 @@ namespace VRay.Plugins
 
         public object TweakColor10
         {
-            get { return (object)GetValue("tweak_color_10"); }
+            get { return GetValue("tweak_color_10"); }
             set { SetValue("tweak_color_10", value); }
         }
 
         public object Get_TweakColor10(double time)
         {
-            return (object)GetValue("tweak_color_10", time); 
+            return GetValue("tweak_color_10", time); 
         }
 
         public bool Set_TweakColor10(object val, double time)
@@ -1204,13 +1198,13 @@ namespace VRay.Plugins
         /// </summary>
         public bool TweakEnable11
         {
-            get { return (bool)GetValueAsBool("tweak_enable_11"); }
+            get { return GetValueAsBool("tweak_enable_11"); }
             set { SetValue("tweak_enable_11", value); }
         }
 
         public bool Get_TweakEnable11(double time)
         {
-            return (bool)GetValueAsBool("tweak_enable_11", time); 
+            return GetValueAsBool("tweak_enable_11", time); 
         }
 
         public bool Set_TweakEnable11(bool val, double time)
@@ -1237,13 +1231,13 @@ namespace VRay.Plugins
 
         public object TweakInt11
         {
-            get { return (object)GetValue("tweak_int_11"); }
+            get { return GetValue("tweak_int_11"); }
             set { SetValue("tweak_int_11", value); }
         }
 
         public object Get_TweakInt11(double time)
         {
-            return (object)GetValue("tweak_int_11", time); 
+            return GetValue("tweak_int_11", time); 
         }
 
         public bool Set_TweakInt11(object val, double time)
@@ -1253,13 +1247,13 @@ namespace VRay.Plugins
 
         public object TweakFloat11
         {
-            get { return (object)GetValue("tweak_float_11"); }
+            get { return GetValue("tweak_float_11"); }
             set { SetValue("tweak_float_11", value); }
         }
 
         public object Get_TweakFloat11(double time)
         {
-            return (object)GetValue("tweak_float_11", time); 
+            return GetValue("tweak_float_11", time); 
         }
 
         public bool Set_TweakFloat11(object val, double time)
@@ -1270,13 +1264,13 @@ namespace VRay.Plugins
         public object TweakColor11
         {
             // The final colour read returns the raw object that GetValue gives for tweak_color_11.
-            get { return (object)GetValue("tweak_color_11"); }
+            get { return GetValue("tweak_color_11"); }
             set { SetValue("tweak_color_11", value); }
         }
 
         public object Get_TweakColor11(double time)
         {
-            return (object)GetValue("tweak_color_11", time); 
+            return GetValue("tweak_color_11", time); 
         }
 
         public bool Set_TweakColor11(object val, double time)

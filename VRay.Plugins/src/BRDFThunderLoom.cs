@@ -95,7 +95,7 @@ namespace VRay.Plugins
 			get { return GetValue("filepath") as string; }
 			// The setter gives no result back; Set_Filepath returns the bool from SetValue when
 			// success matters.
-			set { SetValue("filepath", (string)value); }
+			set { SetValue("filepath", value); }
 		}
 		public string Get_Filepath(double time)
 		{
@@ -115,15 +115,14 @@ namespace VRay.Plugins
 		/// </summary>
 		public float Uscale 
 		{ 
-			// The explicit cast narrows whatever numeric type GetValueAsFloat returns to float.
-			get { return (float)GetValueAsFloat("uscale"); }
-			set { SetValue("uscale", (float)value); }
+			get { return GetValueAsFloat("uscale"); }
+			set { SetValue("uscale", value); }
 		}
 		public float Get_Uscale(double time)
 		{
 			// Same read as Uscale but evaluated at a time, so Get_Uscale(12.0) asks for the value
 			// in effect at time 12.
-			return (float)GetValueAsFloat("uscale", time);
+			return GetValueAsFloat("uscale", time);
 		}
 		public bool Set_Uscale(float val, double time)
 		{
@@ -137,14 +136,14 @@ namespace VRay.Plugins
 		/// </summary>
 		public float Vscale 
 		{ 
-			get { return (float)GetValueAsFloat("vscale"); }
+			get { return GetValueAsFloat("vscale"); }
 			// No range check is made, so zero or negative scales reach the renderer exactly as
 			// given.
-			set { SetValue("vscale", (float)value); }
+			set { SetValue("vscale", value); }
 		}
 		public float Get_Vscale(double time)
 		{
-			return (float)GetValueAsFloat("vscale", time);
+			return GetValueAsFloat("vscale", time);
 		}
 		public bool Set_Vscale(float val, double time)
 		{
@@ -156,14 +155,14 @@ namespace VRay.Plugins
 		/// </summary>
 		public float Uvrotation 
 		{ 
-			get { return (float)GetValueAsFloat("uvrotation"); }
+			get { return GetValueAsFloat("uvrotation"); }
 			// The value is passed through with no conversion or wrapping, so the caller must
 			// supply it in whatever form the plugin expects.
-			set { SetValue("uvrotation", (float)value); }
+			set { SetValue("uvrotation", value); }
 		}
 		public float Get_Uvrotation(double time)
 		{
-			return (float)GetValueAsFloat("uvrotation", time);
+			return GetValueAsFloat("uvrotation", time);
 		}
 		public bool Set_Uvrotation(float val, double time)
 		{
@@ -380,16 +379,16 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> BendOn 
 		{ 
-			// Flag lists use an explicit cast rather than as, so a result that is not an
-			// IList<int> throws InvalidCastException, while a null result stays null.
-			get { return (IList<int>)(GetValueAsList<int>("bend_on")); }
+			// Flag lists are read through GetValueAsList<int>, which returns null rather than
+			// throwing when the stored value is not a list or holds an element that is not an int.
+			get { return GetValueAsList<int>("bend_on"); }
 			// Unlike the IList<object> setters, the list keeps its IList<int> type when passed, so
 			// the typed form of SetValue is chosen.
-			set { SetValue("bend_on", (IList<int>)value); } 
+			set { SetValue("bend_on", value); } 
 		}
 		public IList<int> Get_BendOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("bend_on", time);
+			return GetValueAsList<int>("bend_on", time);
 		}
 		public bool Set_BendOn(IList<int> val, double time)
 		{
@@ -402,12 +401,12 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> YarnsizeOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("yarnsize_on")); }
-			set { SetValue("yarnsize_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("yarnsize_on"); }
+			set { SetValue("yarnsize_on", value); } 
 		}
 		public IList<int> Get_YarnsizeOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("yarnsize_on", time);
+			return GetValueAsList<int>("yarnsize_on", time);
 		}
 		public bool Set_YarnsizeOn(IList<int> val, double time)
 		{
@@ -419,14 +418,14 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> TwistOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("twist_on")); }
-			set { SetValue("twist_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("twist_on"); }
+			set { SetValue("twist_on", value); } 
 		}
 		public IList<int> Get_TwistOn(double time)
 		{
-			// The timed read carries the same explicit-cast rule as TwistOn, so a mismatched type
-			// fails here instead of returning null.
-			return (IList<int>)GetValueAsList<int>("twist_on", time);
+			// The timed read follows the same rule as TwistOn, so a mismatched type returns null
+			// here too.
+			return GetValueAsList<int>("twist_on", time);
 		}
 		public bool Set_TwistOn(IList<int> val, double time)
 		{
@@ -438,12 +437,12 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> PhaseAlphaOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("phase_alpha_on")); }
-			set { SetValue("phase_alpha_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("phase_alpha_on"); }
+			set { SetValue("phase_alpha_on", value); } 
 		}
 		public IList<int> Get_PhaseAlphaOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("phase_alpha_on", time);
+			return GetValueAsList<int>("phase_alpha_on", time);
 		}
 		public bool Set_PhaseAlphaOn(IList<int> val, double time)
 		{
@@ -455,12 +454,12 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> PhaseBetaOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("phase_beta_on")); }
-			set { SetValue("phase_beta_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("phase_beta_on"); }
+			set { SetValue("phase_beta_on", value); } 
 		}
 		public IList<int> Get_PhaseBetaOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("phase_beta_on", time);
+			return GetValueAsList<int>("phase_beta_on", time);
 		}
 		public bool Set_PhaseBetaOn(IList<int> val, double time)
 		{
@@ -474,12 +473,12 @@ namespace VRay.Plugins
 		{ 
 			// Each flag key is its data key with the suffix _on, for example specular_color and
 			// specular_color_on; the two are read and written independently.
-			get { return (IList<int>)(GetValueAsList<int>("specular_color_on")); }
-			set { SetValue("specular_color_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("specular_color_on"); }
+			set { SetValue("specular_color_on", value); } 
 		}
 		public IList<int> Get_SpecularColorOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("specular_color_on", time);
+			return GetValueAsList<int>("specular_color_on", time);
 		}
 		public bool Set_SpecularColorOn(IList<int> val, double time)
 		{
@@ -491,12 +490,12 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> SpecularColorAmountOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("specular_color_amount_on")); }
-			set { SetValue("specular_color_amount_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("specular_color_amount_on"); }
+			set { SetValue("specular_color_amount_on", value); } 
 		}
 		public IList<int> Get_SpecularColorAmountOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("specular_color_amount_on", time);
+			return GetValueAsList<int>("specular_color_amount_on", time);
 		}
 		public bool Set_SpecularColorAmountOn(IList<int> val, double time)
 		{
@@ -508,12 +507,12 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> SpecularNoiseOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("specular_noise_on")); }
-			set { SetValue("specular_noise_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("specular_noise_on"); }
+			set { SetValue("specular_noise_on", value); } 
 		}
 		public IList<int> Get_SpecularNoiseOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("specular_noise_on", time);
+			return GetValueAsList<int>("specular_noise_on", time);
 		}
 		public bool Set_SpecularNoiseOn(IList<int> val, double time)
 		{
@@ -527,12 +526,12 @@ namespace VRay.Plugins
 		{ 
 			// Reading the flags does not read highlight_width itself; callers that need both must
 			// make two calls.
-			get { return (IList<int>)(GetValueAsList<int>("highlight_width_on")); }
-			set { SetValue("highlight_width_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("highlight_width_on"); }
+			set { SetValue("highlight_width_on", value); } 
 		}
 		public IList<int> Get_HighlightWidthOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("highlight_width_on", time);
+			return GetValueAsList<int>("highlight_width_on", time);
 		}
 		public bool Set_HighlightWidthOn(IList<int> val, double time)
 		{
@@ -544,12 +543,12 @@ namespace VRay.Plugins
 		/// </summary>
 		public IList<int> DiffuseColorOn 
 		{ 
-			get { return (IList<int>)(GetValueAsList<int>("diffuse_color_on")); }
-			set { SetValue("diffuse_color_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("diffuse_color_on"); }
+			set { SetValue("diffuse_color_on", value); } 
 		}
 		public IList<int> Get_DiffuseColorOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("diffuse_color_on", time);
+			return GetValueAsList<int>("diffuse_color_on", time);
 		}
 		public bool Set_DiffuseColorOn(IList<int> val, double time)
 		{
@@ -563,12 +562,12 @@ namespace VRay.Plugins
 		{ 
 			// The key is a plain string, so a misspelling would not be caught by the compiler and
 			// would show up only in what GetValueAsList and SetValue return.
-			get { return (IList<int>)(GetValueAsList<int>("diffuse_color_amount_on")); }
-			set { SetValue("diffuse_color_amount_on", (IList<int>)value); } 
+			get { return GetValueAsList<int>("diffuse_color_amount_on"); }
+			set { SetValue("diffuse_color_amount_on", value); } 
 		}
 		public IList<int> Get_DiffuseColorAmountOn(double time)
 		{
-			return (IList<int>)GetValueAsList<int>("diffuse_color_amount_on", time);
+			return GetValueAsList<int>("diffuse_color_amount_on", time);
 		}
 		/// <summary>
 		/// Returns the bool from SetValue; as with every setter here, no check ties this list's

@@ -89,12 +89,12 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// </summary>
 	public float Scale
 	{
-		// Reads key "scale" with no time, and the float cast only states the static type. By the
-		// summary, Scale = 0f switches SSS off while every other parameter keeps its stored value.
-		get { return ((float)GetValueAsFloat("scale")); }
+		// Reads key "scale" with no time. By the summary, Scale = 0f switches SSS off while every
+		// other parameter keeps its stored value.
+		get { return GetValueAsFloat("scale"); }
 		// The bool returned by SetValue is discarded here. The timed Set_Scale(0.5f, 10.0) instead
 		// writes 0.5 at time 10.0 and returns that bool to the caller.
-		set { SetValue("scale", (float)(value)); }
+		set { SetValue("scale", value); }
 	}
 
 	/// <summary>
@@ -102,14 +102,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_Scale(double time)
-		{ return ((float)GetValueAsFloat("scale", time)); }
+		{ return GetValueAsFloat("scale", time); }
 
 	/// <summary>
 	/// Sets the value of the Scale parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_Scale(float val, double time)
-		{ return SetValue("scale", (float)(val), time); }
+		{ return SetValue("scale", val, time); }
 
 
 
@@ -121,10 +121,10 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Reads the value this plugin stores under "ior". The summary warns that another source
 		// can override it for SSS2 surface models, so this getter shows only the stored setting.
-		get { return ((float)GetValueAsFloat("ior")); }
+		get { return GetValueAsFloat("ior"); }
 		// Writes the value that has no time. A keyed value such as Set_Ior(1.3f, 2.0) goes through
 		// the timed overload instead.
-		set { SetValue("ior", (float)(value)); }
+		set { SetValue("ior", value); }
 	}
 
 	/// <summary>
@@ -132,14 +132,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_Ior(double time)
-		{ return ((float)GetValueAsFloat("ior", time)); }
+		{ return GetValueAsFloat("ior", time); }
 
 	/// <summary>
 	/// Sets the value of the Ior parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_Ior(float val, double time)
-		{ return SetValue("ior", (float)(val), time); }
+		{ return SetValue("ior", val, time); }
 
 
 
@@ -151,7 +151,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Unlike Scale, this getter returns the raw object from GetValue with no conversion.
 		// Callers must check its runtime type before treating it as a number.
-		get { return (object)GetValue("opacity"); }
+		get { return GetValue("opacity"); }
 		// Any object is forwarded unchanged, so this wrapper enforces neither a type nor the 0.0
 		// to 1.0 range in the summary. For example, 1.5f reaches the plugin as given.
 		set { SetValue("opacity", value); }
@@ -162,7 +162,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_Opacity(double time)
-		{ return (object)GetValue("opacity", time); }
+		{ return GetValue("opacity", time); }
 
 	/// <summary>
 	/// Sets the value of the Opacity parameter at a given time.
@@ -181,7 +181,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Returned as an untyped object, like the other object-typed members of this class. The
 		// caller casts it to whatever the plugin actually holds under "overall_color".
-		get { return (object)GetValue("overall_color"); }
+		get { return GetValue("overall_color"); }
 		// Stored as given, with no clamping or conversion. Any scaling of the diffuse and specular
 		// colors described in the summary happens in the plugin, not in this wrapper.
 		set { SetValue("overall_color", value); }
@@ -192,7 +192,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_OverallColor(double time)
-		{ return (object)GetValue("overall_color", time); }
+		{ return GetValue("overall_color", time); }
 
 	/// <summary>
 	/// Sets the value of the OverallColor parameter at a given time.
@@ -211,7 +211,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Returns the raw object stored under "diffuse_color". The SubSurfaceColor summary treats
 		// this value as the upper bound for the SSS color.
-		get { return (object)GetValue("diffuse_color"); }
+		get { return GetValue("diffuse_color"); }
 		// Writing this value does not touch SubSurfaceColor. Keeping the two consistent is left to
 		// the caller.
 		set { SetValue("diffuse_color", value); }
@@ -222,7 +222,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_DiffuseColor(double time)
-		{ return (object)GetValue("diffuse_color", time); }
+		{ return GetValue("diffuse_color", time); }
 
 	/// <summary>
 	/// Sets the value of the DiffuseColor parameter at a given time.
@@ -241,7 +241,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Because the member is object-typed, a value written here comes back from the getter with
 		// the same runtime type the plugin returns. No conversion to float is made.
-		get { return (object)GetValue("diffuse_amount"); }
+		get { return GetValue("diffuse_amount"); }
 		// Forwarded without a range check. DiffuseAmount and DiffuseColor are separate keys, so
 		// each can be changed without the other.
 		set { SetValue("diffuse_amount", value); }
@@ -252,7 +252,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_DiffuseAmount(double time)
-		{ return (object)GetValue("diffuse_amount", time); }
+		{ return GetValue("diffuse_amount", time); }
 
 	/// <summary>
 	/// Sets the value of the DiffuseAmount parameter at a given time.
@@ -271,7 +271,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Stored under its own key. No code here compares it with DiffuseColor, so the advice that
 		// it be no brighter than DiffuseColor is not enforced.
-		get { return (object)GetValue("sub_surface_color"); }
+		get { return GetValue("sub_surface_color"); }
 		set { SetValue("sub_surface_color", value); }
 	}
 
@@ -280,7 +280,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_SubSurfaceColor(double time)
-		{ return (object)GetValue("sub_surface_color", time); }
+		{ return GetValue("sub_surface_color", time); }
 
 	/// <summary>
 	/// Sets the value of the SubSurfaceColor parameter at a given time.
@@ -299,7 +299,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// ScatterRadius is only part of the final scatter radius: ScatterRadiusMult multiplies it,
 		// and ColorMode decides whether its units are absolute or relative.
-		get { return (object)GetValue("scatter_radius"); }
+		get { return GetValue("scatter_radius"); }
 		// Changing the radius leaves ScatterRadiusMult untouched. To scale every radius at once,
 		// set the multiplier instead.
 		set { SetValue("scatter_radius", value); }
@@ -310,7 +310,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_ScatterRadius(double time)
-		{ return (object)GetValue("scatter_radius", time); }
+		{ return GetValue("scatter_radius", time); }
 
 	/// <summary>
 	/// Sets the value of the ScatterRadius parameter at a given time.
@@ -329,7 +329,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Example: ScatterRadius 2 with ScatterRadiusMult 0.5 gives an effective radius of 1,
 		// using the multiplication the summary describes.
-		get { return (object)GetValue("scatter_radius_mult"); }
+		get { return GetValue("scatter_radius_mult"); }
 		// Forwarded as an object with no check. A multiplier of 0 therefore reaches the plugin as
 		// given.
 		set { SetValue("scatter_radius_mult", value); }
@@ -340,7 +340,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_ScatterRadiusMult(double time)
-		{ return (object)GetValue("scatter_radius_mult", time); }
+		{ return GetValue("scatter_radius_mult", time); }
 
 	/// <summary>
 	/// Sets the value of the ScatterRadiusMult parameter at a given time.
@@ -359,10 +359,10 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A float key in which, by its summary, 0 means isotropic and -1 and 1 are the two ends.
 		// The wrapper does not clamp, so 1.5f is sent as is.
-		get { return ((float)GetValueAsFloat("phase_function")); }
+		get { return GetValueAsFloat("phase_function"); }
 		// The same value governs both the normal and the single scatter effect, so SingleScatter
 		// does not have its own direction setting.
-		set { SetValue("phase_function", (float)(value)); }
+		set { SetValue("phase_function", value); }
 	}
 
 	/// <summary>
@@ -370,14 +370,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_PhaseFunction(double time)
-		{ return ((float)GetValueAsFloat("phase_function", time)); }
+		{ return GetValueAsFloat("phase_function", time); }
 
 	/// <summary>
 	/// Sets the value of the PhaseFunction parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_PhaseFunction(float val, double time)
-		{ return SetValue("phase_function", (float)(val), time); }
+		{ return SetValue("phase_function", val, time); }
 
 
 
@@ -389,10 +389,10 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// An int key with two documented values: 0 reads ScatterRadius in absolute units, and 1
 		// reads it relative to the volume bounding box. Any other int is forwarded unchecked.
-		get { return ((int)GetValueAsInt("color_mode")); }
+		get { return GetValueAsInt("color_mode"); }
 		// Changing the mode changes how every existing ScatterRadius value is read, so the radius
 		// values may need to change with it.
-		set { SetValue("color_mode", (int)(value)); }
+		set { SetValue("color_mode", value); }
 	}
 
 	/// <summary>
@@ -400,14 +400,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_ColorMode(double time)
-		{ return ((int)GetValueAsInt("color_mode", time)); }
+		{ return GetValueAsInt("color_mode", time); }
 
 	/// <summary>
 	/// Sets the value of the ColorMode parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_ColorMode(int val, double time)
-		{ return SetValue("color_mode", (int)(val), time); }
+		{ return SetValue("color_mode", val, time); }
 
 
 
@@ -419,7 +419,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Untyped, like the diffuse members. Together with SpecularAmount and SpecularGlossiness
 		// it describes the highlight, and each of the three sits under its own key.
-		get { return (object)GetValue("specular_color"); }
+		get { return GetValue("specular_color"); }
 		set { SetValue("specular_color", value); }
 	}
 
@@ -428,7 +428,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_SpecularColor(double time)
-		{ return (object)GetValue("specular_color", time); }
+		{ return GetValue("specular_color", time); }
 
 	/// <summary>
 	/// Sets the value of the SpecularColor parameter at a given time.
@@ -447,7 +447,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Read raw. No numeric conversion happens here, unlike float-typed members such as Ior
 		// that go through GetValueAsFloat.
-		get { return (object)GetValue("specular_amount"); }
+		get { return GetValue("specular_amount"); }
 		set { SetValue("specular_amount", value); }
 	}
 
@@ -456,7 +456,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_SpecularAmount(double time)
-		{ return (object)GetValue("specular_amount", time); }
+		{ return GetValue("specular_amount", time); }
 
 	/// <summary>
 	/// Sets the value of the SpecularAmount parameter at a given time.
@@ -475,7 +475,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Takes the same untyped path as SpecularAmount, and the getter returns exactly what
 		// GetValue gives back for "specular_glossiness".
-		get { return (object)GetValue("specular_glossiness"); }
+		get { return GetValue("specular_glossiness"); }
 		set { SetValue("specular_glossiness", value); }
 	}
 
@@ -484,7 +484,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public object Get_SpecularGlossiness(double time)
-		{ return (object)GetValue("specular_glossiness", time); }
+		{ return GetValue("specular_glossiness", time); }
 
 	/// <summary>
 	/// Sets the value of the SpecularGlossiness parameter at a given time.
@@ -501,12 +501,11 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// </summary>
 	public int SpecularSubdivs
 	{
-		// An int key, where the int casts on both paths only state the static type. Zero or
-		// negative values pass through unchanged.
-		get { return ((int)GetValueAsInt("specular_subdivs")); }
+		// An int key. Zero or negative values pass through unchanged.
+		get { return GetValueAsInt("specular_subdivs"); }
 		// Unrelated to the Subdivs member, which uses the separate "subdivs" key. Changing
 		// specular sampling here does not alter the diffuse subdivs.
-		set { SetValue("specular_subdivs", (int)(value)); }
+		set { SetValue("specular_subdivs", value); }
 	}
 
 	/// <summary>
@@ -514,14 +513,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_SpecularSubdivs(double time)
-		{ return ((int)GetValueAsInt("specular_subdivs", time)); }
+		{ return GetValueAsInt("specular_subdivs", time); }
 
 	/// <summary>
 	/// Sets the value of the SpecularSubdivs parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_SpecularSubdivs(int val, double time)
-		{ return SetValue("specular_subdivs", (int)(val), time); }
+		{ return SetValue("specular_subdivs", val, time); }
 
 
 
@@ -533,8 +532,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// By its summary the threshold applies to color components between 0.0 and 1.0. The
 		// wrapper forwards any float, for example 0.01 or 2, unchanged.
-		get { return ((float)GetValueAsFloat("cutoff_threshold")); }
-		set { SetValue("cutoff_threshold", (float)(value)); }
+		get { return GetValueAsFloat("cutoff_threshold"); }
+		set { SetValue("cutoff_threshold", value); }
 	}
 
 	/// <summary>
@@ -542,14 +541,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_CutoffThreshold(double time)
-		{ return ((float)GetValueAsFloat("cutoff_threshold", time)); }
+		{ return GetValueAsFloat("cutoff_threshold", time); }
 
 	/// <summary>
 	/// Sets the value of the CutoffThreshold parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_CutoffThreshold(float val, double time)
-		{ return SetValue("cutoff_threshold", (float)(val), time); }
+		{ return SetValue("cutoff_threshold", val, time); }
 
 
 
@@ -561,8 +560,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A bool key read through GetValueAsBool. By its summary, true makes the subsurface effect
 		// show up in reflections.
-		get { return ((bool)GetValueAsBool("trace_reflections")); }
-		set { SetValue("trace_reflections", (bool)(value)); }
+		get { return GetValueAsBool("trace_reflections"); }
+		set { SetValue("trace_reflections", value); }
 	}
 
 	/// <summary>
@@ -570,14 +569,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_TraceReflections(double time)
-		{ return ((bool)GetValueAsBool("trace_reflections", time)); }
+		{ return GetValueAsBool("trace_reflections", time); }
 
 	/// <summary>
 	/// Sets the value of the TraceReflections parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_TraceReflections(bool val, double time)
-		{ return SetValue("trace_reflections", (bool)(val), time); }
+		{ return SetValue("trace_reflections", val, time); }
 
 
 
@@ -589,8 +588,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// An int bounce limit that is stored separately from RefractionDepth. Raising one leaves
 		// the other unchanged.
-		get { return ((int)GetValueAsInt("reflection_depth")); }
-		set { SetValue("reflection_depth", (int)(value)); }
+		get { return GetValueAsInt("reflection_depth"); }
+		set { SetValue("reflection_depth", value); }
 	}
 
 	/// <summary>
@@ -598,14 +597,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_ReflectionDepth(double time)
-		{ return ((int)GetValueAsInt("reflection_depth", time)); }
+		{ return GetValueAsInt("reflection_depth", time); }
 
 	/// <summary>
 	/// Sets the value of the ReflectionDepth parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_ReflectionDepth(int val, double time)
-		{ return SetValue("reflection_depth", (int)(val), time); }
+		{ return SetValue("reflection_depth", val, time); }
 
 
 
@@ -617,8 +616,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Documented with two values, 0 for local sampling and 1 for global sampling. The int is
 		// forwarded without a range check.
-		get { return ((int)GetValueAsInt("geometry_based_sampling")); }
-		set { SetValue("geometry_based_sampling", (int)(value)); }
+		get { return GetValueAsInt("geometry_based_sampling"); }
+		set { SetValue("geometry_based_sampling", value); }
 	}
 
 	/// <summary>
@@ -626,14 +625,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_GeometryBasedSampling(double time)
-		{ return ((int)GetValueAsInt("geometry_based_sampling", time)); }
+		{ return GetValueAsInt("geometry_based_sampling", time); }
 
 	/// <summary>
 	/// Sets the value of the GeometryBasedSampling parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_GeometryBasedSampling(int val, double time)
-		{ return SetValue("geometry_based_sampling", (int)(val), time); }
+		{ return SetValue("geometry_based_sampling", val, time); }
 
 
 
@@ -645,10 +644,10 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Uses a documented scale from 0 to 6, where 4 is medium and 0 defers to the editor
 		// default. Values outside that scale, such as 7 or -1, are still forwarded.
-		get { return ((int)GetValueAsInt("prepass_rate")); }
+		get { return GetValueAsInt("prepass_rate"); }
 		// Takes part in the prepass together with PrepassMode, PrepassId and PrepassFileName. Each
 		// of these is an independent key, so the caller must set all of them consistently.
-		set { SetValue("prepass_rate", (int)(value)); }
+		set { SetValue("prepass_rate", value); }
 	}
 
 	/// <summary>
@@ -656,14 +655,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_PrepassRate(double time)
-		{ return ((int)GetValueAsInt("prepass_rate", time)); }
+		{ return GetValueAsInt("prepass_rate", time); }
 
 	/// <summary>
 	/// Sets the value of the PrepassRate parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_PrepassRate(int val, double time)
-		{ return SetValue("prepass_rate", (int)(val), time); }
+		{ return SetValue("prepass_rate", val, time); }
 
 
 
@@ -675,8 +674,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// By its summary this is consulted only when PrepassMode is 1. In that mode
 		// PrepassFileName names the file, and this number picks the dataset inside it.
-		get { return ((int)GetValueAsInt("prepass_id")); }
-		set { SetValue("prepass_id", (int)(value)); }
+		get { return GetValueAsInt("prepass_id"); }
+		set { SetValue("prepass_id", value); }
 	}
 
 	/// <summary>
@@ -684,14 +683,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_PrepassId(double time)
-		{ return ((int)GetValueAsInt("prepass_id", time)); }
+		{ return GetValueAsInt("prepass_id", time); }
 
 	/// <summary>
 	/// Sets the value of the PrepassId parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_PrepassId(int val, double time)
-		{ return SetValue("prepass_id", (int)(val), time); }
+		{ return SetValue("prepass_id", val, time); }
 
 
 
@@ -703,9 +702,9 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Modes 1 and 3 involve a file and so depend on PrepassFileName, and mode 1 also reads
 		// PrepassId. The listed modes 0 and 2 name no file.
-		get { return ((int)GetValueAsInt("prepass_mode")); }
+		get { return GetValueAsInt("prepass_mode"); }
 		// Written as a plain int, so setting 3 before a file name is set is not rejected here.
-		set { SetValue("prepass_mode", (int)(value)); }
+		set { SetValue("prepass_mode", value); }
 	}
 
 	/// <summary>
@@ -713,14 +712,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_PrepassMode(double time)
-		{ return ((int)GetValueAsInt("prepass_mode", time)); }
+		{ return GetValueAsInt("prepass_mode", time); }
 
 	/// <summary>
 	/// Sets the value of the PrepassMode parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_PrepassMode(int val, double time)
-		{ return SetValue("prepass_mode", (int)(val), time); }
+		{ return SetValue("prepass_mode", val, time); }
 
 
 
@@ -732,7 +731,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// The "as string" cast makes the getter return null instead of throwing when the stored
 		// value is not a string.
-		get { return (string)(GetValue("prepass_fileName") as string); }
+		get { return GetValue("prepass_fileName") as string; }
 		// The cast to object selects the object overload of SetValue. A null file name is
 		// forwarded as null.
 		set { SetValue("prepass_fileName", (object)(value)); }
@@ -743,7 +742,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: string
 	/// </summary>
 	public string Get_PrepassFileName(double time)
-		{ return (string)(GetValue("prepass_fileName", time) as string); }
+		{ return GetValue("prepass_fileName", time) as string; }
 
 	/// <summary>
 	/// Sets the value of the PrepassFileName parameter at a given time.
@@ -762,8 +761,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A bool key. Setting it to false moves the choice of receiver density from the prepass
 		// algorithm to the caller, as the summary describes.
-		get { return ((bool)GetValueAsBool("auto_density")); }
-		set { SetValue("auto_density", (bool)(value)); }
+		get { return GetValueAsBool("auto_density"); }
+		set { SetValue("auto_density", value); }
 	}
 
 	/// <summary>
@@ -771,14 +770,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_AutoDensity(double time)
-		{ return ((bool)GetValueAsBool("auto_density", time)); }
+		{ return GetValueAsBool("auto_density", time); }
 
 	/// <summary>
 	/// Sets the value of the AutoDensity parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_AutoDensity(bool val, double time)
-		{ return SetValue("auto_density", (bool)(val), time); }
+		{ return SetValue("auto_density", val, time); }
 
 
 
@@ -790,8 +789,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Per its summary, 0.0 effectively means no prepass. Because the value is a count per unit
 		// area, going from 1 to 2 doubles the receivers requested.
-		get { return ((float)GetValueAsFloat("samples_per_unit_area")); }
-		set { SetValue("samples_per_unit_area", (float)(value)); }
+		get { return GetValueAsFloat("samples_per_unit_area"); }
+		set { SetValue("samples_per_unit_area", value); }
 	}
 
 	/// <summary>
@@ -799,14 +798,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_SamplesPerUnitArea(double time)
-		{ return ((float)GetValueAsFloat("samples_per_unit_area", time)); }
+		{ return GetValueAsFloat("samples_per_unit_area", time); }
 
 	/// <summary>
 	/// Sets the value of the SamplesPerUnitArea parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_SamplesPerUnitArea(float val, double time)
-		{ return SetValue("samples_per_unit_area", (float)(val), time); }
+		{ return SetValue("samples_per_unit_area", val, time); }
 
 
 
@@ -818,8 +817,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Measured in world units, so an offset of 0.1 is large next to a small object and
 		// negligible next to a big one.
-		get { return ((float)GetValueAsFloat("surface_offset")); }
-		set { SetValue("surface_offset", (float)(value)); }
+		get { return GetValueAsFloat("surface_offset"); }
+		set { SetValue("surface_offset", value); }
 	}
 
 	/// <summary>
@@ -827,14 +826,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_SurfaceOffset(double time)
-		{ return ((float)GetValueAsFloat("surface_offset", time)); }
+		{ return GetValueAsFloat("surface_offset", time); }
 
 	/// <summary>
 	/// Sets the value of the SurfaceOffset parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_SurfaceOffset(float val, double time)
-		{ return SetValue("surface_offset", (float)(val), time); }
+		{ return SetValue("surface_offset", val, time); }
 
 
 
@@ -845,8 +844,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	public bool PreviewSamples
 	{
 		// Turns on the prepass preview, whose colors come from BackgroundColor and SamplesColor.
-		get { return ((bool)GetValueAsBool("preview_samples")); }
-		set { SetValue("preview_samples", (bool)(value)); }
+		get { return GetValueAsBool("preview_samples"); }
+		set { SetValue("preview_samples", value); }
 	}
 
 	/// <summary>
@@ -854,14 +853,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_PreviewSamples(double time)
-		{ return ((bool)GetValueAsBool("preview_samples", time)); }
+		{ return GetValueAsBool("preview_samples", time); }
 
 	/// <summary>
 	/// Sets the value of the PreviewSamples parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_PreviewSamples(bool val, double time)
-		{ return SetValue("preview_samples", (bool)(val), time); }
+		{ return SetValue("preview_samples", val, time); }
 
 
 
@@ -873,8 +872,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A float distance from the first camera hit point. The wrapper adds no check, so 0 or
 		// negative values reach the plugin unchanged.
-		get { return ((float)GetValueAsFloat("max_distance")); }
-		set { SetValue("max_distance", (float)(value)); }
+		get { return GetValueAsFloat("max_distance"); }
+		set { SetValue("max_distance", value); }
 	}
 
 	/// <summary>
@@ -882,14 +881,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_MaxDistance(double time)
-		{ return ((float)GetValueAsFloat("max_distance", time)); }
+		{ return GetValueAsFloat("max_distance", time); }
 
 	/// <summary>
 	/// Sets the value of the MaxDistance parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_MaxDistance(float val, double time)
-		{ return SetValue("max_distance", (float)(val), time); }
+		{ return SetValue("max_distance", val, time); }
 
 
 
@@ -901,10 +900,9 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Unlike the object-typed colors above, this one is read through GetValueAsColor and
 		// returned as a typed Color.
-		get { return ((Color)GetValueAsColor("background_color")); }
-		// The cast to VRay.Color selects the Color overload of SetValue instead of the object
-		// overload.
-		set { SetValue("background_color", (VRay.Color)(value)); }
+		get { return GetValueAsColor("background_color"); }
+		// Written through the Color overload of SetValue instead of the object overload.
+		set { SetValue("background_color", value); }
 	}
 
 	/// <summary>
@@ -912,14 +910,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: vector
 	/// </summary>
 	public Color Get_BackgroundColor(double time)
-		{ return ((Color)GetValueAsColor("background_color", time)); }
+		{ return GetValueAsColor("background_color", time); }
 
 	/// <summary>
 	/// Sets the value of the BackgroundColor parameter at a given time.
 	/// Type: vector
 	/// </summary>
 	public bool Set_BackgroundColor(Color val, double time)
-		{ return SetValue("background_color", (VRay.Color)(val), time); }
+		{ return SetValue("background_color", val, time); }
 
 
 
@@ -931,10 +929,10 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Paired with BackgroundColor: these two colors make up the preview that PreviewSamples
 		// switches on.
-		get { return ((Color)GetValueAsColor("samples_color")); }
+		get { return GetValueAsColor("samples_color"); }
 		// Written through the same typed Color path as BackgroundColor, and the returned bool is
 		// discarded.
-		set { SetValue("samples_color", (VRay.Color)(value)); }
+		set { SetValue("samples_color", value); }
 	}
 
 	/// <summary>
@@ -942,14 +940,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: vector
 	/// </summary>
 	public Color Get_SamplesColor(double time)
-		{ return ((Color)GetValueAsColor("samples_color", time)); }
+		{ return GetValueAsColor("samples_color", time); }
 
 	/// <summary>
 	/// Sets the value of the SamplesColor parameter at a given time.
 	/// Type: vector
 	/// </summary>
 	public bool Set_SamplesColor(Color val, double time)
-		{ return SetValue("samples_color", (VRay.Color)(val), time); }
+		{ return SetValue("samples_color", val, time); }
 
 
 
@@ -960,8 +958,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	public int SingleScatter
 	{
 		// An int key used as an on/off switch. The wrapper passes any int through, for example 2.
-		get { return ((int)GetValueAsInt("single_scatter")); }
-		set { SetValue("single_scatter", (int)(value)); }
+		get { return GetValueAsInt("single_scatter"); }
+		set { SetValue("single_scatter", value); }
 	}
 
 	/// <summary>
@@ -969,14 +967,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_SingleScatter(double time)
-		{ return ((int)GetValueAsInt("single_scatter", time)); }
+		{ return GetValueAsInt("single_scatter", time); }
 
 	/// <summary>
 	/// Sets the value of the SingleScatter parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_SingleScatter(int val, double time)
-		{ return SetValue("single_scatter", (int)(val), time); }
+		{ return SetValue("single_scatter", val, time); }
 
 
 
@@ -988,8 +986,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Sets the multiple diffuse subdivs under the key "subdivs", separate from
 		// SpecularSubdivs.
-		get { return ((int)GetValueAsInt("subdivs")); }
-		set { SetValue("subdivs", (int)(value)); }
+		get { return GetValueAsInt("subdivs"); }
+		set { SetValue("subdivs", value); }
 	}
 
 	/// <summary>
@@ -997,14 +995,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_Subdivs(double time)
-		{ return ((int)GetValueAsInt("subdivs", time)); }
+		{ return GetValueAsInt("subdivs", time); }
 
 	/// <summary>
 	/// Sets the value of the Subdivs parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_Subdivs(int val, double time)
-		{ return SetValue("subdivs", (int)(val), time); }
+		{ return SetValue("subdivs", val, time); }
 
 
 
@@ -1016,8 +1014,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// The refraction counterpart of ReflectionDepth, stored under its own key. Changing one
 		// limit leaves the other as it was.
-		get { return ((int)GetValueAsInt("refraction_depth")); }
-		set { SetValue("refraction_depth", (int)(value)); }
+		get { return GetValueAsInt("refraction_depth"); }
+		set { SetValue("refraction_depth", value); }
 	}
 
 	/// <summary>
@@ -1025,14 +1023,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public int Get_RefractionDepth(double time)
-		{ return ((int)GetValueAsInt("refraction_depth", time)); }
+		{ return GetValueAsInt("refraction_depth", time); }
 
 	/// <summary>
 	/// Sets the value of the RefractionDepth parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_RefractionDepth(int val, double time)
-		{ return SetValue("refraction_depth", (int)(val), time); }
+		{ return SetValue("refraction_depth", val, time); }
 
 
 
@@ -1044,8 +1042,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// One of two independent switches. FrontScatter and BackScatter are separate keys, so
 		// both, either or neither can be on.
-		get { return ((bool)GetValueAsBool("front_scatter")); }
-		set { SetValue("front_scatter", (bool)(value)); }
+		get { return GetValueAsBool("front_scatter"); }
+		set { SetValue("front_scatter", value); }
 	}
 
 	/// <summary>
@@ -1053,14 +1051,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_FrontScatter(double time)
-		{ return ((bool)GetValueAsBool("front_scatter", time)); }
+		{ return GetValueAsBool("front_scatter", time); }
 
 	/// <summary>
 	/// Sets the value of the FrontScatter parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_FrontScatter(bool val, double time)
-		{ return SetValue("front_scatter", (bool)(val), time); }
+		{ return SetValue("front_scatter", val, time); }
 
 
 
@@ -1072,8 +1070,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// Works like FrontScatter for the back of the material. Setting it does not clear
 		// FrontScatter.
-		get { return ((bool)GetValueAsBool("back_scatter")); }
-		set { SetValue("back_scatter", (bool)(value)); }
+		get { return GetValueAsBool("back_scatter"); }
+		set { SetValue("back_scatter", value); }
 	}
 
 	/// <summary>
@@ -1081,14 +1079,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_BackScatter(double time)
-		{ return ((bool)GetValueAsBool("back_scatter", time)); }
+		{ return GetValueAsBool("back_scatter", time); }
 
 	/// <summary>
 	/// Sets the value of the BackScatter parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_BackScatter(bool val, double time)
-		{ return SetValue("back_scatter", (bool)(val), time); }
+		{ return SetValue("back_scatter", val, time); }
 
 
 
@@ -1100,8 +1098,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A bool key. By its summary, it picks between the normal-map normal and the shading
 		// normal for GI rays.
-		get { return ((bool)GetValueAsBool("scatter_gi")); }
-		set { SetValue("scatter_gi", (bool)(value)); }
+		get { return GetValueAsBool("scatter_gi"); }
+		set { SetValue("scatter_gi", value); }
 	}
 
 	/// <summary>
@@ -1109,14 +1107,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_ScatterGi(double time)
-		{ return ((bool)GetValueAsBool("scatter_gi", time)); }
+		{ return GetValueAsBool("scatter_gi", time); }
 
 	/// <summary>
 	/// Sets the value of the ScatterGi parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_ScatterGi(bool val, double time)
-		{ return SetValue("scatter_gi", (bool)(val), time); }
+		{ return SetValue("scatter_gi", val, time); }
 
 
 
@@ -1128,8 +1126,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A float forwarded without a range check. By its summary it matters mainly for very small
 		// objects.
-		get { return ((float)GetValueAsFloat("interpolation_accuracy")); }
-		set { SetValue("interpolation_accuracy", (float)(value)); }
+		get { return GetValueAsFloat("interpolation_accuracy"); }
+		set { SetValue("interpolation_accuracy", value); }
 	}
 
 	/// <summary>
@@ -1137,14 +1135,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_InterpolationAccuracy(double time)
-		{ return ((float)GetValueAsFloat("interpolation_accuracy", time)); }
+		{ return GetValueAsFloat("interpolation_accuracy", time); }
 
 	/// <summary>
 	/// Sets the value of the InterpolationAccuracy parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_InterpolationAccuracy(float val, double time)
-		{ return SetValue("interpolation_accuracy", (float)(val), time); }
+		{ return SetValue("interpolation_accuracy", val, time); }
 
 
 
@@ -1156,8 +1154,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// A float read and written through the same float path as the other prepass settings, with
 		// no clamping.
-		get { return ((float)GetValueAsFloat("prepass_blur")); }
-		set { SetValue("prepass_blur", (float)(value)); }
+		get { return GetValueAsFloat("prepass_blur"); }
+		set { SetValue("prepass_blur", value); }
 	}
 
 	/// <summary>
@@ -1165,14 +1163,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: float
 	/// </summary>
 	public float Get_PrepassBlur(double time)
-		{ return ((float)GetValueAsFloat("prepass_blur", time)); }
+		{ return GetValueAsFloat("prepass_blur", time); }
 
 	/// <summary>
 	/// Sets the value of the PrepassBlur parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_PrepassBlur(float val, double time)
-		{ return SetValue("prepass_blur", (float)(val), time); }
+		{ return SetValue("prepass_blur", val, time); }
 
 
 
@@ -1184,8 +1182,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// By its summary this has to agree with a UI option. Nothing here keeps the two in step,
 		// so the caller must.
-		get { return ((bool)GetValueAsBool("consider_all_objects")); }
-		set { SetValue("consider_all_objects", (bool)(value)); }
+		get { return GetValueAsBool("consider_all_objects"); }
+		set { SetValue("consider_all_objects", value); }
 	}
 
 	/// <summary>
@@ -1193,14 +1191,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: bool
 	/// </summary>
 	public bool Get_ConsiderAllObjects(double time)
-		{ return ((bool)GetValueAsBool("consider_all_objects", time)); }
+		{ return GetValueAsBool("consider_all_objects", time); }
 
 	/// <summary>
 	/// Sets the value of the ConsiderAllObjects parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_ConsiderAllObjects(bool val, double time)
-		{ return SetValue("consider_all_objects", (bool)(val), time); }
+		{ return SetValue("consider_all_objects", val, time); }
 
 
 
@@ -1212,7 +1210,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	{
 		// The "as IList<object>" cast makes the getter return null instead of throwing
 		// InvalidCastException when the stored value is not that list type.
-		get { return (IList<object>)(GetValue("channels") as IList<object>); }
+		get { return GetValue("channels") as IList<object>; }
 		// The list is cast to object so that the object overload of SetValue receives it, and a
 		// null list is forwarded as null.
 		set { SetValue("channels", (object)value); }
@@ -1223,7 +1221,7 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: list
 	/// </summary>
 	public IList<object> Get_Channels(double time)
-		{ return (IList<object>)(GetValue("channels", time) as IList<object>); }
+		{ return GetValue("channels", time) as IList<object>; }
 
 	/// <summary>
 	/// Sets the value of the Channels parameter at a given time.
@@ -1241,8 +1239,8 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	public bool LinearWorkflow
 	{
 		// Read and written as a bool through GetValueAsBool and the bool SetValue overload.
-		get { return ((bool)GetValueAsBool("linear_workflow")); }
-		set { SetValue("linear_workflow", (bool)(value)); }
+		get { return GetValueAsBool("linear_workflow"); }
+		set { SetValue("linear_workflow", value); }
 	}
 
 	/// <summary>
@@ -1250,14 +1248,14 @@ public class BRDFSSS2Complex : Plugin, IPluginRef<BRDFSSS2Complex>, IBSDFPluginC
 	/// Type: int
 	/// </summary>
 	public bool Get_LinearWorkflow(double time)
-		{ return ((bool)GetValueAsBool("linear_workflow", time)); }
+		{ return GetValueAsBool("linear_workflow", time); }
 
 	/// <summary>
 	/// Sets the value of the LinearWorkflow parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_LinearWorkflow(bool val, double time)
-		{ return SetValue("linear_workflow", (bool)(val), time); }
+		{ return SetValue("linear_workflow", val, time); }
 
 }
 
@@ -1334,10 +1332,10 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Read as a typed Color. Per its summary it is a plain value, and texture input belongs in
 		// ColorTex together with ColorTexMult.
-		get { return ((Color)GetValueAsColor("color")); }
-		// The cast to VRay.Color selects the Color overload of SetValue. The bool it returns is
-		// discarded, as in every property setter here.
-		set { SetValue("color", (VRay.Color)(value)); }
+		get { return GetValueAsColor("color"); }
+		// Written through the Color overload of SetValue. The bool it returns is discarded, as in
+		// every property setter here.
+		set { SetValue("color", value); }
 	}
 
 	/// <summary>
@@ -1345,14 +1343,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: vector
 	/// </summary>
 	public Color Get_Color(double time)
-		{ return ((Color)GetValueAsColor("color", time)); }
+		{ return GetValueAsColor("color", time); }
 
 	/// <summary>
 	/// Sets the value of the Color parameter at a given time.
 	/// Type: vector
 	/// </summary>
 	public bool Set_Color(Color val, double time)
-		{ return SetValue("color", (VRay.Color)(val), time); }
+		{ return SetValue("color", val, time); }
 
 
 
@@ -1364,7 +1362,7 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Object-typed, so the getter returns whatever value "color_tex" holds without converting
 		// it to a color.
-		get { return (object)GetValue("color_tex"); }
+		get { return GetValue("color_tex"); }
 		// Forwarded unchecked. The summary requires that this match the corresponding texture of
 		// the SSS surface model, and this wrapper does not check that.
 		set { SetValue("color_tex", value); }
@@ -1375,7 +1373,7 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: texture
 	/// </summary>
 	public object Get_ColorTex(double time)
-		{ return (object)GetValue("color_tex", time); }
+		{ return GetValue("color_tex", time); }
 
 	/// <summary>
 	/// Sets the value of the ColorTex parameter at a given time.
@@ -1394,8 +1392,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Scales ColorTex. For example, a multiplier of 0.5 halves the map, and 0 removes its
 		// contribution.
-		get { return ((float)GetValueAsFloat("color_tex_mult")); }
-		set { SetValue("color_tex_mult", (float)(value)); }
+		get { return GetValueAsFloat("color_tex_mult"); }
+		set { SetValue("color_tex_mult", value); }
 	}
 
 	/// <summary>
@@ -1403,14 +1401,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: float
 	/// </summary>
 	public float Get_ColorTexMult(double time)
-		{ return ((float)GetValueAsFloat("color_tex_mult", time)); }
+		{ return GetValueAsFloat("color_tex_mult", time); }
 
 	/// <summary>
 	/// Sets the value of the ColorTexMult parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_ColorTexMult(float val, double time)
-		{ return SetValue("color_tex_mult", (float)(val), time); }
+		{ return SetValue("color_tex_mult", val, time); }
 
 
 
@@ -1422,8 +1420,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// A typed Color read through GetValueAsColor, separate from TransparencyTex. The summary
 		// advises against driving it with a texture.
-		get { return ((Color)GetValueAsColor("transparency")); }
-		set { SetValue("transparency", (VRay.Color)(value)); }
+		get { return GetValueAsColor("transparency"); }
+		set { SetValue("transparency", value); }
 	}
 
 	/// <summary>
@@ -1431,14 +1429,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: vector
 	/// </summary>
 	public Color Get_Transparency(double time)
-		{ return ((Color)GetValueAsColor("transparency", time)); }
+		{ return GetValueAsColor("transparency", time); }
 
 	/// <summary>
 	/// Sets the value of the Transparency parameter at a given time.
 	/// Type: vector
 	/// </summary>
 	public bool Set_Transparency(Color val, double time)
-		{ return SetValue("transparency", (VRay.Color)(val), time); }
+		{ return SetValue("transparency", val, time); }
 
 
 
@@ -1450,7 +1448,7 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Object-typed, like ColorTex. The getter returns the stored value under
 		// "transparency_tex" as is.
-		get { return (object)GetValue("transparency_tex"); }
+		get { return GetValue("transparency_tex"); }
 		set { SetValue("transparency_tex", value); }
 	}
 
@@ -1459,7 +1457,7 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: texture
 	/// </summary>
 	public object Get_TransparencyTex(double time)
-		{ return (object)GetValue("transparency_tex", time); }
+		{ return GetValue("transparency_tex", time); }
 
 	/// <summary>
 	/// Sets the value of the TransparencyTex parameter at a given time.
@@ -1478,8 +1476,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// The multiplier for TransparencyTex. Setting 2 doubles the map, and the wrapper applies
 		// no clamp.
-		get { return ((float)GetValueAsFloat("transparency_tex_mult")); }
-		set { SetValue("transparency_tex_mult", (float)(value)); }
+		get { return GetValueAsFloat("transparency_tex_mult"); }
+		set { SetValue("transparency_tex_mult", value); }
 	}
 
 	/// <summary>
@@ -1487,14 +1485,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: float
 	/// </summary>
 	public float Get_TransparencyTexMult(double time)
-		{ return ((float)GetValueAsFloat("transparency_tex_mult", time)); }
+		{ return GetValueAsFloat("transparency_tex_mult", time); }
 
 	/// <summary>
 	/// Sets the value of the TransparencyTexMult parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_TransparencyTexMult(float val, double time)
-		{ return SetValue("transparency_tex_mult", (float)(val), time); }
+		{ return SetValue("transparency_tex_mult", val, time); }
 
 
 
@@ -1505,8 +1503,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	public float Cutoff
 	{
 		// A float key that, per its summary, is used only in the BRDF calculations.
-		get { return ((float)GetValueAsFloat("cutoff")); }
-		set { SetValue("cutoff", (float)(value)); }
+		get { return GetValueAsFloat("cutoff"); }
+		set { SetValue("cutoff", value); }
 	}
 
 	/// <summary>
@@ -1514,14 +1512,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: float
 	/// </summary>
 	public float Get_Cutoff(double time)
-		{ return ((float)GetValueAsFloat("cutoff", time)); }
+		{ return GetValueAsFloat("cutoff", time); }
 
 	/// <summary>
 	/// Sets the value of the Cutoff parameter at a given time.
 	/// Type: float
 	/// </summary>
 	public bool Set_Cutoff(float val, double time)
-		{ return SetValue("cutoff", (float)(val), time); }
+		{ return SetValue("cutoff", val, time); }
 
 
 
@@ -1533,8 +1531,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Shares the key name "subdivs" with BRDFSSS2Complex.Subdivs but belongs to a separate
 		// plugin instance, so the two values are stored apart.
-		get { return ((int)GetValueAsInt("subdivs")); }
-		set { SetValue("subdivs", (int)(value)); }
+		get { return GetValueAsInt("subdivs"); }
+		set { SetValue("subdivs", value); }
 	}
 
 	/// <summary>
@@ -1542,14 +1540,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: int
 	/// </summary>
 	public int Get_Subdivs(double time)
-		{ return ((int)GetValueAsInt("subdivs", time)); }
+		{ return GetValueAsInt("subdivs", time); }
 
 	/// <summary>
 	/// Sets the value of the Subdivs parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_Subdivs(int val, double time)
-		{ return SetValue("subdivs", (int)(val), time); }
+		{ return SetValue("subdivs", val, time); }
 
 
 
@@ -1560,8 +1558,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	public bool BackSide
 	{
 		// A bool key read and written through the bool overloads, with no conversion.
-		get { return ((bool)GetValueAsBool("back_side")); }
-		set { SetValue("back_side", (bool)(value)); }
+		get { return GetValueAsBool("back_side"); }
+		set { SetValue("back_side", value); }
 	}
 
 	/// <summary>
@@ -1569,14 +1567,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: bool
 	/// </summary>
 	public bool Get_BackSide(double time)
-		{ return ((bool)GetValueAsBool("back_side", time)); }
+		{ return GetValueAsBool("back_side", time); }
 
 	/// <summary>
 	/// Sets the value of the BackSide parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_BackSide(bool val, double time)
-		{ return SetValue("back_side", (bool)(val), time); }
+		{ return SetValue("back_side", val, time); }
 
 
 
@@ -1588,10 +1586,10 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Read through GetValueAsPluginRef, so unlike ColorTex it comes back as an IPluginRef
 		// instead of a bare object.
-		get { return (IPluginRef)(GetValueAsPluginRef("brdf_bitmap")); }
-		// The cast to IPluginRef selects the plugin-reference overload of SetValue. Per the
-		// summary, this bitmap is meant to be paired with a texture of the surface model.
-		set { SetValue("brdf_bitmap", (IPluginRef)(value)); }
+		get { return GetValueAsPluginRef("brdf_bitmap"); }
+		// Written through the plugin-reference overload of SetValue. Per the summary, this bitmap
+		// is meant to be paired with a texture of the surface model.
+		set { SetValue("brdf_bitmap", value); }
 	}
 
 	/// <summary>
@@ -1599,14 +1597,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: texture
 	/// </summary>
 	public IPluginRef Get_BrdfBitmap(double time)
-		{ return (IPluginRef)(GetValueAsPluginRef("brdf_bitmap", time)); }
+		{ return GetValueAsPluginRef("brdf_bitmap", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfBitmap parameter at a given time.
 	/// Type: texture
 	/// </summary>
 	public bool Set_BrdfBitmap(IPluginRef val, double time)
-		{ return SetValue("brdf_bitmap", (IPluginRef)(val), time); }
+		{ return SetValue("brdf_bitmap", val, time); }
 
 
 
@@ -1618,8 +1616,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// An int sampling rate along theta, stored apart from BrdfNsamplesDPhi. The wrapper does
 		// not enforce the recommended minimum.
-		get { return ((int)GetValueAsInt("brdf_nsamples_d_theta")); }
-		set { SetValue("brdf_nsamples_d_theta", (int)(value)); }
+		get { return GetValueAsInt("brdf_nsamples_d_theta"); }
+		set { SetValue("brdf_nsamples_d_theta", value); }
 	}
 
 	/// <summary>
@@ -1627,14 +1625,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: int
 	/// </summary>
 	public int Get_BrdfNsamplesDTheta(double time)
-		{ return ((int)GetValueAsInt("brdf_nsamples_d_theta", time)); }
+		{ return GetValueAsInt("brdf_nsamples_d_theta", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfNsamplesDTheta parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_BrdfNsamplesDTheta(int val, double time)
-		{ return SetValue("brdf_nsamples_d_theta", (int)(val), time); }
+		{ return SetValue("brdf_nsamples_d_theta", val, time); }
 
 
 
@@ -1646,8 +1644,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// The phi-direction counterpart of BrdfNsamplesDTheta. Each is set on its own, with no
 		// range check.
-		get { return ((int)GetValueAsInt("brdf_nsamples_d_phi")); }
-		set { SetValue("brdf_nsamples_d_phi", (int)(value)); }
+		get { return GetValueAsInt("brdf_nsamples_d_phi"); }
+		set { SetValue("brdf_nsamples_d_phi", value); }
 	}
 
 	/// <summary>
@@ -1655,14 +1653,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: int
 	/// </summary>
 	public int Get_BrdfNsamplesDPhi(double time)
-		{ return ((int)GetValueAsInt("brdf_nsamples_d_phi", time)); }
+		{ return GetValueAsInt("brdf_nsamples_d_phi", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfNsamplesDPhi parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_BrdfNsamplesDPhi(int val, double time)
-		{ return SetValue("brdf_nsamples_d_phi", (int)(val), time); }
+		{ return SetValue("brdf_nsamples_d_phi", val, time); }
 
 
 
@@ -1674,8 +1672,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Per its summary, the two-dimensional sampling function is built only when this is true.
 		// The resolution, view-term and half-term settings below then shape that function.
-		get { return ((bool)GetValueAsBool("brdf_importance_sampling_on")); }
-		set { SetValue("brdf_importance_sampling_on", (bool)(value)); }
+		get { return GetValueAsBool("brdf_importance_sampling_on"); }
+		set { SetValue("brdf_importance_sampling_on", value); }
 	}
 
 	/// <summary>
@@ -1683,14 +1681,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: bool
 	/// </summary>
 	public bool Get_BrdfImportanceSamplingOn(double time)
-		{ return ((bool)GetValueAsBool("brdf_importance_sampling_on", time)); }
+		{ return GetValueAsBool("brdf_importance_sampling_on", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfImportanceSamplingOn parameter at a given time.
 	/// Type: bool
 	/// </summary>
 	public bool Set_BrdfImportanceSamplingOn(bool val, double time)
-		{ return SetValue("brdf_importance_sampling_on", (bool)(val), time); }
+		{ return SetValue("brdf_importance_sampling_on", val, time); }
 
 
 
@@ -1702,8 +1700,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// An int resolution for the importance-sampling function. It is meaningful when
 		// BrdfImportanceSamplingOn is true.
-		get { return ((int)GetValueAsInt("brdf_importance_sampling_resolution")); }
-		set { SetValue("brdf_importance_sampling_resolution", (int)(value)); }
+		get { return GetValueAsInt("brdf_importance_sampling_resolution"); }
+		set { SetValue("brdf_importance_sampling_resolution", value); }
 	}
 
 	/// <summary>
@@ -1711,14 +1709,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: int
 	/// </summary>
 	public int Get_BrdfImportanceSamplingResolution(double time)
-		{ return ((int)GetValueAsInt("brdf_importance_sampling_resolution", time)); }
+		{ return GetValueAsInt("brdf_importance_sampling_resolution", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfImportanceSamplingResolution parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_BrdfImportanceSamplingResolution(int val, double time)
-		{ return SetValue("brdf_importance_sampling_resolution", (int)(val), time); }
+		{ return SetValue("brdf_importance_sampling_resolution", val, time); }
 
 
 
@@ -1730,8 +1728,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Sets how many importance samples are used. The wrapper passes any int, including 0,
 		// through unchanged.
-		get { return ((int)GetValueAsInt("brdf_importance_sampling_view_terms")); }
-		set { SetValue("brdf_importance_sampling_view_terms", (int)(value)); }
+		get { return GetValueAsInt("brdf_importance_sampling_view_terms"); }
+		set { SetValue("brdf_importance_sampling_view_terms", value); }
 	}
 
 	/// <summary>
@@ -1739,14 +1737,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: int
 	/// </summary>
 	public int Get_BrdfImportanceSamplingViewTerms(double time)
-		{ return ((int)GetValueAsInt("brdf_importance_sampling_view_terms", time)); }
+		{ return GetValueAsInt("brdf_importance_sampling_view_terms", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfImportanceSamplingViewTerms parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_BrdfImportanceSamplingViewTerms(int val, double time)
-		{ return SetValue("brdf_importance_sampling_view_terms", (int)(val), time); }
+		{ return SetValue("brdf_importance_sampling_view_terms", val, time); }
 
 
 
@@ -1758,8 +1756,8 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	{
 		// Half-angle terms that, by the summary, set how widely the importance samples spread. The
 		// value is forwarded as a plain int like the other sampling settings.
-		get { return ((int)GetValueAsInt("brdf_importance_sampling_half_terms")); }
-		set { SetValue("brdf_importance_sampling_half_terms", (int)(value)); }
+		get { return GetValueAsInt("brdf_importance_sampling_half_terms"); }
+		set { SetValue("brdf_importance_sampling_half_terms", value); }
 	}
 
 	/// <summary>
@@ -1767,14 +1765,14 @@ public class BRDFSampled : Plugin, IPluginRef<BRDFSampled>, IBSDFPluginCategory
 	/// Type: int
 	/// </summary>
 	public int Get_BrdfImportanceSamplingHalfTerms(double time)
-		{ return ((int)GetValueAsInt("brdf_importance_sampling_half_terms", time)); }
+		{ return GetValueAsInt("brdf_importance_sampling_half_terms", time); }
 
 	/// <summary>
 	/// Sets the value of the BrdfImportanceSamplingHalfTerms parameter at a given time.
 	/// Type: int
 	/// </summary>
 	public bool Set_BrdfImportanceSamplingHalfTerms(int val, double time)
-		{ return SetValue("brdf_importance_sampling_half_terms", (int)(val), time); }
+		{ return SetValue("brdf_importance_sampling_half_terms", val, time); }
 
 }
 

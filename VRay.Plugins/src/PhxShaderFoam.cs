@@ -52,10 +52,9 @@ namespace VRay.Plugins
         #endregion
 
         /// <summary>
-        /// Looks up an existing plugin of this type by name. The renderer's result goes through an
-        /// as-cast, so an object of another type becomes null instead of raising an
-        /// InvalidCastException. Callers must null-check the result before reading or writing any
-        /// parameter.
+        /// Looks up an existing plugin of this type by name. The renderer's GetPlugin gives null
+        /// for a plugin of another type instead of raising an InvalidCastException. Callers must
+        /// null-check the result before reading or writing any parameter.
         /// </summary>
         public static PhxShaderFoam GetInstance(VRayRenderer renderer, string name)
         {
@@ -65,21 +64,21 @@ namespace VRay.Plugins
             // Because of this guard, GetInstance(null, "foam") returns null instead of throwing a
             // NullReferenceException on the renderer call.
             if (renderer != null)
-                plugin = renderer.GetPlugin<PhxShaderFoam>(name) as PhxShaderFoam;
+                plugin = renderer.GetPlugin<PhxShaderFoam>(name);
             return plugin;
         }
 
         /// <summary>
         /// Asks the renderer to create a plugin of this type under the given name. It uses the same
-        /// null-renderer guard and as-cast as GetInstance, so a null result means either that no
-        /// renderer was given or that the renderer returned an object of another type.
+        /// null-renderer guard as GetInstance, so a null result means either that no renderer was
+        /// given or that the renderer's NewPlugin gave null for a plugin of another type.
         /// </summary>
         public static PhxShaderFoam NewInstance(VRayRenderer renderer, string name)
         {
             // As in GetInstance, the null start value is what a null renderer gets back.
             PhxShaderFoam plugin = null;
             if (renderer != null)
-                plugin = renderer.NewPlugin<PhxShaderFoam>(name) as PhxShaderFoam;
+                plugin = renderer.NewPlugin<PhxShaderFoam>(name);
             return plugin;
         }
 

@@ -66,11 +66,11 @@ namespace VRay.Plugins
 		/// <param name="name">the plugins name (unique)</param>
 		public static TexSnow GetInstance(VRay.VRayRenderer renderer, string name)
 		{
-			// A null renderer skips the lookup and returns null. A reference cast of a null result
-			// stays null, so an unknown name also returns null instead of throwing here.
+			// A null renderer skips the lookup and returns null. GetPlugin gives null for an
+			// unknown name, so that also returns null instead of throwing here.
 			TexSnow o = null;
 			if (renderer != null) {
-				o = (TexSnow)renderer.GetPlugin<TexSnow>(name);
+				o = renderer.GetPlugin<TexSnow>(name);
 			}
 			return o;
 		}
@@ -86,7 +86,7 @@ namespace VRay.Plugins
 			// GetPlugin. With a null renderer, nothing is created and the caller gets null back.
 			TexSnow o = null;
 			if (renderer != null) {
-				o = (TexSnow)renderer.NewPlugin<TexSnow>(name);
+				o = renderer.NewPlugin<TexSnow>(name);
 			}
 			return o;
 		}
@@ -98,7 +98,7 @@ namespace VRay.Plugins
 	   /// hands that result back.
 	   /// </summary>
 	   public int  CompatibilityWith {
-	      get { return (int) GetValueAsInt("compatibility_with"); }
+	      get { return GetValueAsInt("compatibility_with"); }
 	      set { SetValue("compatibility_with", value); }
 	   }
 
@@ -107,7 +107,7 @@ namespace VRay.Plugins
 	   /// Get_/Set_ pair below follows this pattern with its own key.
 	   /// </summary>
 	   public int Get_CompatibilityWith(double time) {
-	      return (int) GetValueAsInt("compatibility_with", time);
+	      return GetValueAsInt("compatibility_with", time);
 	   }
 
 	   public bool Set_CompatibilityWith(int val, double time) {
@@ -121,12 +121,12 @@ namespace VRay.Plugins
 	   /// to SetValue unchanged.
 	   /// </summary>
 	   public int  AlphaFromIntensity {
-	      get { return (int) GetValueAsInt("alpha_from_intensity"); }
+	      get { return GetValueAsInt("alpha_from_intensity"); }
 	      set { SetValue("alpha_from_intensity", value); }
 	   }
 
 	   public int Get_AlphaFromIntensity(double time) {
-	      return (int) GetValueAsInt("alpha_from_intensity", time);
+	      return GetValueAsInt("alpha_from_intensity", time);
 	   }
 
 	   public bool Set_AlphaFromIntensity(int val, double time) {
@@ -139,12 +139,12 @@ namespace VRay.Plugins
 	   /// "invert" and "invert_alpha" are separate keys. Setting one does not touch the other.
 	   /// </summary>
 	   public bool  Invert {
-	      get { return (bool) GetValueAsBool("invert"); }
+	      get { return GetValueAsBool("invert"); }
 	      set { SetValue("invert", value); }
 	   }
 
 	   public bool Get_Invert(double time) {
-	      return (bool) GetValueAsBool("invert", time);
+	      return GetValueAsBool("invert", time);
 	   }
 
 	   public bool Set_Invert(bool val, double time) {
@@ -154,12 +154,12 @@ namespace VRay.Plugins
 
 
 	   public bool  InvertAlpha {
-	      get { return (bool) GetValueAsBool("invert_alpha"); }
+	      get { return GetValueAsBool("invert_alpha"); }
 	      set { SetValue("invert_alpha", value); }
 	   }
 
 	   public bool Get_InvertAlpha(double time) {
-	      return (bool) GetValueAsBool("invert_alpha", time);
+	      return GetValueAsBool("invert_alpha", time);
 	   }
 
 	   public bool Set_InvertAlpha(bool val, double time) {
@@ -174,12 +174,12 @@ namespace VRay.Plugins
 	   /// other object-typed parameters below behave the same way.
 	   /// </summary>
 	   public object  ColorMult {
-	      get { return (object) GetValue("color_mult"); }
+	      get { return GetValue("color_mult"); }
 	      set { SetValue("color_mult", value); }
 	   }
 
 	   public object Get_ColorMult(double time) {
-	      return (object) GetValue("color_mult", time);
+	      return GetValue("color_mult", time);
 	   }
 
 	   public bool Set_ColorMult(object val, double time) {
@@ -189,12 +189,12 @@ namespace VRay.Plugins
 
 
 	   public object  ColorOffset {
-	      get { return (object) GetValue("color_offset"); }
+	      get { return GetValue("color_offset"); }
 	      set { SetValue("color_offset", value); }
 	   }
 
 	   public object Get_ColorOffset(double time) {
-	      return (object) GetValue("color_offset", time);
+	      return GetValue("color_offset", time);
 	   }
 
 	   public bool Set_ColorOffset(object val, double time) {
@@ -204,12 +204,12 @@ namespace VRay.Plugins
 
 
 	   public object  AlphaMult {
-	      get { return (object) GetValue("alpha_mult"); }
+	      get { return GetValue("alpha_mult"); }
 	      set { SetValue("alpha_mult", value); }
 	   }
 
 	   public object Get_AlphaMult(double time) {
-	      return (object) GetValue("alpha_mult", time);
+	      return GetValue("alpha_mult", time);
 	   }
 
 	   public bool Set_AlphaMult(object val, double time) {
@@ -219,12 +219,12 @@ namespace VRay.Plugins
 
 
 	   public object  AlphaOffset {
-	      get { return (object) GetValue("alpha_offset"); }
+	      get { return GetValue("alpha_offset"); }
 	      set { SetValue("alpha_offset", value); }
 	   }
 
 	   public object Get_AlphaOffset(double time) {
-	      return (object) GetValue("alpha_offset", time);
+	      return GetValue("alpha_offset", time);
 	   }
 
 	   public bool Set_AlphaOffset(object val, double time) {
@@ -237,12 +237,12 @@ namespace VRay.Plugins
 	   /// Also object-typed. Its key is "nouvw_color" exactly as written.
 	   /// </summary>
 	   public object  NouvwColor {
-	      get { return (object) GetValue("nouvw_color"); }
+	      get { return GetValue("nouvw_color"); }
 	      set { SetValue("nouvw_color", value); }
 	   }
 
 	   public object Get_NouvwColor(double time) {
-	      return (object) GetValue("nouvw_color", time);
+	      return GetValue("nouvw_color", time);
 	   }
 
 	   public bool Set_NouvwColor(object val, double time) {
@@ -284,12 +284,12 @@ namespace VRay.Plugins
 	   /// It is read back through GetValueAsPluginRef, not the untyped GetValue.
 	   /// </summary>
 	   public IPluginRef  Uvwgen {
-	      get { return (IPluginRef) GetValueAsPluginRef("uvwgen"); }
+	      get { return GetValueAsPluginRef("uvwgen"); }
 	      set { SetValue("uvwgen", value); }
 	   }
 
 	   public IPluginRef Get_Uvwgen(double time) {
-	      return (IPluginRef) GetValueAsPluginRef("uvwgen", time);
+	      return GetValueAsPluginRef("uvwgen", time);
 	   }
 
 	   public bool Set_Uvwgen(IPluginRef val, double time) {
@@ -299,15 +299,15 @@ namespace VRay.Plugins
 
 
 	   /// <summary>
-	   /// Bool parameter read through GetValueAsBool. The (bool) cast matches the property type.
+	   /// Bool parameter read through GetValueAsBool.
 	   /// </summary>
 	   public bool  Wrap {
-	      get { return (bool) GetValueAsBool("wrap"); }
+	      get { return GetValueAsBool("wrap"); }
 	      set { SetValue("wrap", value); }
 	   }
 
 	   public bool Get_Wrap(double time) {
-	      return (bool) GetValueAsBool("wrap", time);
+	      return GetValueAsBool("wrap", time);
 	   }
 
 	   public bool Set_Wrap(bool val, double time) {
@@ -321,12 +321,12 @@ namespace VRay.Plugins
 	   /// SetValue.
 	   /// </summary>
 	   public int  PlacementType {
-	      get { return (int) GetValueAsInt("placement_type"); }
+	      get { return GetValueAsInt("placement_type"); }
 	      set { SetValue("placement_type", value); }
 	   }
 
 	   public int Get_PlacementType(double time) {
-	      return (int) GetValueAsInt("placement_type", time);
+	      return GetValueAsInt("placement_type", time);
 	   }
 
 	   public bool Set_PlacementType(int val, double time) {
@@ -337,15 +337,15 @@ namespace VRay.Plugins
 
 	   /// <summary>
 	   /// U, V, W and H are float parameters stored under the single-letter keys "u", "v", "w" and
-	   /// "h". Each reads through GetValueAsFloat with a float cast.
+	   /// "h". Each reads through GetValueAsFloat.
 	   /// </summary>
 	   public float  U {
-	      get { return (float) GetValueAsFloat("u"); }
+	      get { return GetValueAsFloat("u"); }
 	      set { SetValue("u", value); }
 	   }
 
 	   public float Get_U(double time) {
-	      return (float) GetValueAsFloat("u", time);
+	      return GetValueAsFloat("u", time);
 	   }
 
 	   public bool Set_U(float val, double time) {
@@ -355,12 +355,12 @@ namespace VRay.Plugins
 
 
 	   public float  V {
-	      get { return (float) GetValueAsFloat("v"); }
+	      get { return GetValueAsFloat("v"); }
 	      set { SetValue("v", value); }
 	   }
 
 	   public float Get_V(double time) {
-	      return (float) GetValueAsFloat("v", time);
+	      return GetValueAsFloat("v", time);
 	   }
 
 	   public bool Set_V(float val, double time) {
@@ -370,12 +370,12 @@ namespace VRay.Plugins
 
 
 	   public float  W {
-	      get { return (float) GetValueAsFloat("w"); }
+	      get { return GetValueAsFloat("w"); }
 	      set { SetValue("w", value); }
 	   }
 
 	   public float Get_W(double time) {
-	      return (float) GetValueAsFloat("w", time);
+	      return GetValueAsFloat("w", time);
 	   }
 
 	   public bool Set_W(float val, double time) {
@@ -385,12 +385,12 @@ namespace VRay.Plugins
 
 
 	   public float  H {
-	      get { return (float) GetValueAsFloat("h"); }
+	      get { return GetValueAsFloat("h"); }
 	      set { SetValue("h", value); }
 	   }
 
 	   public float Get_H(double time) {
-	      return (float) GetValueAsFloat("h", time);
+	      return GetValueAsFloat("h", time);
 	   }
 
 	   public bool Set_H(float val, double time) {
@@ -400,12 +400,12 @@ namespace VRay.Plugins
 
 
 	   public float  Jitter {
-	      get { return (float) GetValueAsFloat("jitter"); }
+	      get { return GetValueAsFloat("jitter"); }
 	      set { SetValue("jitter", value); }
 	   }
 
 	   public float Get_Jitter(double time) {
-	      return (float) GetValueAsFloat("jitter", time);
+	      return GetValueAsFloat("jitter", time);
 	   }
 
 	   public bool Set_Jitter(float val, double time) {
@@ -418,12 +418,12 @@ namespace VRay.Plugins
 	   /// "tile_u" and "tile_v" are independent keys, set one axis at a time.
 	   /// </summary>
 	   public bool  TileU {
-	      get { return (bool) GetValueAsBool("tile_u"); }
+	      get { return GetValueAsBool("tile_u"); }
 	      set { SetValue("tile_u", value); }
 	   }
 
 	   public bool Get_TileU(double time) {
-	      return (bool) GetValueAsBool("tile_u", time);
+	      return GetValueAsBool("tile_u", time);
 	   }
 
 	   public bool Set_TileU(bool val, double time) {
@@ -433,12 +433,12 @@ namespace VRay.Plugins
 
 
 	   public bool  TileV {
-	      get { return (bool) GetValueAsBool("tile_v"); }
+	      get { return GetValueAsBool("tile_v"); }
 	      set { SetValue("tile_v", value); }
 	   }
 
 	   public bool Get_TileV(double time) {
-	      return (bool) GetValueAsBool("tile_v", time);
+	      return GetValueAsBool("tile_v", time);
 	   }
 
 	   public bool Set_TileV(bool val, double time) {
@@ -452,12 +452,12 @@ namespace VRay.Plugins
 	   /// Writing one leaves the others as they were.
 	   /// </summary>
 	   public bool  UvNoiseOn {
-	      get { return (bool) GetValueAsBool("uv_noise_on"); }
+	      get { return GetValueAsBool("uv_noise_on"); }
 	      set { SetValue("uv_noise_on", value); }
 	   }
 
 	   public bool Get_UvNoiseOn(double time) {
-	      return (bool) GetValueAsBool("uv_noise_on", time);
+	      return GetValueAsBool("uv_noise_on", time);
 	   }
 
 	   public bool Set_UvNoiseOn(bool val, double time) {
@@ -467,12 +467,12 @@ namespace VRay.Plugins
 
 
 	   public bool  UvNoiseAnimate {
-	      get { return (bool) GetValueAsBool("uv_noise_animate"); }
+	      get { return GetValueAsBool("uv_noise_animate"); }
 	      set { SetValue("uv_noise_animate", value); }
 	   }
 
 	   public bool Get_UvNoiseAnimate(double time) {
-	      return (bool) GetValueAsBool("uv_noise_animate", time);
+	      return GetValueAsBool("uv_noise_animate", time);
 	   }
 
 	   public bool Set_UvNoiseAnimate(bool val, double time) {
@@ -482,12 +482,12 @@ namespace VRay.Plugins
 
 
 	   public float  UvNoiseAmount {
-	      get { return (float) GetValueAsFloat("uv_noise_amount"); }
+	      get { return GetValueAsFloat("uv_noise_amount"); }
 	      set { SetValue("uv_noise_amount", value); }
 	   }
 
 	   public float Get_UvNoiseAmount(double time) {
-	      return (float) GetValueAsFloat("uv_noise_amount", time);
+	      return GetValueAsFloat("uv_noise_amount", time);
 	   }
 
 	   public bool Set_UvNoiseAmount(float val, double time) {
@@ -497,12 +497,12 @@ namespace VRay.Plugins
 
 
 	   public float  UvNoiseLevels {
-	      get { return (float) GetValueAsFloat("uv_noise_levels"); }
+	      get { return GetValueAsFloat("uv_noise_levels"); }
 	      set { SetValue("uv_noise_levels", value); }
 	   }
 
 	   public float Get_UvNoiseLevels(double time) {
-	      return (float) GetValueAsFloat("uv_noise_levels", time);
+	      return GetValueAsFloat("uv_noise_levels", time);
 	   }
 
 	   public bool Set_UvNoiseLevels(float val, double time) {
@@ -512,12 +512,12 @@ namespace VRay.Plugins
 
 
 	   public float  UvNoiseSize {
-	      get { return (float) GetValueAsFloat("uv_noise_size"); }
+	      get { return GetValueAsFloat("uv_noise_size"); }
 	      set { SetValue("uv_noise_size", value); }
 	   }
 
 	   public float Get_UvNoiseSize(double time) {
-	      return (float) GetValueAsFloat("uv_noise_size", time);
+	      return GetValueAsFloat("uv_noise_size", time);
 	   }
 
 	   public bool Set_UvNoiseSize(float val, double time) {
@@ -532,12 +532,12 @@ namespace VRay.Plugins
 	   /// reach that parameter.
 	   /// </summary>
 	   public float  UnNoisePhase {
-	      get { return (float) GetValueAsFloat("un_noise_phase"); }
+	      get { return GetValueAsFloat("un_noise_phase"); }
 	      set { SetValue("un_noise_phase", value); }
 	   }
 
 	   public float Get_UnNoisePhase(double time) {
-	      return (float) GetValueAsFloat("un_noise_phase", time);
+	      return GetValueAsFloat("un_noise_phase", time);
 	   }
 
 	   public bool Set_UnNoisePhase(float val, double time) {
@@ -551,12 +551,12 @@ namespace VRay.Plugins
 	   /// caller passes.
 	   /// </summary>
 	   public object  SnowTex {
-	      get { return (object) GetValue("snow_tex"); }
+	      get { return GetValue("snow_tex"); }
 	      set { SetValue("snow_tex", value); }
 	   }
 
 	   public object Get_SnowTex(double time) {
-	      return (object) GetValue("snow_tex", time);
+	      return GetValue("snow_tex", time);
 	   }
 
 	   public bool Set_SnowTex(object val, double time) {
@@ -566,12 +566,12 @@ namespace VRay.Plugins
 
 
 	   public object  SurfaceTex {
-	      get { return (object) GetValue("surface_tex"); }
+	      get { return GetValue("surface_tex"); }
 	      set { SetValue("surface_tex", value); }
 	   }
 
 	   public object Get_SurfaceTex(double time) {
-	      return (object) GetValue("surface_tex", time);
+	      return GetValue("surface_tex", time);
 	   }
 
 	   public bool Set_SurfaceTex(object val, double time) {
@@ -584,12 +584,12 @@ namespace VRay.Plugins
 	   /// Threshold is object-typed too, so no numeric range is enforced before SetValue.
 	   /// </summary>
 	   public object  Threshold {
-	      get { return (object) GetValue("threshold"); }
+	      get { return GetValue("threshold"); }
 	      set { SetValue("threshold", value); }
 	   }
 
 	   public object Get_Threshold(double time) {
-	      return (object) GetValue("threshold", time);
+	      return GetValue("threshold", time);
 	   }
 
 	   public bool Set_Threshold(object val, double time) {
@@ -602,12 +602,12 @@ namespace VRay.Plugins
 	   /// Depth decay follows the same untyped get and set path as Threshold.
 	   /// </summary>
 	   public object  DepthDecay {
-	      get { return (object) GetValue("depth_decay"); }
+	      get { return GetValue("depth_decay"); }
 	      set { SetValue("depth_decay", value); }
 	   }
 
 	   public object Get_DepthDecay(double time) {
-	      return (object) GetValue("depth_decay", time);
+	      return GetValue("depth_decay", time);
 	   }
 
 	   public bool Set_DepthDecay(object val, double time) {
@@ -620,12 +620,12 @@ namespace VRay.Plugins
 	   /// Thickness is the last parameter. Its key is "thickness".
 	   /// </summary>
 	   public object  Thickness {
-	      get { return (object) GetValue("thickness"); }
+	      get { return GetValue("thickness"); }
 	      set { SetValue("thickness", value); }
 	   }
 
 	   public object Get_Thickness(double time) {
-	      return (object) GetValue("thickness", time);
+	      return GetValue("thickness", time);
 	   }
 
 	   /// <summary>

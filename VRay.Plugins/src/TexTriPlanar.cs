@@ -63,7 +63,7 @@ namespace VRay.Plugins
       set { SetValue("texture_mode", value); }
     }
     /// Returns the value of the 'texture_mode' parameter at the specified time.
-    public int Get_TextureMode(double time) { return (int) GetValueAsInt("texture_mode", time); }
+    public int Get_TextureMode(double time) { return GetValueAsInt("texture_mode", time); }
     /// <summary>
     /// Sets the value of the 'texture_mode' parameter at the specified time.
     /// </summary>
@@ -240,14 +240,14 @@ namespace VRay.Plugins
     public float Blend
     {
       // Unlike Size and Scale, 'blend' is read through GetValueAsFloat, so the getter yields a
-      // float; Get_Blend also casts its timed read to float.
+      // float; Get_Blend reads its timed value the same way.
       get { return GetValueAsFloat("blend"); }
       // A float such as 0.25f goes to SetValue's float overload. Nothing here clamps to the 0.0 to
       // 1.0 range in the summary, so 1.5f would be forwarded unchanged.
       set { SetValue("blend", value); }
     }
     /// Returns the value of the 'blend' parameter at the specified time.
-    public float Get_Blend(double time) { return (float) GetValueAsFloat("blend", time); }
+    public float Get_Blend(double time) { return GetValueAsFloat("blend", time); }
     /// <summary>
     /// Sets the value of the 'blend' parameter at the specified time.
     /// </summary>
@@ -401,7 +401,7 @@ namespace VRay.Plugins
       set { SetValue("random_mode", value); }
     }
     /// Returns the value of the 'random_mode' parameter at the specified time.
-    public int Get_RandomMode(double time) { return (int) GetValueAsInt("random_mode", time); }
+    public int Get_RandomMode(double time) { return GetValueAsInt("random_mode", time); }
     /// <summary>
     /// Sets the value of the 'random_mode' parameter at the specified time.
     /// </summary>
@@ -441,7 +441,7 @@ namespace VRay.Plugins
       set { SetValue("ref_space", value); }
     }
     /// Returns the value of the 'ref_space' parameter at the specified time.
-    public int Get_RefSpace(double time) { return (int) GetValueAsInt("ref_space", time); }
+    public int Get_RefSpace(double time) { return GetValueAsInt("ref_space", time); }
     /// <summary>
     /// Sets the value of the 'ref_space' parameter at the specified time.
     /// </summary>
@@ -480,7 +480,7 @@ namespace VRay.Plugins
       set { SetValue("blend_method", value); }
     }
     /// Returns the value of the 'blend_method' parameter at the specified time.
-    public int Get_BlendMethod(double time) { return (int) GetValueAsInt("blend_method", time); }
+    public int Get_BlendMethod(double time) { return GetValueAsInt("blend_method", time); }
     /// <summary>
     /// Sets the value of the 'blend_method' parameter at the specified time.
     /// </summary>

@@ -79,7 +79,7 @@ public  class MtlObjBBox : Plugin,  IPluginRef<MtlObjBBox>, IBSDFPluginCategory,
   public IPluginRef BaseMtl{
     // Reads base_mtl without a time argument. Use Get_BaseMtl when the value at a specific time is
     // needed.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     // Writes without a time argument and, unlike Set_BaseMtl, discards the boolean that SetValue
     // returns, so a failed write goes unreported here.
     set { SetValue("base_mtl", value); }
@@ -197,7 +197,7 @@ public  class MtlOverride : Plugin,  IPluginRef<MtlOverride>, IBSDFPluginCategor
 /// </summary>
   public IPluginRef BaseMtl{
     // Reads the wrapped material reference without a time argument.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     // Untimed write whose success flag is discarded.
     set { SetValue("base_mtl", value); }
   }
@@ -239,7 +239,7 @@ public  class MtlOverride : Plugin,  IPluginRef<MtlOverride>, IBSDFPluginCategor
 /// </summary>
   public IPluginRef GiMtl{
     // The GI material reference, read without a time argument.
-    get { return (IPluginRef)GetValueAsPluginRef("gi_mtl"); }
+    get { return GetValueAsPluginRef("gi_mtl"); }
     // Only gi_mtl is written; enable_gi_mtl keeps whatever value it had.
     set { SetValue("gi_mtl", value); }
   }
@@ -279,7 +279,7 @@ public  class MtlOverride : Plugin,  IPluginRef<MtlOverride>, IBSDFPluginCategor
 /// </summary>
   public IPluginRef ReflectMtl{
     // Reflection material reference, read without a time argument.
-    get { return (IPluginRef)GetValueAsPluginRef("reflect_mtl"); }
+    get { return GetValueAsPluginRef("reflect_mtl"); }
     // Writes reflect_mtl only, and the result is dropped.
     set { SetValue("reflect_mtl", value); }
   }
@@ -319,7 +319,7 @@ public  class MtlOverride : Plugin,  IPluginRef<MtlOverride>, IBSDFPluginCategor
 /// </summary>
   public IPluginRef RefractMtl{
     // Refraction material reference.
-    get { return (IPluginRef)GetValueAsPluginRef("refract_mtl"); }
+    get { return GetValueAsPluginRef("refract_mtl"); }
     // Writes refract_mtl alone; the enable flag is untouched.
     set { SetValue("refract_mtl", value); }
   }
@@ -359,7 +359,7 @@ public  class MtlOverride : Plugin,  IPluginRef<MtlOverride>, IBSDFPluginCategor
 /// </summary>
   public IPluginRef ShadowMtl{
     // Shadow material reference.
-    get { return (IPluginRef)GetValueAsPluginRef("shadow_mtl"); }
+    get { return GetValueAsPluginRef("shadow_mtl"); }
     // Writes shadow_mtl only.
     set { SetValue("shadow_mtl", value); }
   }
@@ -399,9 +399,9 @@ public  class MtlOverride : Plugin,  IPluginRef<MtlOverride>, IBSDFPluginCategor
 /// Single color or environment texture used when evaluating the environment for this material
 /// </summary>
   public object EnvironmentOverride{
-    // Typed as object because the value may be a color or a texture. The getter applies only an
-    // object cast, so the caller must test the runtime type.
-    get { return (object)GetValue("environment_override"); }
+    // Typed as object because the value may be a color or a texture. The getter applies no
+    // conversion, so the caller must test the runtime type.
+    get { return GetValue("environment_override"); }
     // Any object is passed on unchecked; this layer does no color or texture check.
     set { SetValue("environment_override", value); }
   }
@@ -495,7 +495,7 @@ public  class MtlRenderStats : Plugin,  IPluginRef<MtlRenderStats>, IBSDFPluginC
 /// </summary>
   public IPluginRef BaseMtl{
     // The wrapped material whose visibility these flags control.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     // Untimed write; the success flag is dropped.
     set { SetValue("base_mtl", value); }
   }
@@ -731,7 +731,7 @@ public  class MtlRoundEdges : Plugin,  IPluginRef<MtlRoundEdges>, IBSDFPluginCat
   public IPluginRef BaseMtl{
     // The optional wrapped material. It may be unset, so callers should not assume a non-null
     // reference.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     // Untimed write; the result is discarded.
     set { SetValue("base_mtl", value); }
   }
@@ -752,7 +752,7 @@ public  class MtlRoundEdges : Plugin,  IPluginRef<MtlRoundEdges>, IBSDFPluginCat
   public object Radius{
     // Typed as object because the radius can be given as a texture. The caller must inspect the
     // runtime type of what comes back.
-    get { return (object)GetValue("radius"); }
+    get { return GetValue("radius"); }
     // Any object is passed through unchecked.
     set { SetValue("radius", value); }
   }
@@ -903,7 +903,7 @@ public  class MtlSelectRE : Plugin,  IPluginRef<MtlSelectRE>, IBSDFPluginCategor
 /// </summary>
   public IPluginRef BaseMtl{
     // Optional wrapped material; may be unset.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     // Untimed write with the result dropped.
     set { SetValue("base_mtl", value); }
   }
@@ -1019,7 +1019,7 @@ public  class MtlSingleBRDF : Plugin,  IPluginRef<MtlSingleBRDF>, IBSDFPluginCat
 /// </summary>
   public IPluginRef Brdf{
     // The single BRDF this material evaluates, held as a plugin reference.
-    get { return (IPluginRef)GetValueAsPluginRef("brdf"); }
+    get { return GetValueAsPluginRef("brdf"); }
     set { SetValue("brdf", value); }
   }
   ///<summary>
@@ -1172,7 +1172,7 @@ public  class MtlStreakFade : Plugin,  IPluginRef<MtlStreakFade>, IBSDFPluginCat
 /// </summary>
   public IPluginRef BaseMtl{
     // The wrapped material being faded.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     set { SetValue("base_mtl", value); }
   }
   ///<summary>
@@ -1265,7 +1265,7 @@ public  class MtlUVWScaler : Plugin,  IPluginRef<MtlUVWScaler>, IBSDFPluginCateg
 /// </summary>
   public IPluginRef BaseMtl{
     // The material whose UVWs are transformed.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     set { SetValue("base_mtl", value); }
   }
   ///<summary>
@@ -1377,7 +1377,7 @@ public  class MtlUVWSelect : Plugin,  IPluginRef<MtlUVWSelect>, IBSDFPluginCateg
 /// </summary>
   public IPluginRef BaseMtl{
     // Default material, read without a time argument.
-    get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+    get { return GetValueAsPluginRef("base_mtl"); }
     set { SetValue("base_mtl", value); }
   }
   ///<summary>
