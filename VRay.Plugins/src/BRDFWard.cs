@@ -113,12 +113,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Diffuse color texture
         /// </summary>
-        public object ColorTex { get { return (object)GetValue("color_tex"); } set { SetValue("color_tex", value); } }
+        public object ColorTex { get { return GetValue("color_tex"); } set { SetValue("color_tex", value); } }
         /// <summary>
         /// Get the value of the Diffuse color texture property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_ColorTex(double time) { return (object)GetValue("color_tex", time); }
+        public object Get_ColorTex(double time) { return GetValue("color_tex", time); }
         /// <summary>
         /// Animate the value of Diffuse color texture property with 'key' method.
         /// </summary>
@@ -161,12 +161,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Transparency texture
         /// </summary>
-        public object TransparencyTex { get { return (object)GetValue("transparency_tex"); } set { SetValue("transparency_tex", value); } }
+        public object TransparencyTex { get { return GetValue("transparency_tex"); } set { SetValue("transparency_tex", value); } }
         /// <summary>
         /// Get the value of the Transparency texture property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_TransparencyTex(double time) { return (object)GetValue("transparency_tex", time); }
+        public object Get_TransparencyTex(double time) { return GetValue("transparency_tex", time); }
         /// <summary>
         /// Animate the value of Transparency texture property with 'key' method.
         /// </summary>
@@ -273,12 +273,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Reflect exit color
         /// </summary>
-        public object ReflectExitColor { get { return (object)GetValue("reflect_exit_color"); } set { SetValue("reflect_exit_color", value); } }
+        public object ReflectExitColor { get { return GetValue("reflect_exit_color"); } set { SetValue("reflect_exit_color", value); } }
         /// <summary>
         /// Get the value of the Reflect exit color property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_ReflectExitColor(double time) { return (object)GetValue("reflect_exit_color", time); }
+        public object Get_ReflectExitColor(double time) { return GetValue("reflect_exit_color", time); }
         /// <summary>
         /// Animate the value of Reflect exit color property with 'key' method.
         /// </summary>
@@ -353,12 +353,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Highlight glossiness texture
         /// </summary>
-        public object HilightGlossinessTex { get { return (object)GetValue("hilightGlossiness_tex"); } set { SetValue("hilightGlossiness_tex", value); } }
+        public object HilightGlossinessTex { get { return GetValue("hilightGlossiness_tex"); } set { SetValue("hilightGlossiness_tex", value); } }
         /// <summary>
         /// Get the value of the Highlight glossiness texture property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_HilightGlossinessTex(double time) { return (object)GetValue("hilightGlossiness_tex", time); }
+        public object Get_HilightGlossinessTex(double time) { return GetValue("hilightGlossiness_tex", time); }
         /// <summary>
         /// Animate the value of Highlight glossiness texture property with 'key' method.
         /// </summary>
@@ -401,12 +401,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Reflection glossiness texture
         /// </summary>
-        public object ReflectionGlossinessTex { get { return (object)GetValue("reflectionGlossiness_tex"); } set { SetValue("reflectionGlossiness_tex", value); } }
+        public object ReflectionGlossinessTex { get { return GetValue("reflectionGlossiness_tex"); } set { SetValue("reflectionGlossiness_tex", value); } }
         /// <summary>
         /// Get the value of the Reflection glossiness texture property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_ReflectionGlossinessTex(double time) { return (object)GetValue("reflectionGlossiness_tex", time); }
+        public object Get_ReflectionGlossinessTex(double time) { return GetValue("reflectionGlossiness_tex", time); }
         /// <summary>
         /// Animate the value of Reflection glossiness texture property with 'key' method.
         /// </summary>
@@ -577,12 +577,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Anisotropy
         /// </summary>
-        public object Anisotropy { get { return (object)GetValue("anisotropy"); } set { SetValue("anisotropy", value); } }
+        public object Anisotropy { get { return GetValue("anisotropy"); } set { SetValue("anisotropy", value); } }
         /// <summary>
         /// Get the value of the Anisotropy property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_Anisotropy(double time) { return (object)GetValue("anisotropy", time); }
+        public object Get_Anisotropy(double time) { return GetValue("anisotropy", time); }
         /// <summary>
         /// Animate the value of Anisotropy property with 'key' method.
         /// </summary>
@@ -609,12 +609,12 @@ namespace VRay.Plugins
         /// <summary>
         /// Anisotropy rotation
         /// </summary>
-        public object AnisotropyRotation { get { return (object)GetValue("anisotropy_rotation"); } set { SetValue("anisotropy_rotation", value); } }
+        public object AnisotropyRotation { get { return GetValue("anisotropy_rotation"); } set { SetValue("anisotropy_rotation", value); } }
         /// <summary>
         /// Get the value of the Anisotropy rotation property animated with 'key' method.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_AnisotropyRotation(double time) { return (object)GetValue("anisotropy_rotation", time); }
+        public object Get_AnisotropyRotation(double time) { return GetValue("anisotropy_rotation", time); }
         /// <summary>
         /// Animate the value of Anisotropy rotation property with 'key' method.
         /// </summary>

@@ -80,12 +80,12 @@ namespace VRay.Plugins
         /// must be checked on read. Nothing here ties it to use_particle_color: each key is read
         /// and written independently.
         /// </summary>
-        public object DiffuseColor { get { return (object)GetValue("diffuse_color"); } set { SetValue("diffuse_color", value); } }
+        public object DiffuseColor { get { return GetValue("diffuse_color"); } set { SetValue("diffuse_color", value); } }
         /// <summary>
         /// Get the value of the "diffuse_color" property.
         /// </summary>
         /// <param name="time">The time for which to animate.</param>
-        public object Get_DiffuseColor(double time) { return (object)GetValue("diffuse_color", time); }
+        public object Get_DiffuseColor(double time) { return GetValue("diffuse_color", time); }
         /// <summary>
         /// Animate the value of "diffuse_color" property.
         /// </summary>

@@ -69,7 +69,7 @@ namespace VRay.Plugins {
 		 public IPluginRef Front {
 			// The result of GetValueAsPluginRef is returned as an IPluginRef, so the caller
 			// receives a reference to another plugin rather than a copy of its parameters.
-			get { return (IPluginRef)GetValueAsPluginRef("front"); }
+			get { return GetValueAsPluginRef("front"); }
 			set { SetValue("front", value); }
 		}
 
@@ -85,7 +85,7 @@ namespace VRay.Plugins {
 		/// </summary>
 		public IPluginRef Get_Front(double time) {
 			// Timed read of the front reference.
-			return (IPluginRef)GetValueAsPluginRef("front", time);
+			return GetValueAsPluginRef("front", time);
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace VRay.Plugins {
 		 public IPluginRef Back {
 			// Read the same way as Front but under the "back" key, so the two sides can point at
 			// different plugins, or at the same one.
-			get { return (IPluginRef)GetValueAsPluginRef("back"); }
+			get { return GetValueAsPluginRef("back"); }
 			set { SetValue("back", value); }
 		}
 
@@ -132,7 +132,7 @@ namespace VRay.Plugins {
 		///    <br> </br>
 		/// </summary>
 		public IPluginRef Get_Back(double time) {
-			return (IPluginRef)GetValueAsPluginRef("back", time);
+			return GetValueAsPluginRef("back", time);
 		}
 
 		/// <summary>

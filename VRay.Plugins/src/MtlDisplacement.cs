@@ -59,7 +59,7 @@ namespace VRay.Plugins {
 		 public IPluginRef BaseMaterial {
 			// A reference to another plugin, read through GetValueAsPluginRef and returned as an
 			// IPluginRef.
-			get { return (IPluginRef)GetValueAsPluginRef("base_material"); }
+			get { return GetValueAsPluginRef("base_material"); }
 			set { SetValue("base_material", value); }
 		}
 
@@ -70,7 +70,7 @@ namespace VRay.Plugins {
 		///      <br> </br>
 		/// </summary>
 		public IPluginRef Get_BaseMaterial(double time) {
-			return (IPluginRef)GetValueAsPluginRef("base_material", time);
+			return GetValueAsPluginRef("base_material", time);
 		}
 
 		/// <summary>

@@ -55,7 +55,7 @@ namespace VRay.Plugins {
 			// The result of GetValueAsPluginRef is returned as an IPluginRef. Going by the
 			// summary, leaving this unset shows nothing for light arriving on the front side, so a
 			// null reference here changes what renders.
-			get { return (IPluginRef)GetValueAsPluginRef("base_mtl"); }
+			get { return GetValueAsPluginRef("base_mtl"); }
 			set { SetValue("base_mtl", value); }
 		}
 
@@ -66,7 +66,7 @@ namespace VRay.Plugins {
 		///    <br> </br>
 		/// </summary>
 		public IPluginRef Get_BaseMtl(double time) {
-			return (IPluginRef)GetValueAsPluginRef("base_mtl", time);
+			return GetValueAsPluginRef("base_mtl", time);
 		}
 
 		/// <summary>

@@ -207,7 +207,7 @@ namespace VRay.Plugins {
 			get {
 				// The axis number is passed on without any range check in this class, so callers
 				// must choose a value the shader accepts.
-				return (System.Int32)GetValueAsInt("empty_grid_up_axis");
+				return GetValueAsInt("empty_grid_up_axis");
 			}
 			set {
 				SetValue("empty_grid_up_axis", value);
@@ -218,7 +218,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with EmptyGridUpAxis property.
 		/// </summary>
 		public System.Int32 Get_EmptyGridUpAxis(double time) {
-			return (System.Int32)GetValueAsInt("empty_grid_up_axis", time);
+			return GetValueAsInt("empty_grid_up_axis", time);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace VRay.Plugins {
 			get {
 				// Grid sizes are floats, and nothing here rounds or checks them, so fractional or
 				// negative values are written exactly as given.
-				return (System.Single)GetValueAsFloat("grid_size_x");
+				return GetValueAsFloat("grid_size_x");
 			}
 			set {
 				SetValue("grid_size_x", value);
@@ -246,7 +246,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with GridSizeX property.
 		/// </summary>
 		public System.Single Get_GridSizeX(double time) {
-			return (System.Single)GetValueAsFloat("grid_size_x", time);
+			return GetValueAsFloat("grid_size_x", time);
 		}
 
 		/// <summary>
@@ -263,7 +263,7 @@ namespace VRay.Plugins {
 		/// </summary>
 		public System.Single GridSizeY {
 			get {
-				return (System.Single)GetValueAsFloat("grid_size_y");
+				return GetValueAsFloat("grid_size_y");
 			}
 			set {
 				SetValue("grid_size_y", value);
@@ -274,7 +274,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with GridSizeY property.
 		/// </summary>
 		public System.Single Get_GridSizeY(double time) {
-			return (System.Single)GetValueAsFloat("grid_size_y", time);
+			return GetValueAsFloat("grid_size_y", time);
 		}
 
 		/// <summary>
@@ -289,7 +289,7 @@ namespace VRay.Plugins {
 		/// </summary>
 		public System.Single GridSizeZ {
 			get {
-				return (System.Single)GetValueAsFloat("grid_size_z");
+				return GetValueAsFloat("grid_size_z");
 			}
 			set {
 				SetValue("grid_size_z", value);
@@ -300,7 +300,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with GridSizeZ property.
 		/// </summary>
 		public System.Single Get_GridSizeZ(double time) {
-			return (System.Single)GetValueAsFloat("grid_size_z", time);
+			return GetValueAsFloat("grid_size_z", time);
 		}
 
 		/// <summary>
@@ -317,7 +317,7 @@ namespace VRay.Plugins {
 			get {
 				// One value is read for all three axes, unlike the separate per-axis grid size and
 				// offset members.
-				return (System.Single)GetValueAsFloat("cell_size");
+				return GetValueAsFloat("cell_size");
 			}
 			set {
 				SetValue("cell_size", value);
@@ -328,7 +328,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with CellSize property.
 		/// </summary>
 		public System.Single Get_CellSize(double time) {
-			return (System.Single)GetValueAsFloat("cell_size", time);
+			return GetValueAsFloat("cell_size", time);
 		}
 
 		/// <summary>
@@ -345,7 +345,7 @@ namespace VRay.Plugins {
 			get {
 				// Offsets are three independent floats; writing one axis leaves the other two at
 				// whatever they held before.
-				return (System.Single)GetValueAsFloat("dynamic_offset_x");
+				return GetValueAsFloat("dynamic_offset_x");
 			}
 			set {
 				SetValue("dynamic_offset_x", value);
@@ -356,7 +356,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with DynamicOffsetX property.
 		/// </summary>
 		public System.Single Get_DynamicOffsetX(double time) {
-			return (System.Single)GetValueAsFloat("dynamic_offset_x", time);
+			return GetValueAsFloat("dynamic_offset_x", time);
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace VRay.Plugins {
 		/// </summary>
 		public System.Single DynamicOffsetY {
 			get {
-				return (System.Single)GetValueAsFloat("dynamic_offset_y");
+				return GetValueAsFloat("dynamic_offset_y");
 			}
 			set {
 				SetValue("dynamic_offset_y", value);
@@ -382,7 +382,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with DynamicOffsetY property.
 		/// </summary>
 		public System.Single Get_DynamicOffsetY(double time) {
-			return (System.Single)GetValueAsFloat("dynamic_offset_y", time);
+			return GetValueAsFloat("dynamic_offset_y", time);
 		}
 
 		/// <summary>
@@ -397,7 +397,7 @@ namespace VRay.Plugins {
 		/// </summary>
 		public System.Single DynamicOffsetZ {
 			get {
-				return (System.Single)GetValueAsFloat("dynamic_offset_z");
+				return GetValueAsFloat("dynamic_offset_z");
 			}
 			set {
 				SetValue("dynamic_offset_z", value);
@@ -408,7 +408,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with DynamicOffsetZ property.
 		/// </summary>
 		public System.Single Get_DynamicOffsetZ(double time) {
-			return (System.Single)GetValueAsFloat("dynamic_offset_z", time);
+			return GetValueAsFloat("dynamic_offset_z", time);
 		}
 
 		/// <summary>
@@ -425,7 +425,7 @@ namespace VRay.Plugins {
 			get {
 				// The mode is a plain integer with no check here; T2f holds the multiplier for the
 				// accumulation this mode selects.
-				return (System.Int32)GetValueAsInt("anim_mode");
+				return GetValueAsInt("anim_mode");
 			}
 			set {
 				SetValue("anim_mode", value);
@@ -436,7 +436,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with AnimMode property.
 		/// </summary>
 		public System.Int32 Get_AnimMode(double time) {
-			return (System.Int32)GetValueAsInt("anim_mode", time);
+			return GetValueAsInt("anim_mode", time);
 		}
 
 		/// <summary>
@@ -453,7 +453,7 @@ namespace VRay.Plugins {
 			get {
 				// Read as a float, so fractional multipliers such as 0.5 are kept rather than
 				// rounded.
-				return (System.Single)GetValueAsFloat("t2f");
+				return GetValueAsFloat("t2f");
 			}
 			set {
 				SetValue("t2f", value);
@@ -464,7 +464,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with T2f property.
 		/// </summary>
 		public System.Single Get_T2f(double time) {
-			return (System.Single)GetValueAsFloat("t2f", time);
+			return GetValueAsFloat("t2f", time);
 		}
 
 		/// <summary>
@@ -481,7 +481,7 @@ namespace VRay.Plugins {
 			get {
 				// Integers of -1 or below are accepted by this wrapper as well; it is the shader
 				// that gives -1 its meaning, not this class.
-				return (System.Int32)GetValueAsInt("play_at");
+				return GetValueAsInt("play_at");
 			}
 			set {
 				SetValue("play_at", value);
@@ -492,7 +492,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with PlayAt property.
 		/// </summary>
 		public System.Int32 Get_PlayAt(double time) {
-			return (System.Int32)GetValueAsInt("play_at", time);
+			return GetValueAsInt("play_at", time);
 		}
 
 		/// <summary>
@@ -509,7 +509,7 @@ namespace VRay.Plugins {
 			get {
 				// Read as an integer, so only whole file numbers can be requested; for example, 0
 				// asks for reading to start at the first file number.
-				return (System.Int32)GetValueAsInt("read_offset");
+				return GetValueAsInt("read_offset");
 			}
 			set {
 				SetValue("read_offset", value);
@@ -520,7 +520,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with ReadOffset property.
 		/// </summary>
 		public System.Int32 Get_ReadOffset(double time) {
-			return (System.Int32)GetValueAsInt("read_offset", time);
+			return GetValueAsInt("read_offset", time);
 		}
 
 		/// <summary>
@@ -537,7 +537,7 @@ namespace VRay.Plugins {
 			get {
 				// Stored as a float; per the comment above, it matters only when the reader
 				// offsets are set, so setting it alone is not enough.
-				return (System.Single)GetValueAsFloat("play_speed");
+				return GetValueAsFloat("play_speed");
 			}
 			set {
 				SetValue("play_speed", value);
@@ -548,7 +548,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with PlaySpeed property.
 		/// </summary>
 		public System.Single Get_PlaySpeed(double time) {
-			return (System.Single)GetValueAsFloat("play_speed", time);
+			return GetValueAsFloat("play_speed", time);
 		}
 
 		/// <summary>
@@ -565,7 +565,7 @@ namespace VRay.Plugins {
 			get {
 				// Read as an integer; a negative value such as -1 leaves the sequence length as it
 				// is, and a positive value such as 50 replaces it.
-				return (System.Int32)GetValueAsInt("max_length");
+				return GetValueAsInt("max_length");
 			}
 			set {
 				SetValue("max_length", value);
@@ -576,7 +576,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with MaxLength property.
 		/// </summary>
 		public System.Int32 Get_MaxLength(double time) {
-			return (System.Int32)GetValueAsInt("max_length", time);
+			return GetValueAsInt("max_length", time);
 		}
 
 		/// <summary>
@@ -593,7 +593,7 @@ namespace VRay.Plugins {
 			get {
 				// Overlap is a whole-number count, and BlendMethod decides what happens when it
 				// ends, so the two are normally set together.
-				return (System.Int32)GetValueAsInt("loop_overlap");
+				return GetValueAsInt("loop_overlap");
 			}
 			set {
 				SetValue("loop_overlap", value);
@@ -604,7 +604,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with LoopOverlap property.
 		/// </summary>
 		public System.Int32 Get_LoopOverlap(double time) {
-			return (System.Int32)GetValueAsInt("loop_overlap", time);
+			return GetValueAsInt("loop_overlap", time);
 		}
 
 		/// <summary>
@@ -621,7 +621,7 @@ namespace VRay.Plugins {
 			get {
 				// The method is chosen by a plain integer that this class does not check; only
 				// values the shader defines are meaningful.
-				return (System.Int32)GetValueAsInt("blend_method");
+				return GetValueAsInt("blend_method");
 			}
 			set {
 				SetValue("blend_method", value);
@@ -632,7 +632,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with BlendMethod property.
 		/// </summary>
 		public System.Int32 Get_BlendMethod(double time) {
-			return (System.Int32)GetValueAsInt("blend_method", time);
+			return GetValueAsInt("blend_method", time);
 		}
 
 		/// <summary>
@@ -735,7 +735,7 @@ namespace VRay.Plugins {
 				// The key is the upper-case string TPF, and it is passed exactly as written.
 				// Setting it to 0 is the way the TimeTform description gives for resolving a
 				// conflict between the two.
-				return (System.Int32)GetValueAsInt("TPF");
+				return GetValueAsInt("TPF");
 			}
 			set {
 				SetValue("TPF", value);
@@ -746,7 +746,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with TPF property.
 		/// </summary>
 		public System.Int32 Get_TPF(double time) {
-			return (System.Int32)GetValueAsInt("TPF", time);
+			return GetValueAsInt("TPF", time);
 		}
 
 		/// <summary>
@@ -763,7 +763,7 @@ namespace VRay.Plugins {
 			get {
 				// The flags combine by bitwise OR; using the listed bits, loading velocity (1) and
 				// temperature (8) gives 9, and adding fuel (128) gives 137.
-				return (System.Int32)GetValueAsInt("load_flags");
+				return GetValueAsInt("load_flags");
 			}
 			set {
 				SetValue("load_flags", value);
@@ -776,7 +776,7 @@ namespace VRay.Plugins {
 		public System.Int32 Get_LoadFlags(double time) {
 			// The whole mask is read for the given time; test one channel with a bitwise AND, for
 			// example (flags & 2) != 0 for heat.
-			return (System.Int32)GetValueAsInt("load_flags", time);
+			return GetValueAsInt("load_flags", time);
 		}
 
 		/// <summary>
@@ -821,7 +821,7 @@ namespace VRay.Plugins {
 			get {
 				// The mask is a plain int, and this wrapper passes every bit through, not only the
 				// velocity bit 1 listed above.
-				return (System.Int32)GetValueAsInt("smooth_mask");
+				return GetValueAsInt("smooth_mask");
 			}
 			set {
 				SetValue("smooth_mask", value);
@@ -832,7 +832,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with SmoothMask property.
 		/// </summary>
 		public System.Int32 Get_SmoothMask(double time) {
-			return (System.Int32)GetValueAsInt("smooth_mask", time);
+			return GetValueAsInt("smooth_mask", time);
 		}
 
 		/// <summary>
@@ -934,7 +934,7 @@ namespace VRay.Plugins {
 			get {
 				// Held as an integer but used as a flag: any non-zero value turns the check on, so
 				// 1 and 7 act the same.
-				return (System.Int32)GetValueAsInt("free_mem_detect");
+				return GetValueAsInt("free_mem_detect");
 			}
 			set {
 				SetValue("free_mem_detect", value);
@@ -945,7 +945,7 @@ namespace VRay.Plugins {
 		/// Gets the value along with FreeMemDetect property.
 		/// </summary>
 		public System.Int32 Get_FreeMemDetect(double time) {
-			return (System.Int32)GetValueAsInt("free_mem_detect", time);
+			return GetValueAsInt("free_mem_detect", time);
 		}
 
 		/// <summary>

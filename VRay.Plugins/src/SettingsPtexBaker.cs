@@ -38,7 +38,7 @@ namespace VRay.Plugins
 		/// Explicit interface member that resolves the reference to this same object, so the plugin
 		/// itself can be passed wherever an IPluginRef of this type is expected.
 		/// </summary>
-		SettingsPtexBaker IPluginRef<SettingsPtexBaker>.Plugin { get { return (SettingsPtexBaker)this; } }
+		SettingsPtexBaker IPluginRef<SettingsPtexBaker>.Plugin { get { return this; } }
 		
 		/// <summary>
 		/// Returns null, so a reference made through this interface carries only the plugin and

@@ -36,7 +36,7 @@ namespace VRay.Plugins
 		/// Resolves the interface reference to this same object, so the settings plugin can stand
 		/// wherever an IPluginRef of this type is expected.
 		/// </summary>
-		SettingsRTEngine IPluginRef<SettingsRTEngine>.Plugin { get { return (SettingsRTEngine)this; } }
+		SettingsRTEngine IPluginRef<SettingsRTEngine>.Plugin { get { return this; } }
 		
 		/// <summary>
 		/// Null output name: references made through this interface point at the plugin as a whole.

@@ -32,7 +32,7 @@ namespace VRay.Plugins
 		/// <summary>
 		/// Resolves the interface reference to this same object.
 		/// </summary>
-		SettingsRaycaster IPluginRef<SettingsRaycaster>.Plugin { get { return (SettingsRaycaster)this; } }
+		SettingsRaycaster IPluginRef<SettingsRaycaster>.Plugin { get { return this; } }
 		
 		/// <summary>
 		/// Null output name, so a reference through this interface names only the plugin.

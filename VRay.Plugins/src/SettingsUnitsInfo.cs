@@ -167,8 +167,7 @@ namespace VRay.Plugins
 			{ 
 				// GetValue returns an untyped object, and the as cast turns any non-string result,
 				// including null, into null instead of throwing.
-				object result = GetValue("ocio_config_file");
-				return result as string; 
+				return GetValue("ocio_config_file") as string; 
 			}
 			set { SetValue("ocio_config_file", value); }
 		}
@@ -176,8 +175,7 @@ namespace VRay.Plugins
 		public string Get_OcioConfigFile(double time)
 		{ 
 			// Same cast as the property: a non-string value at the given time yields null.
-			object result = GetValue("ocio_config_file", time);
-			return result as string; 
+			return GetValue("ocio_config_file", time) as string; 
 		}
 
 		/// <summary>

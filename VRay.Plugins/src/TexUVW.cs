@@ -45,7 +45,7 @@ namespace VRay.Plugins
       set { SetValue("component", value); }
     }
     /// Returns the value of the 'component' parameter at the specified time.
-    public int Get_Component(double time) { return (int) GetValueAsInt("component", time); }
+    public int Get_Component(double time) { return GetValueAsInt("component", time); }
     /// <summary>
     /// Sets the value of the 'component' parameter at the specified time.
     /// </summary>

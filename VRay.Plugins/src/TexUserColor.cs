@@ -32,7 +32,7 @@ namespace VRay.Plugins
       set { SetValue("attribute_priority", value); }
     }
     /// Returns the value of the 'attribute_priority' parameter at the specified time.
-    public int Get_AttributePriority(double time) { return (int) GetValueAsInt("attribute_priority", time); }
+    public int Get_AttributePriority(double time) { return GetValueAsInt("attribute_priority", time); }
     /// <summary>
     /// Sets the value of the 'attribute_priority' parameter at the specified time.
     /// </summary>
@@ -52,7 +52,7 @@ namespace VRay.Plugins
       set { SetValue("compatibility_with", value); }
     }
     /// Returns the value of the 'compatibility_with' parameter at the specified time.
-    public int Get_CompatibilityWith(double time) { return (int) GetValueAsInt("compatibility_with", time); }
+    public int Get_CompatibilityWith(double time) { return GetValueAsInt("compatibility_with", time); }
     /// <summary>
     /// Sets the value of the 'compatibility_with' parameter at the specified time.
     /// </summary>

@@ -29,7 +29,7 @@ namespace VRay.Plugins
       set { SetValue("operation", value); }
     }
     /// Returns the value of the 'operation' parameter at the specified time.
-    public int Get_Operation(double time) { return (int) GetValueAsInt("operation", time); }
+    public int Get_Operation(double time) { return GetValueAsInt("operation", time); }
     /// <summary>
     /// Sets the value of the 'operation' parameter at the specified time.
     /// </summary>

@@ -75,7 +75,7 @@ namespace VRay.Plugins
 		/// when the caller needs that result.
 		/// </summary>
 		public Transform UvwTransform { get { return GetValueAsTransform("uvw_transform"); } set { SetValue("uvw_transform", value); } }
-    public Transform Get_UvwTransform( double time ) { return (Transform)GetValueAsTransform("uvw_transform", time); }
+    public Transform Get_UvwTransform( double time ) { return GetValueAsTransform("uvw_transform", time); }
     public bool Set_UvwTransform( Transform val, double time ) { return SetValue("uvw_transform", val, time); }
     
 		/// <summary>
@@ -83,11 +83,11 @@ namespace VRay.Plugins
 		/// as whatever GetValue returns. Callers must cast it themselves.
 		/// </summary>
 		public object UvwTransformTex { get { return GetValue("uvw_transform_tex"); } set { SetValue("uvw_transform_tex", value); } }
-    public object Get_UvwTransformTex( double time ) { return (object)GetValue("uvw_transform_tex", time); }
+    public object Get_UvwTransformTex( double time ) { return GetValue("uvw_transform_tex", time); }
     public bool Set_UvwTransformTex( object val, double time ) { return SetValue("uvw_transform_tex", val, time); }
     
 		public Transform TexTransform { get { return GetValueAsTransform("tex_transform"); } set { SetValue("tex_transform", value); } }
-    public Transform Get_TexTransform( double time ) { return (Transform)GetValueAsTransform("tex_transform", time); }
+    public Transform Get_TexTransform( double time ) { return GetValueAsTransform("tex_transform", time); }
     public bool Set_TexTransform( Transform val, double time ) { return SetValue("tex_transform", val, time); }
     
 		/// <summary>
@@ -95,7 +95,7 @@ namespace VRay.Plugins
 		/// wrapper.
 		/// </summary>
 		public int Nsamples { get { return GetValueAsInt("nsamples"); } set { SetValue("nsamples", value); } }
-    public int Get_Nsamples( double time ) { return (int)GetValueAsInt("nsamples", time); }
+    public int Get_Nsamples( double time ) { return GetValueAsInt("nsamples", time); }
     public bool Set_Nsamples( int val, double time ) { return SetValue("nsamples", val, time); }
     
 		/// <summary>
@@ -103,34 +103,34 @@ namespace VRay.Plugins
 		/// crop_u/v/w below follow the same per-axis pattern, and wrap_mode is a separate int key.
 		/// </summary>
 		public int WrapU { get { return GetValueAsInt("wrap_u"); } set { SetValue("wrap_u", value); } }
-    public int Get_WrapU( double time ) { return (int)GetValueAsInt("wrap_u", time); }
+    public int Get_WrapU( double time ) { return GetValueAsInt("wrap_u", time); }
     public bool Set_WrapU( int val, double time ) { return SetValue("wrap_u", val, time); }
     
 		public int WrapV { get { return GetValueAsInt("wrap_v"); } set { SetValue("wrap_v", value); } }
-    public int Get_WrapV( double time ) { return (int)GetValueAsInt("wrap_v", time); }
+    public int Get_WrapV( double time ) { return GetValueAsInt("wrap_v", time); }
     public bool Set_WrapV( int val, double time ) { return SetValue("wrap_v", val, time); }
     
 		public int WrapW { get { return GetValueAsInt("wrap_w"); } set { SetValue("wrap_w", value); } }
-    public int Get_WrapW( double time ) { return (int)GetValueAsInt("wrap_w", time); }
+    public int Get_WrapW( double time ) { return GetValueAsInt("wrap_w", time); }
     public bool Set_WrapW( int val, double time ) { return SetValue("wrap_w", val, time); }
     
 		public int CropU { get { return GetValueAsInt("crop_u"); } set { SetValue("crop_u", value); } }
-    public int Get_CropU( double time ) { return (int)GetValueAsInt("crop_u", time); }
+    public int Get_CropU( double time ) { return GetValueAsInt("crop_u", time); }
     public bool Set_CropU( int val, double time ) { return SetValue("crop_u", val, time); }
     
 		public int CropV { get { return GetValueAsInt("crop_v"); } set { SetValue("crop_v", value); } }
-    public int Get_CropV( double time ) { return (int)GetValueAsInt("crop_v", time); }
+    public int Get_CropV( double time ) { return GetValueAsInt("crop_v", time); }
     public bool Set_CropV( int val, double time ) { return SetValue("crop_v", val, time); }
     
 		public int CropW { get { return GetValueAsInt("crop_w"); } set { SetValue("crop_w", value); } }
-    public int Get_CropW( double time ) { return (int)GetValueAsInt("crop_w", time); }
+    public int Get_CropW( double time ) { return GetValueAsInt("crop_w", time); }
     public bool Set_CropW( int val, double time ) { return SetValue("crop_w", val, time); }
     
 		/// <summary>
 		/// coverage is a single Vector rather than three per-axis floats.
 		/// </summary>
 		public Vector Coverage { get { return GetValueAsVector("coverage"); } set { SetValue("coverage", value); } }
-    public Vector Get_Coverage( double time ) { return (Vector)GetValueAsVector("coverage", time); }
+    public Vector Get_Coverage( double time ) { return GetValueAsVector("coverage", time); }
     public bool Set_Coverage( Vector val, double time ) { return SetValue("coverage", val, time); }
     
     /// <summary>
@@ -139,14 +139,14 @@ namespace VRay.Plugins
     /// </summary>
     public IPluginRef Out_UvwCoords { get { return PluginRef<UVWGenMaxPointCloud>.Create(this, "uvw_coords"); } }
 		public int WrapMode { get { return GetValueAsInt("wrap_mode"); } set { SetValue("wrap_mode", value); } }
-    public int Get_WrapMode( double time ) { return (int)GetValueAsInt("wrap_mode", time); }
+    public int Get_WrapMode( double time ) { return GetValueAsInt("wrap_mode", time); }
     public bool Set_WrapMode( int val, double time ) { return SetValue("wrap_mode", val, time); }
     
 		/// <summary>
 		/// duvw_scale is a float and is the last parameter exposed by this wrapper.
 		/// </summary>
 		public float DuvwScale { get { return GetValueAsFloat("duvw_scale"); } set { SetValue("duvw_scale", value); } }
-    public float Get_DuvwScale( double time ) { return (float)GetValueAsFloat("duvw_scale", time); }
+    public float Get_DuvwScale( double time ) { return GetValueAsFloat("duvw_scale", time); }
     public bool Set_DuvwScale( float val, double time ) { return SetValue("duvw_scale", val, time); }
     
 	}

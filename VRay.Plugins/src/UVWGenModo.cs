@@ -79,7 +79,7 @@ namespace VRay.Plugins
     public bool Set_UvSetName( string val, double time ) { return SetValue("uv_set_name", val, time); }
     
 		public int UvSetIndex { get { return GetValueAsInt("uv_set_index"); } set { SetValue("uv_set_index", value); } }
-    public int Get_UvSetIndex( double time ) { return (int)GetValueAsInt("uv_set_index", time); }
+    public int Get_UvSetIndex( double time ) { return GetValueAsInt("uv_set_index", time); }
     public bool Set_UvSetIndex( int val, double time ) { return SetValue("uv_set_index", val, time); }
     
 		/// <summary>
@@ -95,7 +95,7 @@ namespace VRay.Plugins
 		/// callers keep the two in step themselves.
 		/// </summary>
 		public bool UvwgenHasLocalTm { get { return GetValueAsBool("uvwgen_has_local_tm"); } set { SetValue("uvwgen_has_local_tm", value); } }
-    public bool Get_UvwgenHasLocalTm( double time ) { return (bool)GetValueAsBool("uvwgen_has_local_tm", time); }
+    public bool Get_UvwgenHasLocalTm( double time ) { return GetValueAsBool("uvwgen_has_local_tm", time); }
     public bool Set_UvwgenHasLocalTm( bool val, double time ) { return SetValue("uvwgen_has_local_tm", val, time); }
     
 		/// <summary>
@@ -103,11 +103,11 @@ namespace VRay.Plugins
 		/// here.
 		/// </summary>
 		public int TileModeU { get { return GetValueAsInt("tile_mode_u"); } set { SetValue("tile_mode_u", value); } }
-    public int Get_TileModeU( double time ) { return (int)GetValueAsInt("tile_mode_u", time); }
+    public int Get_TileModeU( double time ) { return GetValueAsInt("tile_mode_u", time); }
     public bool Set_TileModeU( int val, double time ) { return SetValue("tile_mode_u", val, time); }
     
 		public int TileModeV { get { return GetValueAsInt("tile_mode_v"); } set { SetValue("tile_mode_v", value); } }
-    public int Get_TileModeV( double time ) { return (int)GetValueAsInt("tile_mode_v", time); }
+    public int Get_TileModeV( double time ) { return GetValueAsInt("tile_mode_v", time); }
     public bool Set_TileModeV( int val, double time ) { return SetValue("tile_mode_v", val, time); }
     
 		/// <summary>
@@ -115,18 +115,18 @@ namespace VRay.Plugins
 		/// wrapper.
 		/// </summary>
 		public float RepeatU { get { return GetValueAsFloat("repeat_u"); } set { SetValue("repeat_u", value); } }
-    public float Get_RepeatU( double time ) { return (float)GetValueAsFloat("repeat_u", time); }
+    public float Get_RepeatU( double time ) { return GetValueAsFloat("repeat_u", time); }
     public bool Set_RepeatU( float val, double time ) { return SetValue("repeat_u", val, time); }
     
 		public float RepeatV { get { return GetValueAsFloat("repeat_v"); } set { SetValue("repeat_v", value); } }
-    public float Get_RepeatV( double time ) { return (float)GetValueAsFloat("repeat_v", time); }
+    public float Get_RepeatV( double time ) { return GetValueAsFloat("repeat_v", time); }
     public bool Set_RepeatV( float val, double time ) { return SetValue("repeat_v", val, time); }
     
 		/// <summary>
 		/// rotation is a float. legacy_uv_rotation further down is a separate bool key.
 		/// </summary>
 		public float Rotation { get { return GetValueAsFloat("rotation"); } set { SetValue("rotation", value); } }
-    public float Get_Rotation( double time ) { return (float)GetValueAsFloat("rotation", time); }
+    public float Get_Rotation( double time ) { return GetValueAsFloat("rotation", time); }
     public bool Set_Rotation( float val, double time ) { return SetValue("rotation", val, time); }
     
 		/// <summary>
@@ -134,15 +134,15 @@ namespace VRay.Plugins
 		/// returned untyped. texture_offset_amplitude is a float.
 		/// </summary>
 		public object TextureOffsetTex { get { return GetValue("texture_offset_tex"); } set { SetValue("texture_offset_tex", value); } }
-    public object Get_TextureOffsetTex( double time ) { return (object)GetValue("texture_offset_tex", time); }
+    public object Get_TextureOffsetTex( double time ) { return GetValue("texture_offset_tex", time); }
     public bool Set_TextureOffsetTex( object val, double time ) { return SetValue("texture_offset_tex", val, time); }
     
 		public object TextureOffsetRandom { get { return GetValue("texture_offset_random"); } set { SetValue("texture_offset_random", value); } }
-    public object Get_TextureOffsetRandom( double time ) { return (object)GetValue("texture_offset_random", time); }
+    public object Get_TextureOffsetRandom( double time ) { return GetValue("texture_offset_random", time); }
     public bool Set_TextureOffsetRandom( object val, double time ) { return SetValue("texture_offset_random", val, time); }
     
 		public float TextureOffsetAmplitude { get { return GetValueAsFloat("texture_offset_amplitude"); } set { SetValue("texture_offset_amplitude", value); } }
-    public float Get_TextureOffsetAmplitude( double time ) { return (float)GetValueAsFloat("texture_offset_amplitude", time); }
+    public float Get_TextureOffsetAmplitude( double time ) { return GetValueAsFloat("texture_offset_amplitude", time); }
     public bool Set_TextureOffsetAmplitude( float val, double time ) { return SetValue("texture_offset_amplitude", val, time); }
     
 		/// <summary>
@@ -150,15 +150,15 @@ namespace VRay.Plugins
 		/// rather than GetValueAsTransform.
 		/// </summary>
 		public Matrix UvMatrix { get { return GetValueAsMatrix("uv_matrix"); } set { SetValue("uv_matrix", value); } }
-    public Matrix Get_UvMatrix( double time ) { return (Matrix)GetValueAsMatrix("uv_matrix", time); }
+    public Matrix Get_UvMatrix( double time ) { return GetValueAsMatrix("uv_matrix", time); }
     public bool Set_UvMatrix( Matrix val, double time ) { return SetValue("uv_matrix", val, time); }
     
 		public bool CylindricalBaseUvwgen { get { return GetValueAsBool("cylindrical_base_uvwgen"); } set { SetValue("cylindrical_base_uvwgen", value); } }
-    public bool Get_CylindricalBaseUvwgen( double time ) { return (bool)GetValueAsBool("cylindrical_base_uvwgen", time); }
+    public bool Get_CylindricalBaseUvwgen( double time ) { return GetValueAsBool("cylindrical_base_uvwgen", time); }
     public bool Set_CylindricalBaseUvwgen( bool val, double time ) { return SetValue("cylindrical_base_uvwgen", val, time); }
     
 		public bool LegacyUvRotation { get { return GetValueAsBool("legacy_uv_rotation"); } set { SetValue("legacy_uv_rotation", value); } }
-    public bool Get_LegacyUvRotation( double time ) { return (bool)GetValueAsBool("legacy_uv_rotation", time); }
+    public bool Get_LegacyUvRotation( double time ) { return GetValueAsBool("legacy_uv_rotation", time); }
     public bool Set_LegacyUvRotation( bool val, double time ) { return SetValue("legacy_uv_rotation", val, time); }
     
 		/// <summary>
@@ -166,11 +166,11 @@ namespace VRay.Plugins
 		/// so each is set independently.
 		/// </summary>
 		public int GpuOverride { get { return GetValueAsInt("gpu_override"); } set { SetValue("gpu_override", value); } }
-    public int Get_GpuOverride( double time ) { return (int)GetValueAsInt("gpu_override", time); }
+    public int Get_GpuOverride( double time ) { return GetValueAsInt("gpu_override", time); }
     public bool Set_GpuOverride( int val, double time ) { return SetValue("gpu_override", val, time); }
     
 		public Transform GpuOverrideTransform { get { return GetValueAsTransform("gpu_override_transform"); } set { SetValue("gpu_override_transform", value); } }
-    public Transform Get_GpuOverrideTransform( double time ) { return (Transform)GetValueAsTransform("gpu_override_transform", time); }
+    public Transform Get_GpuOverrideTransform( double time ) { return GetValueAsTransform("gpu_override_transform", time); }
     public bool Set_GpuOverrideTransform( Transform val, double time ) { return SetValue("gpu_override_transform", val, time); }
     
 	}

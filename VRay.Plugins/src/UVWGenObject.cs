@@ -56,11 +56,11 @@ namespace VRay.Plugins
 		/// matters.
 		/// </summary>
 		public Transform UvwTransform { get { return GetValueAsTransform("uvw_transform"); } set { SetValue("uvw_transform", value); } }
-    public Transform Get_UvwTransform( double time ) { return (Transform)GetValueAsTransform("uvw_transform", time); }
+    public Transform Get_UvwTransform( double time ) { return GetValueAsTransform("uvw_transform", time); }
     public bool Set_UvwTransform( Transform val, double time ) { return SetValue("uvw_transform", val, time); }
     
 		public float DuvwScale { get { return GetValueAsFloat("duvw_scale"); } set { SetValue("duvw_scale", value); } }
-    public float Get_DuvwScale( double time ) { return (float)GetValueAsFloat("duvw_scale", time); }
+    public float Get_DuvwScale( double time ) { return GetValueAsFloat("duvw_scale", time); }
     public bool Set_DuvwScale( float val, double time ) { return SetValue("duvw_scale", val, time); }
     
 	}

@@ -52,8 +52,7 @@ namespace VRay.Plugins
 		{
 			// The null-conditional call makes a null renderer yield a null result instead of a
 			// NullReferenceException, so callers must check for null before touching any property.
-			var plugin = renderer?.GetPlugin<VRayScene>(name);
-			return plugin;
+			return renderer?.GetPlugin<VRayScene>(name);
 		}
 		/// <summary>
 		/// Creates a new plugin of this type under the given name and returns it already typed,
@@ -63,8 +62,7 @@ namespace VRay.Plugins
 		{
 			// Behaves like GetInstance on a null renderer: it returns null rather than throwing,
 			// and no plugin is created.
-			var plugin = renderer?.NewPlugin<VRayScene>(name);
-			return plugin;
+			return renderer?.NewPlugin<VRayScene>(name);
 		}
 
 
