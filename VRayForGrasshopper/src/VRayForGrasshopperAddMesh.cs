@@ -81,23 +81,23 @@ namespace VRayForGrasshopper
             List<Mesh> meshes = new List<Mesh>();
             VRayForGrasshopperUtils.ExtractMeshes(meshes, objects);
 
-            List<Plugin> X2Sfiltered = new List<Plugin>();
-            DA.GetDataList(2, X2Sfiltered);
+            List<Plugin> materials = new List<Plugin>();
+            DA.GetDataList(2, materials);
 
-            if (X2Sfiltered.Count < 1)
+            if (materials.Count < 1)
                 return;
 
-            int xsCount = X2Sfiltered.Count;
+            int materialCount = materials.Count;
             int it = 0;
             // Pads by cycling the supplied materials: A, B for five meshes becomes A, B, A, B, A.
-            // xsCount keeps the original length so only supplied entries repeat; surplus materials
+            // materialCount keeps the original length so only supplied entries repeat; surplus materials
             // are left as they are.
-            while (X2Sfiltered.Count < meshes.Count)
+            while (materials.Count < meshes.Count)
             {
-                X2Sfiltered.Add(X2Sfiltered[it++ % xsCount]);
+                materials.Add(materials[it++ % materialCount]);
             }
 
-            VRayForGrasshopperUtils.AddMeshes(this.objectGuid.ToString(), renderer, meshes, X2Sfiltered, currentPlugins, new Point3d(0, 0, 0));
+            VRayForGrasshopperUtils.AddMeshes(this.objectGuid.ToString(), renderer, meshes, materials, currentPlugins, new Point3d(0, 0, 0));
         }
 
         protected override System.Drawing.Bitmap Icon

@@ -72,26 +72,26 @@ namespace VRayForGrasshopper
             if (objects.Count < 1)
                 return;
 
-            List<Plugin> X2Sfiltered = new List<Plugin>();
-            DA.GetDataList(2, X2Sfiltered);
+            List<Plugin> materials = new List<Plugin>();
+            DA.GetDataList(2, materials);
 
-            if (X2Sfiltered.Count < 1)
+            if (materials.Count < 1)
                 return;
 
             List<Point3d> geomPoints = new List<Point3d>();
             DA.GetDataList(3, geomPoints);
-            if (X2Sfiltered.Count < 1)
+            if (materials.Count < 1)
                 return;
 
             // No points means one placement at the origin.
             if (geomPoints.Count < 1)
                 geomPoints.Add(new Point3d(0, 0, 0));
 
-            var xsCount = X2Sfiltered.Count;
+            var materialCount = materials.Count;
             int it = 0;
-            while (X2Sfiltered.Count < meshes.Count)
+            while (materials.Count < meshes.Count)
             {
-                X2Sfiltered.Add(X2Sfiltered[it++ % xsCount]);
+                materials.Add(materials[it++ % materialCount]);
             }
 
             // The counter is reused as the point index for both the material pick and the name.
@@ -101,7 +101,7 @@ namespace VRayForGrasshopper
                 List<Plugin> mtl = new List<Plugin>();
                 // Point i takes entry i modulo the padded length: materials A, B with three meshes
                 // pad to A, B, A, and four points get A, B, A, A.
-                mtl.Add(X2Sfiltered[it % X2Sfiltered.Count]);
+                mtl.Add(materials[it % materials.Count]);
 
                 // The index suffix keeps each placement's names apart; all meshes at one point
                 // share its single material.

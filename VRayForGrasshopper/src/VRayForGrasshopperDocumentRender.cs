@@ -87,9 +87,9 @@ namespace VRayForGrasshopper
                         var  bMesh = Mesh.CreateFromBrep(brep, MeshingParameters.Coarse);
                         if (bMesh != null)
                         {
-                            foreach (var mey in bMesh)
+                            foreach (var mesh in bMesh)
                             {
-                                var t = new Tuple<Mesh, string>(mey, materials[it]);
+                                var t = new Tuple<Mesh, string>(mesh, materials[it]);
                                 toConvert.Add(t);
                             }
                         }
@@ -107,9 +107,9 @@ namespace VRayForGrasshopper
                                 var  bMesh = Mesh.CreateFromBrep(brep, MeshingParameters.Coarse);
                                 if (bMesh != null)
                                 {
-                                    foreach (var mey in bMesh)
+                                    foreach (var mesh in bMesh)
                                     {
-                                        var t = new Tuple<Mesh, string>(mey, materials[it]);
+                                        var t = new Tuple<Mesh, string>(mesh, materials[it]);
                                         toConvert.Add(t);
                                     }
                                 }

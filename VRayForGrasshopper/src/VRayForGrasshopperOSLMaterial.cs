@@ -71,18 +71,18 @@ namespace VRayForGrasshopper
             }
             currentPlugins.Clear();
 
-            string un = objectGuid.ToString();
-            var singleBRDF = renderer.GetPlugin<MtlSingleBRDF>(un);
+            string name = objectGuid.ToString();
+            var singleBRDF = renderer.GetPlugin<MtlSingleBRDF>(name);
             if (singleBRDF == null)
-                singleBRDF = renderer.NewPlugin<MtlSingleBRDF>(un);
+                singleBRDF = renderer.NewPlugin<MtlSingleBRDF>(name);
 
-            var sss = renderer.GetPlugin<MtlOSL>("brdf" + un) ?? renderer.NewPlugin<MtlOSL>("brdf" + un);
-            if (sss != null)
+            var oslMaterial = renderer.GetPlugin<MtlOSL>("brdf" + name) ?? renderer.NewPlugin<MtlOSL>("brdf" + name);
+            if (oslMaterial != null)
             {
-                sss.ShaderFile = oslFile;
-                singleBRDF.SetValue("brdf", sss);
+                oslMaterial.ShaderFile = oslFile;
+                singleBRDF.SetValue("brdf", oslMaterial);
 
-                currentPlugins.Add(sss);
+                currentPlugins.Add(oslMaterial);
             }
             else
             {

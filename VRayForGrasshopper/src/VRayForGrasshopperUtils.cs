@@ -56,9 +56,9 @@ namespace VRayForGrasshopper
         /// meshed with coarse settings. Surfaces are first turned into Breps and then meshed the
         /// same way. Any other geometry type, and any meshing that returns null, adds nothing.
         /// </summary>
-        public static void ExtractMeshes(List<Mesh> meshes, List<GeometryBase> breps)
+        public static void ExtractMeshes(List<Mesh> meshes, List<GeometryBase> geometry)
         {
-            foreach (GeometryBase geom in breps)
+            foreach (GeometryBase geom in geometry)
             {
                 Mesh theMesh = geom as Mesh;
                 if (theMesh != null)
@@ -194,7 +194,7 @@ namespace VRayForGrasshopper
             {
                 return 0;
             }
-            int meshes = 0;
+            int nodeCount = 0;
             // The geometry name always ends in ":0", while node names use the node index. Calls
             // with different prefixes therefore keep their plugins apart.
             string meshName = "mesh-" + objectNamePrefix.ToString() + ":" + 0;
@@ -202,7 +202,7 @@ namespace VRayForGrasshopper
             plugins.Add(geomMesh);
             foreach (Point3d point in location)
             {
-                string nodeName = "node-" + objectNamePrefix.ToString() + ":" + meshes;
+                string nodeName = "node-" + objectNamePrefix.ToString() + ":" + nodeCount;
                 Node node = renderer.GetPlugin<Node>(nodeName);
                 if (node == null)
                 {
@@ -217,10 +217,10 @@ namespace VRayForGrasshopper
                   new VRay.Vector((float)point.X, (float)point.Y, (float)point.Z));
                 node.Transform = nodeTransform;
                 node.SetValue("geometry", geomMesh);
-                node.SetValue("material", materials[meshes % materials.Count()]);
-                meshes++;
+                node.SetValue("material", materials[nodeCount % materials.Count()]);
+                nodeCount++;
             }
-            return meshes;
+            return nodeCount;
         }
 
         /// <summary>

@@ -107,7 +107,7 @@ static int elementType(int type)
 EXPORT const char* VRay_PluginUtils_getPropertyName(const ParamDef* d) { return d ? d->name : nullptr; }
 EXPORT int VRay_PluginUtils_getPropertyType(const ParamDef* d) { return d ? d->type : T_UNSPECIFIED; }
 EXPORT int VRay_PluginUtils_getPropertyElementType(const ParamDef* d) { return d ? elementType(d->type) : T_UNSPECIFIED; }
-EXPORT int VRay_PluginUtils_getPropertyElementsCount(const ParamDef* d) { return d && d->type < 12 ? 1 : 0; }
+EXPORT int VRay_PluginUtils_getPropertyElementsCount(const ParamDef* d) { return d && d->type < T_LIST ? 1 : 0; }
 EXPORT long long VRay_PluginUtils_getPropertyDefaultValue(const ParamDef*, void** buf)
 {
 	*buf = nullptr;
