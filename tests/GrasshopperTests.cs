@@ -88,7 +88,8 @@ public class GrasshopperTests
             Assert.Equal(2f, sss.GetValueAsFloat("scale"));
 
             Assert.Equal("toon.osl", Brdf(Out(Solve("OSLMaterial", r, "toon.osl"), 1)).GetValueAsString("shader_file"));
-            Assert.Equal("lib.vrmat", ((Plugin)Out(Solve("VRMatMaterial", r, "lib.vrmat"), 1)).GetValueAsString("filename"));
+            var vrmat = (Plugin)Out(Solve("VRMatMaterial", r, "lib.vrmat"), 1);
+            Assert.Equal(new[] { "lib.vrmat", "" }, new[] { vrmat.GetValueAsString("filename"), vrmat.GetValueAsString("mtlname") });
             Assert.Equal("cloth.vrscan", Brdf(Out(Solve("VRScanMaterial", r, "cloth.vrscan"), 1)).GetValueAsString("file"));
         }
     }

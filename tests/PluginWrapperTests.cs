@@ -23,6 +23,8 @@ public class PluginWrapperTests
 			mtl.Brdf = brdf;
 			GeomStaticMesh mesh = GeomStaticMesh.NewInstance(renderer, "mesh");
 			mesh.Faces = new List<int> { 0, 1, 2 };
+			GeomMeshFile.NewInstance(renderer, "file").VisibilityOverridesValues = new List<object> { 0.5f, true, brdf };
+			PluginAtTime.NewInstance(renderer, "atTime").Plugin = mesh;
 
 			BRDFDiffuse read = BRDFDiffuse.GetInstance(renderer, "brdf");
 			Assert.Equal(new Color(0.25f, 0.5f, 0.75f), read.Color);
@@ -31,6 +33,10 @@ public class PluginWrapperTests
 			Assert.IsType<BRDFDiffuse>(renderer.GetPlugin<MtlSingleBRDF>("mtl").Brdf.Plugin);
 			Assert.Equal(new[] { 0, 1, 2 }, renderer.GetPlugin<GeomStaticMesh>("mesh").Faces);
 			Assert.IsType<GeomStaticMesh>(renderer.GetPlugin("mesh"));
+			IList<object> overrides = GeomMeshFile.GetInstance(renderer, "file").VisibilityOverridesValues;
+			Assert.Equal(new object[] { 0.5f, true }, new[] { overrides[0], overrides[1] });
+			Assert.Equal("brdf", ((Plugin)overrides[2]).GetName());
+			Assert.Equal("mesh", PluginAtTime.GetInstance(renderer, "atTime").Plugin.Plugin.GetName());
 		}
 	}
 

@@ -1087,26 +1087,24 @@ namespace VRay.Plugins
 		/// <summary>
 		/// List of values corresponding to the visibility override rules. The value types are: - Real - Boolean - Object 
 		/// </summary>
-		public IList<int> VisibilityOverridesValues
+		public IList<object> VisibilityOverridesValues
 		{
-			// The values are typed as a list of ints, so any entry placed here must be an int when
-			// set through this wrapper.
-			get { return GetValueAsList<int>("visibility_overrides_values"); }
+			get { return GetValueAsList<object>("visibility_overrides_values"); }
 			set { SetValue("visibility_overrides_values", value); }
 		}
 
 		/// <summary>
 		/// Time-dependent accessor for VisibilityOverridesValues
 		/// </summary>
-		public IList<int> Get_VisibilityOverridesValues(double time)
+		public IList<object> Get_VisibilityOverridesValues(double time)
 		{
-			return GetValueAsList<int>("visibility_overrides_values", time);
+			return GetValueAsList<object>("visibility_overrides_values", time);
 		}
 
 		/// <summary>
 		/// Sets a time-dependent value for VisibilityOverridesValues
 		/// </summary>
-		public bool Set_VisibilityOverridesValues(IList<int> val, double time)
+		public bool Set_VisibilityOverridesValues(IList<object> val, double time)
 		{
 			return SetValue("visibility_overrides_values", val, time);
 		}

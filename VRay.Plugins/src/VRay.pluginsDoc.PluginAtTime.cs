@@ -93,26 +93,23 @@ namespace VRay.Plugins
        /// <para>Type: <c>PluginRef</c></para>
        /// <para>The plugin to get the time for (must be a Geometry, Color or Texture plugin)</para>
        /// </summary>
-       public IList<object> Plugin
+       public IPluginRef Plugin
        {
-           // The getter uses an as-cast, so any stored value that is not an IList<object> comes
-           // back as null instead of throwing. The setter's cast to object binds the call to the
-           // object overload of SetValue.
-           get { return GetValue("plugin") as IList<object>; }
-           set { SetValue("plugin", (object)value); }
+           get { return GetValueAsPluginRef("plugin"); }
+           set { SetValue("plugin", value); }
        }
        /// <summary>Get the property value at a specified time.</summary>
-       public IList<object> Get_Plugin(double time)
+       public IPluginRef Get_Plugin(double time)
        {
-          return GetValue("plugin", time) as IList<object>;
+          return GetValueAsPluginRef("plugin", time);
        }
        /// <summary>Set the property value at a specified time.</summary>
        /// <returns><c>true</c> if the value hasn't been changed before.</returns>
-       public bool Set_Plugin(IList<object> val, double time)
+       public bool Set_Plugin(IPluginRef val, double time)
        {
            // Uses the same "plugin" key as the property, so the untimed and timed forms read and
            // write one parameter; the time argument is forwarded unchanged.
-           return SetValue("plugin", (object)val, time);
+           return SetValue("plugin", val, time);
        }
 
        #endregion

@@ -283,9 +283,9 @@ namespace VRay
 
             set
             {
-                // This passes 0 as the width and leaves its interpretation to the native
-                // setImageSize.
-                RendererUtils.setImageSize(this.renderObject, 0, value);
+                // The current width is read first, so changing the height keeps the width
+                // unchanged.
+                RendererUtils.setImageSize(this.renderObject, this.Width, value);
             }
         }
 

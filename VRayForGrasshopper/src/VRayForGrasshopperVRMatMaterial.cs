@@ -1,8 +1,9 @@
 /*
  * Grasshopper component that points a MtlVRmat plugin at a material file and outputs it, with the
  * renderer passed through. Each instance names its plugin from a GUID made in the constructor, so
- * the name stays the same across solves. The plugins it created are kept in currentPlugins, and
- * each solve first removes the previous ones.
+ * the name stays the same across solves. Its Mtlname is left empty, as there is no input for a
+ * material name. The plugins it created are kept in currentPlugins, and each solve first removes
+ * the previous ones.
  */
 using System;
 using System.Collections.Generic;
@@ -18,8 +19,7 @@ namespace VRayForGrasshopper
     public class VRayForGrasshopperVRMatMaterial : GH_Component
     {
         /// <summary>
-        /// Created once per component instance. Its string form names the plugin and is also set as
-        /// the plugin's Mtlname.
+        /// Created once per component instance. Its string form names the plugin.
         /// </summary>
         Guid objectGuid;
 
@@ -70,9 +70,8 @@ namespace VRayForGrasshopper
                     }
                     if (usrVRMatmtl != null)
                     {
-                        // Mtlname receives the GUID string, not a name taken from the file.
                         usrVRMatmtl.Filename = filename;
-                        usrVRMatmtl.Mtlname = name;
+                        usrVRMatmtl.Mtlname = "";
                     }
                     else
                     {

@@ -139,6 +139,7 @@ EXPORT int VRay_UIGuides_getFileAssetExts(const void*, void** out) { return noLi
 EXPORT int VRay_UIGuides_getFileAssetNames(const void*, void** out) { return noList(out); }
 EXPORT int VRay_UIGuides_getFileAssetOp(const void*, int* out) { return noInt(out); }
 EXPORT int VRay_UIGuides_hasAttribute(const void*, int, int* out) { return noInt(out); }
+EXPORT int VRay_UIGuides_getStringEnumStrings(const void*, void** out) { return noList(out); }
 EXPORT int VRay_UIGuides_isStringEnum(const void*, int* out) { return noInt(out); }
 EXPORT int VRay_UIGuides_getRolloutName(const void*, void** h) { return noText(h); }
 EXPORT int VRay_UIGuides_getTabName(const void*, void** h) { return noText(h); }

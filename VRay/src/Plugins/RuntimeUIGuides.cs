@@ -375,7 +375,7 @@ namespace VRay.Plugins {
         public System.Collections.Generic.IList<string> GetStringEnumStrings()
         {
             IntPtr ptr;
-            int size = PluginUtils.UIGuidesGetFileAssetExts(paramDef, out ptr);
+            int size = PluginUtils.UIGuidesGetStringEnumStrings(paramDef, out ptr);
 
             string[] names = new string[size];
             IntPtr str = ptr;
